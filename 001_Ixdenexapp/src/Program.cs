@@ -1,0 +1,87 @@
+namespace Ixdenex.app
+{
+    using DanteUi;
+    using System;
+    using System.Diagnostics;
+    using System.Globalization;
+    using System.Security.Principal;
+    using System.Threading;
+    using System.Windows.Forms;
+    using Ixdenex.app.Configuration.DeviceConfig;
+    using Ixdenex.app.Forms;
+    using Ixdenex.app.Lib;
+    using Ixdenex.app.Service;
+    using Ixdenex.bas.Manager;
+    using Ixdenex.gui.Lib;
+
+    internal static class Program
+    {
+        public static MainForm MainForm;
+
+        [STAThread]
+        private static void Main()
+        {
+            // Without administrator rights the program relaunches itself elevated and this copy
+            // exits.
+            if (IsRunAsAdmin())
+            {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                Application.ThreadException += new ThreadExceptionEventHandler(FormCommons.SmartExceptionHandle);
+                AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(FormCommons.CurrentDomain_UnhandledException);
+                // Set before any form is built so localized resources load in the configured
+                // language.
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(SysConfig.Language);
+                bool createdNew;
+                // The named mutex stays held until Run returns, which is after the main window
+                // closes.
+                using (new Mutex(true, Application.ProductName, out createdNew))
+                {
+                    Run();
+                }
+            }
+            else
+            {
+                ProcessStartInfo info1 = new ProcessStartInfo();
+                info1.UseShellExecute = true;
+                info1.WorkingDirectory = Environment.CurrentDirectory;
+                info1.FileName = Application.ExecutablePath;
+                // The "runas" verb needs UseShellExecute set to true.
+                info1.Verb = "runas";
+                try
+                {
+                    // A declined elevation prompt throws here; it is swallowed so this copy still
+                    // exits.
+                    Process.Start(info1);
+                }
+                catch
+                {
+                }
+                Application.Exit();
+            }
+        }
+
+        private static bool IsRunAsAdmin()
+        {
+            WindowsIdentity identity1 = WindowsIdentity.GetCurrent();
+            WindowsPrincipal principal1 = new WindowsPrincipal(identity1);
+            return principal1.IsInRole(WindowsBuiltInRole.Administrator);
+        }
+
+        private static void Run()
+        {
+            Thread thread1 = new Thread(new ThreadStart(WaitForm.ShowWaitForm));
+            // Background, so the wait screen's thread cannot keep the process alive.
+            thread1.IsBackground = true;
+            thread1.Start();
+            WpfWindow window1 = new WpfWindow();
+            MainForm = new MainForm();
+            MsgBoxEx.MainWnd = MainForm;
+            DevManager.Instance.Start(MainForm);
+            ParamResetService.Init();
+            Application.Run(MainForm);
+            // Runs only after the message loop ends.
+            DevManager.Instance.Stop();
+        }
+    }
+}

@@ -1,0 +1,320 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Management;
+using Ixdenex.bas.Configuration.BasicConfig;
+
+namespace Ixdenex.bas.Core
+{
+    /// <summary>
+    /// 使用UDP与子系统进行数据交互
+    /// 使用无广播的多播
+    /// </summary>
+    public class UDP
+    {
+        public static IPAddress LocalIP;
+        /// <summary>
+        /// 用于返回一个32位无符号整数值，指示对其进行的监视控制代码类型
+        /// </summary>
+        public const uint IOC_IN = 0x80000000;
+        /// <summary>
+        /// 用于返回一个32位无符号整数值，指示对其进行的监视控制代码类型
+        /// </summary>
+        public const uint IOC_VENDOR = 0x18000000;
+
+        public static bool DectectNetInterface(ref ArrayList LocalIP)
+        {
+            if (LocalIP == null)
+                return false;
+            //在程序中直接拿到网卡上面的IP地址列表
+            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+            var clin = mc.GetInstances();
+            foreach (ManagementObject mo in clin)
+            {
+                if (Convert.ToBoolean(mo["ipEnabled"]))
+                {
+                    for (int i = 0; i < ((string[]) mo["IPAddress"]).Length; i++)
+                    {
+                        IPAddress tmpAddress = IPAddress.Parse(((string[]) mo["IPAddress"])[i]);
+                        if (tmpAddress.ToString().Equals("0.0.0.0")) continue;
+                        IPAddress subnet = IPAddress.Parse(((string[]) mo["IPSubnet"])[i]);
+                        String macAddress = mo["MacAddress"].ToString();
+                        LocalIP.Add(tmpAddress);
+                        LocalIP.Add(subnet);
+                        LocalIP.Add(macAddress);
+                    }
+                }
+            }
+            return true;
+        }
+
+        public static List<MultiNetIpDic> multiNetIpList = new List<MultiNetIpDic>();
+
+        public static void GetMultiNetIp()
+        {
+            multiNetIpList.Clear();
+            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+            var clin = mc.GetInstances();
+            var i = 0;
+            foreach (ManagementObject mo in clin)
+            {
+                i++;
+                if (Convert.ToBoolean(mo["ipEnabled"]))
+                {
+                    for (int j = 0; j < ((string[]) mo["IPAddress"]).Length; j++)
+                    {
+                        string macAddress = mo["MacAddress"].ToString();
+                        IPAddress tmpAddress = IPAddress.Parse(((string[]) mo["IPAddress"])[j]);
+                        if (tmpAddress.AddressFamily == AddressFamily.InterNetwork)
+                            multiNetIpList.Add(new MultiNetIpDic()
+                            {
+                                mac=macAddress,
+                                ip=tmpAddress,
+                                sourceIndex=i+2
+                            });
+                    }
+                }
+            }
+        }
+
+        public static IPAddress GetLocalBandIP()
+        {
+            return LocalIP;
+        }
+
+        public  static bool UdpInit(IPAddress LocalIP)
+        {
+            UDP.LocalIP = LocalIP;
+            return true;
+        }
+        private static UdpClient CreateUnicastUDP( int sourceIndex)
+        {
+            //创建UDP，让程序能够自动选择端口号
+            UdpClient udp = new UdpClient(0);
+            
+            const uint iocIn = 0x80000000;
+            const uint iocVendor = 0x18000000;
+            const uint sioUdpConnReset = iocIn | iocVendor | 12;
+            const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
+            udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            udp.BeginReceive(UdpRecvFunc, sourceIndex);
+            return udp;
+        }
+        private static UdpClient CreateUnicastUDPForTimeOut(int sourceIndex)
+        {
+            try
+            {
+                //创建UDP，让程序能够自动选择端口号
+                UdpClient udp = new UdpClient(0);
+                udp.Client.ReceiveTimeout = 5000;
+                const uint iocIn = 0x80000000;
+                const uint iocVendor = 0x18000000;
+                const uint sioUdpConnReset = iocIn | iocVendor | 12;
+                const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
+                udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+                udp.BeginReceive(UdpRecvFunc, sourceIndex);
+                return udp;
+            }
+            catch
+            {
+                throw new Exception("单播创建失败. ");
+            }
+        }
+        private static UdpClient CreateMulticastUDP(IPEndPoint muilAddr, IPAddress sourceIP)
+        {
+            UdpClient udp = new UdpClient(new IPEndPoint(sourceIP, 0));
+            const uint iocIn = 0x80000000;
+            const uint iocVendor = 0x18000000;
+            const uint sioUdpConnReset = iocIn | iocVendor | 12;
+            const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
+            udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            udp.JoinMulticastGroup(muilAddr.Address, sourceIP);
+            udp.Client.IOControl(IOControlCode.MulticastScope, new byte[] { Convert.ToByte(3) }, null);
+            udp.Client.IOControl(IOControlCode.MultipointLoopback, new byte[] { Convert.ToByte(false) }, null);
+
+            var multicastInfo = new List<Object>();
+            multicastInfo.Add(muilAddr);
+            multicastInfo.Add(sourceIP);
+            udp.MulticastLoopback = false;
+            udp.BeginReceive(MutilCastRecvFunc, multicastInfo);
+            return udp;
+        }
+
+
+
+#region Unicast
+        private static readonly Dictionary<int, UdpClient> UnicastClientDic = new Dictionary<int, UdpClient>();
+
+        public static bool UdpSetLocalIP(IPAddress localIP)
+        {
+            try
+            {
+                UDP.LocalIP = localIP;
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+
+        public static bool UdpEnd()
+        {
+            foreach (var udpClient in UnicastClientDic.Values)
+                udpClient.Close();
+            UnicastClientDic.Clear();
+
+            foreach (var record in MulticastClientList)
+                record.udp.Close();
+            MulticastClientList.Clear();
+
+            return true;
+        }
+
+        public static bool InitUnicastClient(int sourceIndex)
+        {
+            if (!UnicastClientDic.ContainsKey(sourceIndex))
+            {
+                UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                return true;
+            }
+            return false;
+        }
+
+        public static bool UdpSend(IPAddress IP, ref byte[] SendData, int length)
+        {
+
+            if (IP == null)
+                return false;
+
+            int DevicePort=Configuration.BasicConfig.ModuleConfig.ModuleInfo.Port;
+            return UdpSend(new IPEndPoint(IP,DevicePort), ref SendData,length,0);
+            
+        }
+
+        public static bool UdpSend(IPEndPoint addr, ref byte[] sendData, int length, int sourceIndex)
+        {
+            try
+            {
+                if (!UnicastClientDic.ContainsKey(sourceIndex))
+                {
+                    UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                }
+                UdpClient udp = UnicastClientDic[sourceIndex];
+                var len = udp.Send(sendData, length, addr);
+                
+            }
+            catch (Exception eex)
+            {
+                Console.WriteLine(eex);
+                return false;
+            }
+            return true;
+        }
+
+        static void UdpRecvFunc(IAsyncResult Result)
+        {
+            var sourceIndex = (int)Result.AsyncState;
+            if (UnicastClientDic.ContainsKey(sourceIndex))
+            {
+                UdpClient udp = UnicastClientDic[sourceIndex];
+                try
+                {
+                    IPEndPoint ipep = null;
+                    byte[] buf = udp.EndReceive(Result, ref ipep);
+                    
+                    udp.BeginReceive(UdpRecvFunc, sourceIndex);
+                    
+                    Protocal.AddDataToList1(ipep, ref buf,sourceIndex);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex);
+                    udp.Close();
+                    UnicastClientDic.Remove(sourceIndex);
+                }
+            }
+        }
+#endregion
+
+#region Multicast
+
+        private class MulticastClient
+        {
+            public IPAddress ip;
+            public IPEndPoint multiEndPoint;
+            public UdpClient udp;
+            public int sourceIndex;
+        }
+        public class MultiNetIpDic
+        {
+            public IPAddress ip;
+            public string mac;
+            public int sourceIndex;
+        }
+        private static readonly List<MulticastClient> MulticastClientList = new List<MulticastClient>();
+
+        public static bool MutilCastSend(IPEndPoint multAddr, Byte[] SendData, int length)
+        {
+            try
+            {
+                GetMultiNetIp();
+                foreach (var mIPDic in multiNetIpList)
+                {
+                    MulticastClient udpMulticast= MulticastClientList.FirstOrDefault(m => m.ip.Equals(mIPDic.ip) && m.multiEndPoint.Equals(multAddr));
+                    if (udpMulticast == null)
+                    {
+                        udpMulticast = new MulticastClient() {
+                            ip=mIPDic.ip,
+                            multiEndPoint=multAddr,
+                            udp = CreateMulticastUDP(multAddr,mIPDic.ip),
+                            sourceIndex=mIPDic.sourceIndex
+                        };
+                        
+                        MulticastClientList.Add(udpMulticast);
+                    }
+                    UdpClient clientUDP = udpMulticast.udp;
+                    clientUDP.Send(SendData, length, multAddr);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+                return false;
+            }
+            return true;
+        }
+
+        static private void MutilCastRecvFunc(IAsyncResult Result)
+        {
+            var multicastInfo = Result.AsyncState as List<Object>;
+            var multAddr = multicastInfo[0] as IPEndPoint;
+            var sourceIP = multicastInfo[1] as IPAddress;
+            var udpMulticast = MulticastClientList.FirstOrDefault(m => m.ip.Equals(sourceIP) && m.multiEndPoint.Equals(multAddr));
+            if (sourceIP != null && udpMulticast != null)
+            {
+                UdpClient clientUDP = udpMulticast.udp;
+                try
+                {
+                    IPEndPoint ipep2 = null;
+                    byte[] buf2 = clientUDP.EndReceive(Result, ref ipep2);
+                    
+                    clientUDP.BeginReceive(MutilCastRecvFunc, multicastInfo);
+                    Protocal.AddDataToList1(ipep2, ref buf2,udpMulticast.sourceIndex);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex);
+                    clientUDP.Close();
+                    MulticastClientList.Remove(udpMulticast);
+                }
+            }
+        }
+        
+#endregion
+    }
+}
