@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 using Ixdenex.bas;
-using Ixdenex.bas.BaseControl;
-using Ixdenex.app.Control;
-using Ixdenex.app.View._SmileAppMessageView.ThreeStateSwitch;
-using Ixdenex.devs.Control;
 
 namespace Ixdenex.app.View.SimpleView
 {

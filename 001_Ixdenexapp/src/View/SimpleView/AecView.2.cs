@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.MultiLanguage;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui.UserControls;
 

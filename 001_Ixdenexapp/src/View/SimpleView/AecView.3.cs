@@ -1,15 +1,9 @@
 using System.Windows.Forms;
 using Ixdenex.gui.UserControls;
 using System.Drawing;
-using Ixdenex.gui.CustomControl;
 using Timer = System.Windows.Forms.Timer;
 using System.ComponentModel;
 using System.Threading;
-using Ixdenex.app.Ctrl;
-using Ixdenex.app.Ctrl.RXData;
-using Ixdenex.gui.Common;
-using Ixdenex.app.Common.GlobalVar;
-using Ixdenex.func.Ctrl;
 
 namespace Ixdenex.app.View.SimpleView
 {

@@ -2,17 +2,9 @@ namespace Ixdenex.app.View.SimpleView
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using System.Windows.Forms.Integration;
-    using System.Windows.Media;
-    using System.Windows.Controls;
-    using System.Windows.Media.Effects;
     using System.Drawing;
 
     using Ixdenex.gui.UserControls;
-    using Ixdenex.gui.Common;
-    using Ixdenex.bas.MsgRegion;
-    using Ixdenex.bas.Common;
-    using Ixdenex.bas.Application;
 
     partial class AecView
     {

@@ -2,15 +2,7 @@ namespace Ixdenex.app.View.SimpleView
 {
     using System.Drawing;
     using System.Windows.Forms;
-    using Ixdenex.models;
-    using Dante.Manager;
-    using Ixdenex.app.DevControl;
-    using Dante.Model;
-    using Ixdenex.app.Interface;
-    using Ixdenex.app.DevModel;
     using Ixdenex.gui.UserControls;
-    using Ixdenex.app.db;
-    using Ixdenex.app.Utils;
 
     public partial class AecView : BaseView
     {

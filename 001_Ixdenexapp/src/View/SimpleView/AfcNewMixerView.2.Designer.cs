@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.UserControls.ToolStrip;
 using Ixdenex.gui.UserControls;
 
 namespace Ixdenex.app.View.SimpleView

@@ -2,18 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.AppForm;
-using Ixdenex.app.Model;
-using Ixdenex.app.SearchHelper;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.UserControls.AudioUnit;
-using Ixdenex.app.UserControls.AudioUnitView;
-using Ixdenex.app.Utils;
-using Ixdenex.app.View.MixerView;
-using Ixdenex.gui.Page;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
-using Ixdenex.gui.UserControls.MeterUserControl;
 
 namespace Ixdenex.app.View.SimpleView
 {

@@ -3,20 +3,12 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.Model;
 using Ixdenex.app.Service;
-using Ixdenex.bas.Enum;
-using Ixdenex.bas.LayoutManager;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
-using Ixdenex.gui.Factory;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Mixer;
-using Ixdenex.gui.UserControls.NewMixer;
-using Ixdenex.net.Client;
-using Ixdenex.gui.UserControls.HScrollPanel;
-using Ixdenex.gui.UserControls.NewDSPControl;
 using System.Windows.Forms.VisualStyles;
 
 namespace Ixdenex.app.View.SimpleView

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.DB.Configuration;
-using Ixdenex.bas.Language;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui.UserControls;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.bas.CmdService;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;

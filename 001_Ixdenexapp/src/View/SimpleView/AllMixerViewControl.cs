@@ -7,19 +7,15 @@ using System.Windows.Forms;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Lib;
 using Ixdenex.app.Service;
-using Ixdenex.app.View.MixerView;
-using Ixdenex.bas.EmbeddedApp.Lib;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;
-using Ixdenex.gui.BasicView;
 using Ixdenex.gui.UserControls;
 using ToolBar = Ixdenex.gui.UserControls.ToolBar;
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Configuration;
 using Ixdenex.gui.Lib;
 using MyLabel = Ixdenex.gui.UserControls.MyLabel;
-using Ixdenex.gui.BasicView.MixerView;
 
 namespace Ixdenex.app.View.SimpleView
 {

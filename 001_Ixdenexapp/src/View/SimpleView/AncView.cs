@@ -2,7 +2,6 @@ namespace Ixdenex.app.View.SimpleView
 {
 	using System;
 	using System.Windows.Forms;
-	using Ixdenex.app.Business;
 	using Ixdenex.app.Forms;
 	using Ixdenex.bas;
 	using Ixdenex.bas.Manager;

@@ -6,13 +6,11 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
-using Ixdenex.bas.LayoutManager;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.Properties;
-using Ixdenex.net;
 using Ixdenex.gui.UserControls;
 using Ixdenex.app.Lib;
 

@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Ixdenex.app.Forms;
-using Ixdenex.app.Mystring;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
 

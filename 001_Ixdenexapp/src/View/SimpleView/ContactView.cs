@@ -5,8 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Ixdenex.gui.UserControls;
-using Ixdenex.bas.Core.UDP;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.UDP;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.ThemeForm;
 using Ixdenex.gui.Lib;
 using Ixdenex.app.Forms;
@@ -14,7 +14,6 @@ using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
-using Ixdenex.app.Mystring;
 
 namespace Ixdenex.app.View.SimpleView
 {

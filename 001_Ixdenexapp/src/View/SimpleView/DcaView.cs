@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.bas;
-using Ixdenex.bas.Messge;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;

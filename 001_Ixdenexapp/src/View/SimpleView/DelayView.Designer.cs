@@ -29,7 +29,7 @@ namespace Ixdenex.app.View.SimpleView
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DelayView));
-            this.fastOutputChannels1 = new Ixdenex.app.View.FastChannels();
+            this.fastOutputChannels1 = new Ixdenex.app.View.SimpleView.FastChannels();
             this.checkedButton1 = new Ixdenex.gui.UserControls.CheckedButton();
             this.label_Usec = new System.Windows.Forms.Label();
             this.turnKnob_USec = new Ixdenex.gui.UserControls.TurnKnob();

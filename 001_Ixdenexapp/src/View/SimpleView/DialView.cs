@@ -8,7 +8,6 @@ using Ixdenex.app;
 using Ixdenex.app.Properties;
 using Ixdenex.app.View;
 using Ixdenex.app.Forms;
-using Ixdenex.bas.BaseOBj;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;

@@ -15,7 +15,6 @@ namespace Ixdenex.app.View.SimpleView
     /// <summary>
     /// EQ视图界面
     /// </summary>
-    [ToolboxItem(false)]
     public partial class EqView : BaseView {
 		private void InitializeComponentPart3() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EqView));

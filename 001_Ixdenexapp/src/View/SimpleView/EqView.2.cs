@@ -1,12 +1,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.Controller;
 using Ixdenex.gui;
 using Ixdenex.gui.Lib;
-using Ixdenex.app.Model;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.Attributes;
 using Ixdenex.gui.UserControls;
 using System.Resources;
 
@@ -15,7 +12,6 @@ namespace Ixdenex.app.View.SimpleView
     /// <summary>
     /// EQ参数界面
     /// </summary>
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class EqView : BaseView
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace Ixdenex.app.View.SimpleView
     using Ixdenex.gui.UserControls;
     using Ixdenex.gui.UserControls.Diagram;
 
-    [ToolboxItem(false)]
     public partial class EqView : BaseView
     {
         /// <summary>

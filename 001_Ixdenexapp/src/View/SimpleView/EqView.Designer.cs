@@ -88,7 +88,7 @@ namespace Ixdenex.app.View.SimpleView
 			this.turnKnob_Gain0 = new Ixdenex.gui.UserControls.TurnKnob();
 			this.turnKnob_QValue0 = new Ixdenex.gui.UserControls.TurnKnob();
 			this.peqDiagram = new Ixdenex.gui.UserControls.Diagram.PeqDiagram();
-			this.fastChannels1 = new global::FastChannels();
+			this.fastChannels1 = new FastChannels();
 			this.uPanel5.SuspendLayout();
 			this.uPanel3.SuspendLayout();
 			this.uPanel4.SuspendLayout();

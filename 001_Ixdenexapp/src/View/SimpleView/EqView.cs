@@ -8,8 +8,7 @@ namespace Ixdenex.app.View.SimpleView
     using Ixdenex.app;
     using Ixdenex.app.Properties;
     using Ixdenex.bas;
-    using Ixdenex.bas.Command;
-    using Ixdenex.bas.Core.Topo_S;
+    using static Ixdenex.bas.Core.Topo_S;
     using Ixdenex.bas.Helper;
     using Ixdenex.bas.Manager;
     using Ixdenex.bas.NetData;

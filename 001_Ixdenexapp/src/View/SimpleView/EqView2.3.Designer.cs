@@ -2,18 +2,12 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows;
 using System.Windows.Forms;
-using Ixdenex.app.View.ViewHelper;
-using Ixdenex.app.View.CustomEditor;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui;
 using Ixdenex.gui.Lib;
 using Ixdenex.app.UserControls;
 using Ixdenex.bas;
 using bas = Ixdenex.bas;
-using DataType;
-using Ixdenex.Serializer;
-using SmileWei.EmbeddedApp;
-using App.Common;
 
 namespace Ixdenex.app.View.SimpleView
 {
@@ -418,7 +412,7 @@ namespace Ixdenex.app.View.SimpleView
             this.checkedButton_xover_bypass.DefalutColor = System.Drawing.Color.Red;
             this.checkedButton_xover_bypass.EnterColor = System.Drawing.Color.Gray;
             this.checkedButton_xover_bypass.FocusBorderColor = System.Drawing.Color.Black;
-            this.checkedButton_xover_bypass.Font = new System.Drawing.Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+            this.checkedButton_xover_bypass.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.checkedButton_xover_bypass.ForeColor = System.Drawing.Color.FromArgb(0, 243, 255);
             this.checkedButton_xover_bypass.ImageLeftRightSpiltWidth = 6;
             this.checkedButton_xover_bypass.IsAutoSpiltStretchGb = true;

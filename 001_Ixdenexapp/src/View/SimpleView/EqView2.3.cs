@@ -1,15 +1,8 @@
 using System.Windows.Forms;
-using Dante;
 using System.Drawing;
-using Ixdenex.DataSaveClass;
-using Ixdenex.Tools;
 using Ixdenex.app.UserControls;
-using Ixdenex.App.View;
-using Ixdenex.Style;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.AudioPropForm.Lib;
 using Ixdenex.app.Properties;
-using Ixdenex.Forms;
 
 namespace Ixdenex.app.View.SimpleView
 {

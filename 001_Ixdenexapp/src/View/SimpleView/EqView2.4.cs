@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.gui.SlotCanvas;
 using Ixdenex.gui.UserControls;
-using Ixdenex.BaseData;
-using Ixdenex.app.Mdi;
 using Ixdenex.app.View;
-using Ixdenex.BaseData.SExpress;
 
 namespace Ixdenex.app.View.SimpleView
 {

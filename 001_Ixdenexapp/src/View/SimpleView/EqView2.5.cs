@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.Lib;
-using SmileWei.EmbeddedApp;
 using Ixdenex.app.Properties;
 
 namespace Ixdenex.app.View.SimpleView

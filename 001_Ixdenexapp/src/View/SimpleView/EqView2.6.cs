@@ -1,33 +1,10 @@
 using System.Windows.Forms;
 using Ixdenex.gui.Lib;
-using Ixdenex.protocol;
-using Ixdenex.domain;
 using System.Drawing;
-using Ixdenex.logic;
 using Ixdenex.app.Properties;
 using System.Net.Sockets;
-using Ixdenex.tools;
-using Ixdenex.app.Model;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.UserControls.UrlEventArgs;
-using System.Windows.Forms.Integration;
-using Ixdenex.app.UserControls.ModelSetForm;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.Controller.Left;
-using Ixdenex.gui.View;
-using Ixdenex.gui.Controller;
-using Ixdenex.gui.Controller.List;
-using Ixdenex.app.Plug_in_Module;
-using Ixdenex.app.Plug_in_Module.Matrix;
-using Ixdenex.tools.Log;
-using Ixdenex.app.View.ChildForm;
-using Ixdenex.tools.NetIp;
-using Ixdenex.app.View.Form;
-using Ixdenex.app.Controller.Dialog;
-using Ixdenex.gui.Controller.Dialog;
-using Ixdenex.Controller.List;
-using Ixdenex.Model.List;
-using Ixdenex.app.Controller.Model;
 
 namespace Ixdenex.app.View.SimpleView
 {

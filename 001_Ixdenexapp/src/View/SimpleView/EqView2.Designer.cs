@@ -10,7 +10,7 @@ namespace Ixdenex.app.View.SimpleView
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EqView2));
-            this.fastChannels1 = new Ixdenex.app.FastChannels();
+            this.fastChannels1 = new Ixdenex.app.View.SimpleView.FastChannels();
             this.peqDiagram = new Ixdenex.gui.UserControls.Diagram.PeqDiagram();
             this.normalButton_ResetAll = new Ixdenex.gui.UserControls.CheckedButton();
             this.checkedButton_ByPassAll = new Ixdenex.gui.UserControls.CheckedButton();

@@ -10,7 +10,6 @@ using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;
-using Ixdenex.gui.RS232;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
 

@@ -4,27 +4,17 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.bas;
-using Ixdenex.bas.EventArg;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Style.WorkingDiagram;
-using Ixdenex.gui.UserControls.StyleWorkingDiagram;
 using Ixdenex.app.UserControls;
 using Ixdenex.bas.Helper;
-using Ixdenex.app.DriverLib;
 using Ixdenex.app.ThemeForm;
-using Ixdenex.app.Configuration.Langauge;
 using System.ComponentModel;
-using Ixdenex.bas.Core.XmlMapping;
-using Ixdenex.app.UpdateManager;
 using Ixdenex.app.UserControls.Component;
-using Ixdenex.gui.UserControls.Melter;
-using Ixdenex.bas.Extension;
 
 namespace Ixdenex.app.View.SimpleView
 {
-    [ToolboxItem(false)]
     public partial class EqView3 : BaseView
     {
         #region 控件引用更新

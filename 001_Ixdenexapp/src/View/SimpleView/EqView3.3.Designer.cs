@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.Commer;
 using Ixdenex.app.UserControls;
 using Ixdenex.gui.Lib;
 using Ixdenex.app.Properties;

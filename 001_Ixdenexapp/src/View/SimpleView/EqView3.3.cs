@@ -1,16 +1,10 @@
-using Ixdenex.datafactory;
-using Ixdenex.datafactory.Service.UserBusiness;
-using Ixdenex.datafactory.Service.SystemConfig;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.gui;
 using Ixdenex.app;
-using Ixdenex.app.Data;
 using Ixdenex.gui.UserControls;
-using Ixdenex.app.GuiJumpProc;
 using Ixdenex.gui.Controls;
-using Ixdenex.app.Common;
 using Ixdenex.app.UserControls;
 using Ixdenex.gui.Lib;
 

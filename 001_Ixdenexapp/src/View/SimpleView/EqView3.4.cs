@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.Control;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.Entities;
-using Ixdenex.app.Class;
-using ixdenex.bas;
 using Ixdenex.gui.Lib;
 using Ixdenex.app.UserControls;
 

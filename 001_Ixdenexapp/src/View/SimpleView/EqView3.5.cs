@@ -3,18 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.app.Lib;
 using Ixdenex.gui.Lib;
-using Ixdenex.app.Pattern;
 using Ixdenex.gui.UserControls;
-using Ixdenex.app.ConfigHelper;
-using bas;
-using Ixdenex.gui.DataAccess;
-using bas.logManager;
-using bas.ProtocolParse.Lib;
-using Ixdenex.app.Commands;
-using Ixdenex.app.Commands.SerialCmd;
-using Ixdenex.app.Commands.DataUI;
 using Ixdenex.app.UserControls;
-using ProtocolParse.Lib;
 
 
 namespace Ixdenex.app.View.SimpleView

@@ -1,23 +1,17 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Forms.Integration;
 using Ixdenex.bas;
 using Ixdenex.gui;
 using Ixdenex.gui.Properties;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
-using Ixdenex.app.Util;
-using Ixdenex.app.Enum;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.Service.Interface;
 using Ixdenex.app.Service;
 using Ixdenex.app.UserControls.Component;
-using Ixdenex.app.UserControls.Anas;
 using Ixdenex.bas.DspParams;
 
 namespace Ixdenex.app.View.SimpleView
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class EqView3 : BaseView
     {
         #region Windows 窗体设计器生成的代码

@@ -8,7 +8,6 @@ using Ixdenex.bas.Helper;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.UserControls.Event;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Configuration;
 using Ixdenex.gui.Lib;

@@ -1,7 +1,6 @@
 namespace Ixdenex.app.View.SimpleView{
     using Ixdenex.gui.Controls;
     using Ixdenex.gui.UserControls;
-    using Ixdenex.Wpf.Controls;
     
     
     public partial class InAfcMixerView : BaseView {

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.UserControls.Charts;
-using Ixdenex.gui.UserControls.SliderComponent;
-using Ixdenex.widget.utils;
 using ButtonBase = Ixdenex.gui.UserControls.ButtonBase;
 
 namespace Ixdenex.app.View.SimpleView

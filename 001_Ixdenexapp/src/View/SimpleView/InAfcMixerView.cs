@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Ixdenex.app.Control;
 using Ixdenex.app.Properties;
 using Ixdenex.app.UserControls;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.NetData;
-using Ixdenex.gui.SlickControl;
 using Ixdenex.gui.UserControls;
 
 namespace Ixdenex.app.View.SimpleView

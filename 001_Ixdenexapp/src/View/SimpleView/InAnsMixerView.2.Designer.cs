@@ -1,11 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.app.Model;
-using Ixdenex.Logic.HelpClass;
-using Ixdenex.Logic.ResManager;
-using Ixdenex.gui.WinForm;
-using Ixdenex.gui.UserForm;
 using Ixdenex.gui.UserControls;
 
 namespace Ixdenex.app.View.SimpleView

@@ -1,6 +1,3 @@
-using AudioBase;
-using Manager;
-using Ixdenex.app.Events;
 using Ixdenex.app.View;
 
 namespace Ixdenex.app.View.SimpleView

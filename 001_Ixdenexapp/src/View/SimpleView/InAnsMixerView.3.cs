@@ -4,10 +4,6 @@ using System.ComponentModel;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 using Ixdenex.bas;
-using Ixdenex.bas.utils;
-using Ixdenex.app.View.CommonControl;
-using Ixdenex.app.Core;
-using Ixdenex.bas.entity;
 
 namespace Ixdenex.app.View.SimpleView
 {

@@ -4,12 +4,8 @@ namespace Ixdenex.app.View.SimpleView
     using System.Linq;
     using System.Windows.Forms;
 
-    using Ixdenex.app.Common;
-    using Ixdenex.bas.Analysis;
-    using Ixdenex.bas.Common;
     using Ixdenex.bas.Configuration;
     using Ixdenex.bas.NetData;
-    using Ixdenex.bas.Protocol;
     using Ixdenex.gui.UserControls;
 
     public partial class InAnsMixerView : BaseView

@@ -17,9 +17,8 @@ using System.IO;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.app.Properties;
 using System.Drawing;
-using ModuleConfig = Ixdenex.bas.Configuration.BasicConfig.ModuleConfig;
-using ModuleInfo = Ixdenex.bas.Configuration.BasicConfig.ModuleInfo;
-using SysConfig = Ixdenex.app.Configuration.DeviceConfig.SysConfig;
+using static Ixdenex.bas.Configuration.BasicConfig;
+using static Ixdenex.app.Configuration.DeviceConfig;
 
 
 namespace Ixdenex.app.View.SimpleView {

@@ -4,7 +4,6 @@ namespace Ixdenex.app.View.SimpleView {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using SmileWei.EmbeddedApp;
     
     
     /// <summary>

@@ -9,11 +9,8 @@ using Ixdenex.gui.UserControls.Diagram;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.DspParams;
 using Ixdenex.app.Properties;
-using Ixdenex.bas.Utils;
-using Ixdenex.bas.Utils.Json;
 using Ixdenex.app.Configuration;
 using Ixdenex.bas.Helper;
-using Ixdenex.app.Tools;
 
 
 namespace Ixdenex.app.View.SimpleView

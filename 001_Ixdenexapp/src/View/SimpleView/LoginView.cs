@@ -9,8 +9,8 @@ using Ixdenex.bas.Helper;
 using Ixdenex.app.Forms;
 using Ixdenex.bas.Configuration;
 using System.Drawing.Drawing2D;
-using Ixdenex.bas.Core.SubDevice;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.SubDevice;
+using static Ixdenex.bas.Core.Protocal;
 namespace Ixdenex.app.View.SimpleView
 {
     public partial class LoginView : UserControl

@@ -1,24 +1,21 @@
+using Ixdenex.bas.Configuration;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Properties;
-using Ixdenex.bas.Configuration.BasicConfig;
+using static Ixdenex.bas.Configuration.BasicConfig;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 using System.Runtime.InteropServices;
-using Ixdenex.bas.Helper.SelectTopLogic;
 using System.IO;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Reflection;
 using Ixdenex.app.Service;
-using Ixdenex.app.View.UserViews;
 using Ixdenex.gui;
 using Ixdenex.gui.Lib;
 using Ixdenex.bas.Helper;
-using Ixdenex.bas.Helper.ConvertHelperI;
-using Ixdenex.gui.UserControls.menuitems;
 namespace Ixdenex.app.View.SimpleView
 {
     [System.ComponentModel.ToolboxItem(true)]

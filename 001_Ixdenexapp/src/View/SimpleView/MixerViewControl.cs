@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
-using Ixdenex.app.View.SimpleView.View;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;

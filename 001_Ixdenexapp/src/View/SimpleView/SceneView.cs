@@ -12,13 +12,12 @@ using Ixdenex.app.Properties;
 
 using Ixdenex.gui;
 using Ixdenex.gui.Lib;
-using Ixdenex.gui.Styles;
 using Ixdenex.gui.UserControls;
 using Ixdenex.app.Service;
 
 
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;

@@ -5,10 +5,8 @@ using Ixdenex.app.Properties;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.State;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Manager.Commands.Consts;
 using Ixdenex.bas.NetData;
 
 namespace Ixdenex.app.View.SimpleView

@@ -10,10 +10,9 @@ using Ixdenex.bas.NetData;
 using Ixdenex.gui.UserControls;
 
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.Service;
 using Ixdenex.app.Configuration;
-using Ixdenex.app.DevOperator;
 
 namespace Ixdenex.app.View.SimpleView
 {

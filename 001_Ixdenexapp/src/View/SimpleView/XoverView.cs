@@ -12,12 +12,10 @@ using Ixdenex.app.UserControls.Component;
 using Ixdenex.app.Configuration;
 using Ixdenex.bas.Helper;
 using Ixdenex.app.Properties;
-using Ixdenex.app.Common;
 using Application = System.Windows.Forms.Application;
 using Control = System.Windows.Forms.Control;
 using Point = System.Drawing.Point;
 using Ixdenex.app.ThemeForm;
-using Ixdenex.app.XML;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.Lib;
 

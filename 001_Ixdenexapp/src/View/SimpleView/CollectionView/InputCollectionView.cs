@@ -7,12 +7,8 @@ using Ixdenex.bas;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
-using Ixdenex.gui.Brush;
 using Ixdenex.gui.Lib;
-using Ixdenex.bas.Language;
-using Ixdenex.app.Model;
 using Ixdenex.app.Service;
-using Ixdenex.app.Entity.DspParam.Import.Input;
 using System.ComponentModel;
 using System.Data;
 

@@ -5,17 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.app.Lib;
 using Ixdenex.app.Service;
-using Ixdenex.app.View.CalculatorView;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
-using Ixdenex.app.View.SimpleView.InputView;
 using Ixdenex.bas.Configuration;
 using Ixdenex.gui.UserControls;
 using System.Data;
 using System;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.Helper;
-using Ixdenex.app.View.TransferView;
 
 namespace Ixdenex.app.View.SimpleView.CollectionView
 {
