@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using Ixdenex.app.Properties;
+using Ixdenex.app.UserControls.Component;
+using Ixdenex.gui;
+using Ixdenex.gui.UserControls;
+
+namespace Ixdenex.app.View.SimpleView
+{
+    /// <summary>
+    /// 自动混音：直通、静音、输出增益，每个输入一条通道控制
+    /// </summary>
+    [ToolboxItem(false)]
+    public class AutoMixerView : BaseView
+    {
+        private AutoMixerViewData _amViewData;
+        private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(6, 22), Size = new Size(60, 22), MyText = "Bypass" };
+        private readonly CheckedButton _mute = new CheckedButton { Location = new Point(70, 22), Size = new Size(60, 22), MyText = "M" };
+        private readonly MyTextBox _gainOut = new MyTextBox { Location = new Point(136, 22), Size = new Size(60, 22) };
+        private readonly List<ChanAutoMixerControl> _channels = new List<ChanAutoMixerControl>();
+
+        public AutoMixerView()
+            : base(EViewType.InMixerView, true)
+        {
+            Size = new Size(400, 365);
+            IsShowTitle = true;
+            Controls.Add(_byPass);
+            Controls.Add(_mute);
+            Controls.Add(_gainOut);
+        }
+
+        public override IViewData ViewData
+        {
+            get { return _amViewData; }
+            set
+            {
+                _amViewData = value as AutoMixerViewData;
+                UpdateParam();
+            }
+        }
+
+        private void UpdateParam()
+        {
+            if (_amViewData == null) return;
+            var param = _amViewData.AmParam;
+            _byPass.Value = param.ByPass;
+            _mute.Value = param.Mute;
+            _gainOut.Value = param.GainOut;
+            while (_channels.Count < param.ChanList.Count)
+            {
+                var chn = new ChanAutoMixerControl();
+                chn.Location = new Point(6 + _channels.Count * (chn.Width + 2), 50);
+                _channels.Add(chn);
+                Controls.Add(chn);
+            }
+            for (int i = 0; i < param.ChanList.Count; i++)
+            {
+                _channels[i].CamParam = param.ChanList[i];
+                _channels[i].TitleText = i < _amViewData.InputChanName.Length ? _amViewData.InputChanName[i].Value : (i + 1).ToString();
+            }
+        }
+
+        public override void ChangeLanguage()
+        {
+            base.ChangeLanguage();
+            Title = Resources.MainView_AM;
+        }
+    }
+}
