@@ -1,4 +1,4 @@
-using Ixdenex.bas.Core.ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.DspParams;

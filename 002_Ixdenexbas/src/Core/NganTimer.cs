@@ -51,6 +51,30 @@ namespace Ixdenex.bas.Core
             if(timeoutCount>0 && timeoutCount<100) this.TimeoutCount = timeoutCount;
         }
 
+        /// <summary>
+        /// The clock a retry timer asks for. Every kind runs on System.Timers, whose resolution
+        /// (about 15 ms) suits the 500 ms and longer retry intervals.
+        /// </summary>
+        public enum TimerType
+        {
+            SystemTimer,
+            MultiMediaTimer
+        }
+
+        /// <summary>
+        /// A retry timer with the three slots the send records use: message, record and retry
+        /// index.
+        /// </summary>
+        public NganTimer(double interval, TimerType type)
+            : this(interval, 3u)
+        {
+        }
+
+        public NganTimer(double interval, int timeoutCount, TimerType type)
+            : this(interval, timeoutCount, 3u)
+        {
+        }
+
         public object GetParamObject(int index)
         {
             // An index out of range returns null, the same result as an empty slot, so callers

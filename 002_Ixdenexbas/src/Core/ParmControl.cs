@@ -11,51 +11,12 @@ using System.Net.NetworkInformation;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 
-using Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.Core
 {
     public class ParmControl
     {
-        public enum tagProcerType
-        {
-            emInvalid = 0xffff,
-            emGroup = -1,
-            emDCA = -2,
-            emMixerAux = -3,		//MixerAux
-            emHugeMixerAux = -4,
-
-            emGate = 1,
-            emParamEQ = 2,
-            emGraphicEQ = 3,
-            emCompressor = 4,
-            emSingalGen = 5,
-            emMixer = 6,
-            emDelay = 7,
-            emCrossor = 8,
-            emSplitter = 9,
-            emInverted = 10,
-            emFilter = 11,
-            emInputCtrl = 12,
-            emOutputCtrl = 13,
-            emAGC = 14,
-            emAFC = 15,
-            emMeter = 16,
-            emGain = 17,
-            emRouter = 18,
-            emDucker =19,
-            emAutoMixer = 20,
-
-            emRoutewayout =21,//routewayout
-            emRoutewayin =22,//routewayin
-
-            emExpand =23,//expander
-            emLimiter =24, //limiter
-            emANC =25,  //anc
-            emAEC = 26, //aec
-            emANS = 27, //ans
-        };
-
         public enum ParamEqualizerPara
         {
             PA_ByPassAll = 1,

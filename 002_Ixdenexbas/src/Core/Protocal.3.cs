@@ -4,7 +4,6 @@ using System.IO;
 using System.Net;
 using System.Timers;
 using System.Windows.Forms;
-using GlobalDealWith;
 
 namespace Ixdenex.bas.Core
 {

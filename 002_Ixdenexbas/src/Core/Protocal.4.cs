@@ -2,9 +2,9 @@ using System;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
-using Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using System.IO.Ports;
-using ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 
 namespace Ixdenex.bas.Core
 {
@@ -44,7 +44,7 @@ namespace Ixdenex.bas.Core
             // index into VertexArray. An id outside it throws IndexOutOfRangeException. Vertices
             // with no matching proc element keep whatever defaults the topoGraph_t constructor
             // gives them.
-            topoSt.TopoFileData = new topoGraph_t(nKey, nEdgeNum, nDspNum, nProctotal, nDevNum);
+            topoSt.TopoFileData = new topoGraph_t(nKey, nDevNum, nDspNum, nProctotal, nEdgeNum);
 
             //顶点
             foreach (XElement element in xEle.Elements("topo").Elements("control").Elements("proc"))

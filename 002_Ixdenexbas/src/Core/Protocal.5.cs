@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using System.Xml.Linq;
-using ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 
 namespace Ixdenex.bas.Core
 {
-    public class Protocal
+    public partial class Protocal
     {
         public static void AnalysisXmlString(ref topomatStruct_t topoSt, string xmlstring)
         {
@@ -19,7 +19,7 @@ namespace Ixdenex.bas.Core
             int elemnum = Convert.ToInt32(doc.Element("topo").Attribute("elem").Value);
             int logicprocnum = Convert.ToInt32(doc.Element("topo").Attribute("proc").Value);
 
-            topoSt.TopoFileData = new topoGraph_t((uint)key ,(uint)elemnum, (uint)dspnum, (uint)logicprocnum, (uint)devnum);
+            topoSt.TopoFileData = new topoGraph_t(key, devnum, dspnum, logicprocnum, elemnum);
             // all procers
             System.Collections.Generic.IEnumerable<XElement> elements = doc.Elements("topo").Elements("control").Elements("proc");
 

@@ -7,7 +7,7 @@ using System.Xml.Linq;
 using System.Management;
 using System.Media;
 using System.Net.NetworkInformation;
-using Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
 

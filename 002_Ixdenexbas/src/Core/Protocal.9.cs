@@ -508,7 +508,58 @@ namespace Ixdenex.bas.Core
             /// <summary>
             /// Pinned at 245. The implicit run from 193 must stay below it.
             /// </summary>
-            MsgCpuload = 245
+            MsgCpuload = 245,
+
+            // Older names of the same codes, used by the send methods and the settings forms.
+            MsgDevReq = MsgGetDevReq,
+            MsgPcUpgradeReq = MsgPcImageUpReq,
+            MsgGetDeviceCharacteristic = MsgGetSerialReq,
+            MsgSetDeviceCharacteristic = MsgSetSerialReq,
+            MsgReqMute = MsgSysmuteGetReq,
+            MsgSetMute = MsgSysmuteSetReq,
+            MsgReqPreSetInfo = MsgGetPresetReq,
+            MsgSetPreSetInfo = MsgSetPresetNameReq,
+            MsgNewProtocol = MsgDspTopoManageReq,
+            EIT_INFOGROUP_PRESET = MsgDspTopoManageReq,
+            ReStart = MsgDevRebootReq,
+            SUBMSG_PTZCTRL = MsgSetPtzReq,
+            SubmsgCustomSerialCmd = MsgSerialCommandReq,
+            SUBMSG_VOICE_TRACE = MsgSetTraceReq,
+            SUBMSG_REQUEST_VOICE_TRACE = MsgGetTraceReq,
+            SUBMSG_GET_GPIOINFO = MsgGetGpioReq,
+            SUBMSG_SET_GPIOCHNN = MsgSetGpiochnReq,
+            SUBMSG_GET_GPIOLEVEL = MsgRepGpioReq,
+            SUBMSG_UPDATE_LICENCE_CONLY = MsgSetLicenceReq,
+            SUBMSG_READ_LICENCE = MsgGetLicenceReq,
+            SUBMSG_USER_GET_ALL = MsgGetUserReq,
+            SUBMSG_USER_MOD = MsgSetUserReq,
+            SUBMSG_CHANGE_NAME = MsgSetAliasReq,
+            SUBMSG_CHANGE_IPADDR = MsgSetIpReq,
+            SUBMSG_GET_NETCFG = MsgGetNetcfgReq,
+            SUBMSG_SET_NETCFG = MsgSetNetcfgReq,
+            SUBMSG_GET_PANEL_SETTING = MsgGetPanelcfgReq,
+            SUBMSG_SET_PANEL_SETTING = MsgSetPanelcfgReq,
+            SUBMSG_GET_USBFILE = MsgUsbListReq,
+            SUBMSG_GET_PLAYLIST = MsgUsbReadReq,
+            SUBMSG_WRITE_PLAYLIST = MsgUsbWriteReq,
+            SUBMSG_PLAYMUSIC_LIST = MsgUsbPlayReq,
+            SUBMSG_SIP_TEL = MsgTelReq,
+            SUBMSG_DANTE = MsgDanteReq,
+            SUBMSG_AUDIOSTREAM = MsgAudiostreamReq
+        }
+
+        /// <summary>
+        /// Sub codes (MsgSub) of replies. Each group counts from 0, its success, which is the code
+        /// every reply reads as success.
+        /// </summary>
+        public enum EDataRes : byte
+        {
+            Success = 0,
+            TcpconnSuccess = 0, TcpconnOnline,
+            TcploginOffSuccess = 0, TcploginOffForce, TcploginOffSeccuss, TcploginOffOnline,
+            TopoResSuccess = 0, TopoResFail, TopoResDisconnect,
+            PhotoResSuccess = 0,
+            VertexSetSuccess = 0, VertexResHavaAlready, VertexResCrcChanged
         }
 
         /// <summary>
@@ -684,6 +735,7 @@ namespace Ixdenex.bas.Core
 
             OffExc,
             Ignore,
+            Validity,
             MsgCpuFull = 52
         };
 
@@ -816,6 +868,19 @@ namespace Ixdenex.bas.Core
             DSP_TOPO_SET_DEFAULT_PRESET,
             DSP_TOPO_DEFAULT_START_PRESET_GET,
         };
+
+        /// <summary>
+        /// Older names of the EDSPTopoAction sub codes.
+        /// </summary>
+        public enum PresetMsgType : byte
+        {
+            MsgGetPresetInfo = EDSPTopoAction.DSP_TOPO_GET,
+            MT_DEL_ONE_PRESET = EDSPTopoAction.DSP_TOPO_DELETE,
+            MsgSetPresetName = EDSPTopoAction.DSP_TOPO_SET_PRESET_NAME,
+            MT_LOAD_DEFUALT_PRESET = EDSPTopoAction.DSP_TOPO_SET_DEF,
+            MT_SET_DEFUALT_PRESET = EDSPTopoAction.DSP_TOPO_SET_DEFAULT_PRESET,
+            MsgSetStartPreset = EDSPTopoAction.DSP_TOPO_DEFAULT_START_PRESET_GET
+        }
 
         /// <summary>
         /// 4 two-byte fields plus an 8-byte command give 16 bytes per entry, with no padding under

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Ixdenex.bas.Helper;
-using Protocal = Ixdenex.Add2.Core.Protocal;
-using Topo_S = Ixdenex.Add2.Core.Topo;
+using Protocal = Ixdenex.bas.Core.Protocal;
+using Topo_S = Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.Core
 {
@@ -295,7 +295,7 @@ namespace Ixdenex.bas.Core
             {
                 SetDevOffLine(ntimer.ParamString);
                 //¶¨Ê±Æ÷³¬Ê±£¬ÈÏÎªÉèÖÃÀë²Ù×÷Ãæ°åÀ´µÇÂ¼²¢ÇÒÒ²ÊÍ·Å¶Ô¶Ë.
-                Ixdenex.Add2.Core.Protocal.LoginOffByTimerOut(ntimer.ParamString);
+                Protocal.LoginOffByTimerOut(ntimer.ParamString);
             }
             else
             {

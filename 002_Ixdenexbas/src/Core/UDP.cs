@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Management;
-using Ixdenex.bas.Configuration.BasicConfig;
+using static Ixdenex.bas.Configuration.BasicConfig;
 
 namespace Ixdenex.bas.Core
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ixdenex.bas.DesignTime;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.NetData;
 namespace Ixdenex.bas.DspParams
 {

@@ -5,7 +5,7 @@ using Ixdenex.bas.NetData;
 using System.ComponentModel;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.Extensions;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.DspParams {
     /// <summary>

@@ -1,4 +1,4 @@
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.NetData;
 using System;

@@ -2,7 +2,7 @@ using System;
 using System.Net.Sockets;
 
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.NetData;
 

@@ -1,6 +1,6 @@
 using System;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.Extensions;
 using Ixdenex.bas.NetData;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.DesignTime;
 namespace Ixdenex.bas.DspParams

@@ -1,7 +1,7 @@
 using System;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.NetData;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.DspParams
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.Extensions;
 using Ixdenex.bas.NetData;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.DesignTime;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.DspParams {
     [RelaType(typeof(Meter_t))]

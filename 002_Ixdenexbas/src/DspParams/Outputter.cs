@@ -3,8 +3,7 @@ using System.Text;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.NetData;
-using Ixdenex.bas.Core.Logger;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.Core;
 
 namespace Ixdenex.bas.DspParams

@@ -1,5 +1,5 @@
 using System;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.DesignTime;
 namespace Ixdenex.bas.DspParams

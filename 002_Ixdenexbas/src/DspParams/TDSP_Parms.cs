@@ -3,21 +3,6 @@ using Ixdenex.bas.Configuration;
 
 namespace Ixdenex.bas.DspParams
 {
-    public enum eRouterType
-    {
-        /// <summary>
-        /// Values start at 1 and the rest follow in sequence, so InAGCRouter is 2 and
-        /// Dante1616InRouter is 7.
-        /// </summary>
-        InRouter = 1, InAGCRouter, InDuckerRouter,
-        /// <summary>
-        /// 输入，ande, auto
-        /// </summary>
-        InAllMixerRouter,
-
-
-        OutGainRouter, OutputRouter, Dante1616InRouter
-    }
     public enum eMixerType
     {
         /// <summary>
@@ -63,6 +48,17 @@ namespace Ixdenex.bas.DspParams
         None,
         Sine, Pink, White
     };
+
+    /// <summary>
+    /// Item numbers of the signal generator's fields.
+    /// </summary>
+    public enum eGenParameterFields
+    {
+        gsdAvail = ParmControl.SignalGenPara.SI_Avail,
+        gsdGenType = ParmControl.SignalGenPara.SI_SignalGenType,
+        gsdFrequency = ParmControl.SignalGenPara.SI_Freq,
+        gsdLevel = ParmControl.SignalGenPara.SI_Level
+    }
 
     public enum GainType
     {

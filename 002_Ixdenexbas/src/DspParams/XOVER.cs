@@ -5,7 +5,7 @@ using System.Linq;
 using Ixdenex.bas.DesignTime;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Topo_S;
 namespace Ixdenex.bas.DspParams
 {
     /// <summary>

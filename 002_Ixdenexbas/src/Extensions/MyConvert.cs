@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace Ixdenex.bas.Extensions
 {
-    public class MyConvert
+    public static class MyConvert
     {
         /// <summary>
         /// Enums skip ChangeType and use a direct unbox, so the value must already be the enum type
         /// or its exact boxed form.
         /// </summary>
-        public static T1 ConvertTo<T1>(object value)
+        public static T1 ConvertTo<T1>(this object value)
         {
             if (value is IConvertible && !typeof(T1).IsEnum)
             {
@@ -26,7 +26,7 @@ namespace Ixdenex.bas.Extensions
         /// Enums are parsed from the value's text, so both names and numeric text work; null throws
         /// on ToString.
         /// </summary>
-        public static object ConvertTo(object value, Type tType)
+        public static object ConvertTo(this object value, Type tType)
         {
             object ret;
             if (tType.IsEnum)
@@ -40,7 +40,7 @@ namespace Ixdenex.bas.Extensions
         /// </summary>
         /// <param name="boolArr"></param>
         /// <returns></returns>
-        public static uint BoolArrayToUInt(bool[] boolArr)
+        public static uint BoolArrayToUInt(this bool[] boolArr)
         {
             // Only the first 32 entries count; bit i mirrors boolArr[i], e.g. {true,false,true}
             // gives 5.
@@ -60,7 +60,7 @@ namespace Ixdenex.bas.Extensions
         /// </summary>
         /// <param name="str"></param>
         /// <returns></returns>
-        public static int[] StrTo4IntArray(string str)
+        public static int[] StrTo4IntArray(this string str)
         {
             /// 转换过程中保留的最后一个byte给\0
             byte[] strBytes = Encoding.UTF8.GetBytes(str);
@@ -79,7 +79,7 @@ namespace Ixdenex.bas.Extensions
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public static string IntArrayToStr(int[] data)
+        public static string IntArrayToStr(this int[] data)
         {
             /// int类型是4个byte
             byte[] bresult = new byte[data.Length * Marshal.SizeOf(typeof(int))];
@@ -121,7 +121,7 @@ namespace Ixdenex.bas.Extensions
         /// <param name="value"></param>
         /// <param name="index"></param>
         /// <returns></returns>
-        public static bool UintGetBitValue(UInt32 value, int index)
+        public static bool UintGetBitValue(this UInt32 value, int index)
         {
             const int i = 31;
             // The index is masked to 0..31, so 33 reads bit 1.

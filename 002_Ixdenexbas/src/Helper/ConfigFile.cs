@@ -5,8 +5,8 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Net.Sockets;
 using System.Xml.Schema;
-using Ixdenex.bas.Core.SubDevice;
-using Ixdenex.bas.Configuration.BasicConfig;
+using static Ixdenex.bas.Core.SubDevice;
+using static Ixdenex.bas.Configuration.BasicConfig;
 
 namespace Ixdenex.bas.Helper
 {

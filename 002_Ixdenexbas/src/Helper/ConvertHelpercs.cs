@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace Ixdenex.bas.Helper
 {
-   public class ConvertHelpercs
+   public static class ConvertHelpercs
    {
        public static Color GetColor(string colorString, char split)
        {
@@ -24,7 +24,7 @@ namespace Ixdenex.bas.Helper
                    return Color.Black;
            }
        }
-       public static bool CompByteArray(Byte[] arrayA,Byte[] arrayB)
+       public static bool CompByteArray(this Byte[] arrayA,Byte[] arrayB)
        {
            if (arrayA == null || arrayB == null)
                return false;

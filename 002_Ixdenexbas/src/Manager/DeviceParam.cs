@@ -1,10 +1,9 @@
 using System;
 using Ixdenex.bas.Core;
 using System.Net;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.SubDevice;
-using Ixdenex.bas.Core.SubDevice.AudioSubSystem;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.SubDevice;
+using static Ixdenex.bas.Core.Topo_S;
 
 namespace Ixdenex.bas.Manager
 {

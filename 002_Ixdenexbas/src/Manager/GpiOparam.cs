@@ -1,5 +1,5 @@
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.SubDevice;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.bas.Manager
 {

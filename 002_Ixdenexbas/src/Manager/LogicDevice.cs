@@ -2,9 +2,9 @@ using System;
 using System.Net;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.SubDevice;
-using Ixdenex.bas.Core.Topo_S;
+using static Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.SubDevice;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.Helper;
 namespace Ixdenex.bas.Manager
 {

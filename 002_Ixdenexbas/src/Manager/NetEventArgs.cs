@@ -1,6 +1,6 @@
 using System;
 using System.Net;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 
 namespace Ixdenex.bas.Manager
 {

@@ -4,21 +4,15 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ConstrainedExecution;
 using Ixdenex.app.Service;
-using Ixdenex.bas.Comman;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Controls;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.CommonAV;
-using Ixdenex.bas.Core.ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 using static Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.Topo_S;
-using Ixdenex.bas.Core.View;
+using static Ixdenex.bas.Core.Topo_S;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Extensions;
-using Ixdenex.bas.Localization;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.NetData.Filter;
-using Ixdenex.bas.Tools;
 
 namespace Ixdenex.bas.Manager
 {

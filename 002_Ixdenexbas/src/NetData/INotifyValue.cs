@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using Ixdenex.bas.Core.ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 using Ixdenex.bas.NetData.Filter;
 
 namespace Ixdenex.bas.NetData

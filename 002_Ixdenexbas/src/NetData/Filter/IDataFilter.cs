@@ -1,4 +1,4 @@
-using Ixdenex.bas.Core.ParmControl;
+using static Ixdenex.bas.Core.ParmControl;
 
 namespace Ixdenex.bas.NetData.Filter
 {

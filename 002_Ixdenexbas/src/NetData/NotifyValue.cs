@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using Ixdenex.bas.Extensions;
+
+namespace Ixdenex.bas.NetData
+{
+    /// <summary>
+    /// A value that tells its listeners when it changes. Setting the value it already holds raises
+    /// nothing, so two values bound both ways stop after one round. A value outside min..max is
+    /// set to the nearer limit. Numbers start with their type's whole range, bool with false..true
+    /// and an enum with its lowest..highest member; other types are not limited.
+    /// PropertyChanging handlers may replace newValue before it is stored.
+    /// </summary>
+    [Serializable]
+    public class NotifyValue<T> : INotifyValue
+    {
+        private static readonly bool IsRanged;
+        private static readonly T TypeMin;
+        private static readonly T TypeMax;
+
+        static NotifyValue()
+        {
+            Type type = typeof(T);
+            if (type == typeof(bool))
+            {
+                TypeMin = (T)(object)false;
+                TypeMax = (T)(object)true;
+                IsRanged = true;
+            }
+            else if (type.IsEnum)
+            {
+                var values = (T[])Enum.GetValues(type);
+                if (values.Length > 0)
+                {
+                    Array.Sort(values);
+                    TypeMin = values[0];
+                    TypeMax = values[values.Length - 1];
+                    IsRanged = true;
+                }
+            }
+            else if (type.IsPrimitive || type == typeof(decimal))
+            {
+                FieldInfo minField = type.GetField("MinValue", BindingFlags.Public | BindingFlags.Static);
+                FieldInfo maxField = type.GetField("MaxValue", BindingFlags.Public | BindingFlags.Static);
+                if (minField != null && maxField != null)
+                {
+                    TypeMin = (T)minField.GetValue(null);
+                    TypeMax = (T)maxField.GetValue(null);
+                    IsRanged = true;
+                }
+            }
+        }
+
+        private T _value;
+        private T _oldValue;
+
+        public T max;
+        public T min;
+
+        /// <summary>
+        /// The value being set, while PropertyChanging runs.
+        /// </summary>
+        public T newValue;
+
+        [field: NonSerialized]
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public NotifyValue()
+            : this(TypeMin, TypeMax, default(T))
+        {
+        }
+
+        public NotifyValue(T v)
+            : this(TypeMin, TypeMax, v)
+        {
+        }
+
+        public NotifyValue(T min, T max)
+            : this(min, max, default(T))
+        {
+        }
+
+        public NotifyValue(T min, T max, T v)
+        {
+            this.min = min;
+            this.max = max;
+            _value = v;
+            _oldValue = v;
+            newValue = v;
+        }
+
+        public T Value
+        {
+            get { return _value; }
+            set
+            {
+                newValue = Limit(value);
+                if (EqualityComparer<T>.Default.Equals(newValue, _value))
+                    return;
+                PropertyChanging?.Invoke(this, new PropertyChangingEventArgs("Value"));
+                if (EqualityComparer<T>.Default.Equals(newValue, _value))
+                    return;
+                _oldValue = _value;
+                _value = newValue;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
+            }
+        }
+
+        object INotifyValue.Value
+        {
+            get { return _value; }
+            set { Value = ToT(value); }
+        }
+
+        public object NewValue
+        {
+            get { return newValue; }
+            set { newValue = ToT(value); }
+        }
+
+        public object OldValue
+        {
+            get { return _oldValue; }
+        }
+
+        public object Max
+        {
+            get { return max; }
+            set { max = ToT(value); }
+        }
+
+        public object Min
+        {
+            get { return min; }
+            set { min = ToT(value); }
+        }
+
+        /// <summary>
+        /// The device takes the change (new minus old) rather than the value itself.
+        /// </summary>
+        public bool IsSetp { get; set; }
+
+        /// <summary>
+        /// A copy with the same value, limits and step flag, and no listeners.
+        /// </summary>
+        public object Clone()
+        {
+            return new NotifyValue<T>(min, max, _value) { IsSetp = IsSetp };
+        }
+
+        public override string ToString()
+        {
+            return Convert.ToString(_value);
+        }
+
+        private T Limit(T value)
+        {
+            if (!IsRanged)
+                return value;
+            if (Comparer<T>.Default.Compare(value, max) > 0)
+                return max;
+            if (Comparer<T>.Default.Compare(value, min) < 0)
+                return min;
+            return value;
+        }
+
+        private static T ToT(object value)
+        {
+            if (value == null)
+                return default(T);
+            if (value is T)
+                return (T)value;
+            return (T)value.ConvertTo(typeof(T));
+        }
+    }
+}
