@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using DanteDll;
 using DanteUi.Helper;
-using DanteUi.Interface;
 using DanteUi.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -16,6 +15,19 @@ namespace DanteUi
     public partial class DeviceView : Window
     {
         private bool isNetSel = false;
+
+        /// <summary>
+        /// Opened from the route grid; Initialize gives the device to show.
+        /// </summary>
+        public DeviceView() : this(null)
+        {
+        }
+
+        public void Initialize(Device device)
+        {
+            this.DataContext = new DeviceViewModel(device.DevModel);
+        }
+
         public DeviceView(DeviceModel deviceModel)
         {
             this.InitializeComponent();

@@ -237,6 +237,19 @@ namespace DanteUi
                     }
                     else
                     {
+                        LoadData(device, param);
+                    }
+                }
+            }));
+        }
+
+        /// <summary>
+        /// Decodes one status reply of device into its DevModel and SmlDevModel.
+        /// </summary>
+        internal static void LoadData(Device device, PoeDevMsg param)
+        {
+            string recdevname = System.Text.Encoding.UTF8.GetString(param.DevName).TrimEnd('\0');
+                    {
                         // Only the first Size bytes of the payload are significant; the copy gives
                         // ToStruct a buffer of exactly that length.
                         byte[] data = new byte[param.Size];
@@ -483,9 +496,6 @@ namespace DanteUi
                                 break;
                         }
                     }
-                }
-
-            }));
         }
 
         protected override void OnRender(DrawingContext drawingContext)
