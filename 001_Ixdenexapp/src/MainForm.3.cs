@@ -4,26 +4,15 @@ namespace Ixdenex.app
     using Ixdenex.bas.Manager;
     using Ixdenex.bas.Configuration;
     using bas;
-    using SmileWei.EmbeddedApp;
     using Ixdenex.app.Configuration;
-    using Ixdenex.app.DictionaryPath;
     using Ixdenex.app.Forms;
-    using Ixdenex.app.Handler;
     using Ixdenex.app.Presenters;
     using Ixdenex.app.Properties;
     using Ixdenex.app.Service;
     using Ixdenex.app.SettingForm;
-    using Ixdenex.app.SettingForm.GlobalForm;
-    using Ixdenex.app.SettingForm.KeySetForm;
-    using Ixdenex.app.SettingForm.ModeForm;
-    using Ixdenex.app.SettingForm.PresetForm;
-    using Ixdenex.app.stand_alone;
     using Ixdenex.app.UserControls;
-    using Ixdenex.app.View.ComplexView;
     using Ixdenex.app.View.SimpleView;
     using Ixdenex.app.View.SimpleView.CollectionView;
-    using Ixdenex.app.View.SimpleView.DmView;
-    using Ixdenex.app.View.SimpleView.DncsView;
     using Ixdenex.gui.Lib;
     using Ixdenex.gui.UserControls;
     using Ixdenex.gui;
@@ -164,7 +153,7 @@ namespace Ixdenex.app
             DevManager.GpioLevelUpdated += UpdateGpioLevelData;
 
             // The device search starts on the OEM or the standard device list, never both.
-            if (SysConfig.IsOem)
+            if (SysConfig.IsOem || _isNewTitleMenu)
             {
                 _devListViewOem.BtSearch_Click(null, null);
             }

@@ -4,15 +4,13 @@ using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 
-using SmileWei.EmbeddedApp;
 
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.Lib;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.VrSpaces;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.Lib;
 using Ixdenex.app.SettingForm;
 using Ixdenex.app.Service;
@@ -326,7 +324,7 @@ namespace Ixdenex.app
                     view.ChangeLanguage();
                 DeviceConfig.SysConfig.ChangeLanuage();
 
-                if (DeviceConfig.SysConfig.IsOem)
+                if (DeviceConfig.SysConfig.IsOem || _isNewTitleMenu)
                     _devListViewOem.ChangeLanuage();
                 else _devListView.ChangeLanuage();
             }
@@ -788,6 +786,7 @@ namespace Ixdenex.app
 
         private void danteViewTool_Click(object sender, EventArgs e)
         {
+#if !MONO
             //设置主窗口
             panelDante.BringToFront();
             // The Dante control is created on the first click only. The main window handle is set
@@ -808,6 +807,7 @@ namespace Ixdenex.app
             panelDante.Size = new System.Drawing.Size(this.Width, this.Height - panelMenu.Bottom);
             panelDante.Location = new System.Drawing.Point(0, panelMenu.Bottom);
             panelDante.Visible = true;
+#endif
         }
 
 

@@ -104,7 +104,9 @@ namespace Ixdenex.app
             this.panelInput = new Ixdenex.gui.UserControls.SmartPanel();
             this.panelTel = new Ixdenex.gui.UserControls.UPanel();
             this.progressBarInfo2 = new Ixdenex.gui.UserControls.UToolStripProgressBar();
+#if !MONO
             this.elementHost1 = new System.Windows.Forms.Integration.ElementHost();
+#endif
             this.panelDante = new System.Windows.Forms.Panel();
             this.uPanel_UsbPlay = new System.Windows.Forms.Panel();
             this.panel_USB = new Ixdenex.gui.UserControls.UPanel();
@@ -1972,6 +1974,7 @@ namespace Ixdenex.app
             this.progressBarInfo2.ProcessImage = ((System.Drawing.Image)(resources.GetObject("progressBarInfo2.ProcessImage")));
             this.progressBarInfo2.Size = new System.Drawing.Size(4, 27);
             this.progressBarInfo2.Value = 0F;
+#if !MONO
             // 
             // elementHost1
             // 
@@ -1986,11 +1989,14 @@ namespace Ixdenex.app
             this.elementHost1.TabIndex = 45;
             this.elementHost1.Text = "elementHost1";
             this.elementHost1.Child = null;
+#endif
             // 
             // panelDante
             // 
             this.panelDante.BackColor = System.Drawing.Color.White;
+#if !MONO
             this.panelDante.Controls.Add(this.elementHost1);
+#endif
             this.panelDante.Location = new System.Drawing.Point(254, 93);
             this.panelDante.Name = "panelDante";
             this.panelDante.Size = new System.Drawing.Size(515, 330);

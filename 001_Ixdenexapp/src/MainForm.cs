@@ -17,20 +17,16 @@ using Ixdenex.app.Forms;
 using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.Utilitys;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.bas;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Configuration.Basic;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.DevFile;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Helper;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui.Controls;
 using Ixdenex.gui.Controls.Popup;
-using Ixdenex.gui.general;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;
 using Ixdenex.app;
@@ -64,7 +60,9 @@ namespace Ixdenex.app
         private ReConnectForm _rForm;
         private BaseView _mixerView;
         private Point formPoint;
+#if !MONO
         private DanteUi.UserControl1 danteControl;
+#endif
 
         private readonly int _rsize = 1024*3;                   //数据接收区大小
         private int _inputViewWidth = 66;
@@ -165,7 +163,9 @@ namespace Ixdenex.app
         private ToolStripMenuItem toolStrip_full;
         private ToolStripMenuItem danteToolStripMenuItem;
         private ToolStripButton danteViewTool;
+#if !MONO
         private ElementHost elementHost1;
+#endif
         private Panel panelDante;
         private ToolStripButton mainViewTool;
         private ButtonEx buttonEx_close;

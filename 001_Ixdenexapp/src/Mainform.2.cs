@@ -8,79 +8,29 @@ using System.Windows.Forms;
 using Timer = System.Timers.Timer;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Presenters;
-using Ixdenex.app.Presenters.Conference;
-using Ixdenex.app.Service.Upgrade.FRDU;
-using Ixdenex.app.Service.Upgrade.OEM;
-using Ixdenex.app.Service.Upgrade.Ixdenex;
-using Ixdenex.app.Service.Upgrade.TS;
-using Ixdenex.app.Service.Upgrade.TU;
-using Ixdenex.app.Service.Upgrade.X3;
-using Ixdenex.app.Service.Upgrade.Z8;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.app.ThemeForm;
-using Ixdenex.app.ThemeForm.RecoverFactoryDefault;
-using Ixdenex.app.ThemeForm.Upgrade.TE9;
 using Ixdenex.app.UserControls;
-using Ixdenex.app.UserControls.AudioVideoPanel;
 using Ixdenex.app.Containers;
-using Ixdenex.app.Configuration.DeviceConfig;
+using static Ixdenex.app.Configuration.DeviceConfig;
 using Ixdenex.bas;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Configuration.Scene.Action;
-using Ixdenex.bas.Core.Tools;
 using Ixdenex.bas.Helper;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Upgrade.OEM;
-using Ixdenex.bas.Upgrade.Ts;
-using Ixdenex.bas.Upgrade.Tu;
-using Ixdenex.bas.Upgrade.X3;
-using Ixdenex.bas.Upgrade.Z8;
-using Ixdenex.bas.Upgrade.Zi;
 using Ixdenex.gui.Controls;
 using Ixdenex.gui.Controls.Popup;
-using Ixdenex.gui.CustomControl;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Text;
 using System.Linq;
-using SmileWei.EmbeddedApp;
-using Ixdenex.app.Core;
-using Ixdenex.app.Core.ControlsEx;
-using Ixdenex.app.Presenters.Other;
 using Ixdenex.app.Service;
-using Ixdenex.app.Service.Encode;
-using Ixdenex.app.Service.Provider.Service;
-using Ixdenex.app.Service.Provider.Service.Cloud;
-using Ixdenex.app.Service.Upgrade;
-using Ixdenex.app.Service.Upgrade.AK;
-using Ixdenex.app.Service.Upgrade.QS;
-using Ixdenex.app.Service.Upgrade.S8;
-using Ixdenex.app.View.SimpleView.CloudView;
-using Ixdenex.app.View.SimpleView.Other;
-using Ixdenex.app.ThemeForm.Encode;
-using Ixdenex.app.UserControls.AudioVideoPanel.DRI;
-using Ixdenex.app.UserControls.NetworkPrinter;
-using Ixdenex.app.Utils;
-using Ixdenex.bas.Config;
-using Ixdenex.bas.Config.XML;
-using Ixdenex.bas.Configuration.Variables;
-using Ixdenex.bas.Configuration.Variables.Scene.Action;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Other;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Core.Protocal.TS;
-using Ixdenex.bas.Core.Protocal.Z8;
-using Ixdenex.bas.Core.UDP;
+using static Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.UDP;
 using Ixdenex.bas.Extensions;
-using Ixdenex.bas.Net;
-using Ixdenex.bas.Upgrade;
-using Ixdenex.bas.Upgrade.QS;
-using Ixdenex.bas.Upgrade.S8;
-using Ixdenex.gui.Extensions;
-using Ixdenex.gui.Helper;
 using Binding = Ixdenex.gui.Lib.SelectedBinding;
 
 namespace Ixdenex.app
@@ -113,7 +63,7 @@ namespace Ixdenex.app
             // Wait form progress moves through 10, 50, 80, 90 and 100 percent, then the form
             // closes once the views are loaded.
             Forms.WaitForm.ShowMessageImp(10, "");
-            if (SysConfig.IsOem)
+            if (SysConfig.IsOem || _isNewTitleMenu)
             {
             }
             else

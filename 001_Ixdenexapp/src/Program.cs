@@ -7,7 +7,7 @@ namespace Ixdenex.app
     using System.Security.Principal;
     using System.Threading;
     using System.Windows.Forms;
-    using Ixdenex.app.Configuration.DeviceConfig;
+    using static Ixdenex.app.Configuration.DeviceConfig;
     using Ixdenex.app.Forms;
     using Ixdenex.app.Lib;
     using Ixdenex.app.Service;
@@ -74,7 +74,9 @@ namespace Ixdenex.app
             // Background, so the wait screen's thread cannot keep the process alive.
             thread1.IsBackground = true;
             thread1.Start();
+#if !MONO
             WpfWindow window1 = new WpfWindow();
+#endif
             MainForm = new MainForm();
             MsgBoxEx.MainWnd = MainForm;
             DevManager.Instance.Start(MainForm);

@@ -7,7 +7,6 @@ using Ixdenex.bas.Core;
 using System.Drawing;
 using Ixdenex.bas.Helper;
 using Ixdenex.bas.Manager;
-using SmileWei.EmbeddedApp;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Forms;
 
