@@ -418,6 +418,15 @@ namespace Ixdenex.app.Forms
 		}
 
 		/// <summary>
+		/// For a device with other channel counts than the 32 in and 32 out assumed above.
+		/// </summary>
+		public PanelDForm(int inputNum, int outputNum) : this()
+		{
+			this.inputNum = inputNum;
+			this.outputNum = outputNum;
+		}
+
+		/// <summary>
 		/// ParamChanged runs before this handler for the same edit, because the designer wires it
 		/// before RegistEvent adds this one. So the command is encoded before the text is checked.
 		/// </summary>

@@ -6,9 +6,7 @@ using System.Globalization;
 using System.Windows.Forms;
 
 using Ixdenex.app.Lib;
-using Ixdenex.bas.Loggin;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Utilities;
 using Ixdenex.gui.Controls;
 using Ixdenex.app.Service;
 using Ixdenex.app.View.SimpleView.CollectionView;

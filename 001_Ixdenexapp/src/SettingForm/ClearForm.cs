@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Ixdenex.app.SimpleOperate;
 using Ixdenex.app.Lib;
-using Ixdenex.bas.Const;
 
 
 using Ixdenex.gui.Controls;
-using Ixdenex.bas.Loggin;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Resource;
-using Ixdenex.bas.Utilities;
 using Ixdenex.app.Presenters;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using MDResource = Ixdenex.app.Properties;
 
 namespace Ixdenex.app.SettingForm

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Ixdenex.app.Presenters;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Controls;
 using Ixdenex.gui.Controls.MyDropDownList;
@@ -294,7 +294,7 @@ namespace Ixdenex.app.SettingForm
         {
             if (danteResArgs.Result == StrCode.CMD_SUCCESS)
             {
-                var localIpAddrConf = danteResArgs.Obj as DantelocalNet;
+                var localIpAddrConf = (DantelocalNet)danteResArgs.Obj;
 
                 _curNetconf = localIpAddrConf; //保存当前网卡配置信息
                 // _dMode is the running mode, not the pending one. TextChangedHandle uses it to

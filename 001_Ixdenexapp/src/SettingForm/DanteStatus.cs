@@ -4,8 +4,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Core.Protocal;
-using Ixdenex.bas.Proxies;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.Presenters;
 
 namespace Ixdenex.app.SettingForm

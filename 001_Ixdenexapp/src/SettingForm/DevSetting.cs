@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Controls;
-using Ixdenex.gui.Toolkit.CommandManager;
 using Ixdenex.app.Properties;
 
 namespace Ixdenex.app.SettingForm

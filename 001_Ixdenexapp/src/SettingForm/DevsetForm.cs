@@ -7,7 +7,7 @@ using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.bas;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 
@@ -314,8 +314,8 @@ namespace Ixdenex.app.SettingForm
                             {
                                 case "DanteStatus":
                                     {
-                                        var ds = new DanteStatus();
-                                        AddTagToTree(ds, tn);
+                                        var dst = new DanteStatus();
+                                        AddTagToTree(dst, tn);
                                     }
 
                                     break;

@@ -3,12 +3,9 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using Ixdenex.bas;
-using Ixdenex.bas.AudioNetProtocol;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.publicdata;
 using Ixdenex.gui.Controls;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.Controls.Styles.Sliders;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Ixdenex.app.Language;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.DataType;
-using Ixdenex.bas.DataType.GPIO_Type;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Protocol.Datagram_Dealing;
+using GPIO_Trigger_Rule = Ixdenex.bas.Core.SubDevice.gpioTrigType_e;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -612,12 +609,12 @@ namespace Ixdenex.app.SettingForm
         }
         private void rdoSetMixRF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)GPIO_Trigger_Rule.RISING_FALLING && rdoSetMixRF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)GPIO_Trigger_Rule.RISING_SETSELECT && rdoSetMixRF.Checked)
                 btnApply.Enabled = true;
         }
         private void rdoSetMixFR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)GPIO_Trigger_Rule.FALLING_RISINT && rdoSetMixFR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)GPIO_Trigger_Rule.FALLING_SETSELECT && rdoSetMixFR.Checked)
                 btnApply.Enabled = true;
         }
         private void cmbSetMixIn_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Ixdenex.bas.Device;
 using Ixdenex.bas.Manager;
-using Ixdenex.app.MainForm;
 using Ixdenex.bas;
 
 namespace Ixdenex.app.SettingForm

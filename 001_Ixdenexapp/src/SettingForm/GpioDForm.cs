@@ -4,8 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Ixdenex.app;
-using Ixdenex.app.Language;
-using Ixdenex.bas.Language;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 using Timer = System.Threading.Timer;

@@ -4,6 +4,7 @@ using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 using Ixdenex.app.Forms;
 using Ixdenex.bas;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -549,7 +550,7 @@ namespace Ixdenex.app.SettingForm
                     txtSetCmd.Text = _szCmdTemp;
                     break;
 
-                case (int)(Const.DipControlTypeDef.GPIO_DIP_SCENE_CHG)://场景切换
+                case (int)(gpioOutputType_e.GO_SCENE)://场景切换
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisSceneLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -557,7 +558,7 @@ namespace Ixdenex.app.SettingForm
                     if (DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene > 0)
                         cmbDisScene.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene - 1;
                     break;
-                case (int)(Const.DipControlTypeDef.GPIO_DIP_LIMIT_SW):  //音量限制
+                case (int)(gpioOutputType_e.GO_METLIMIT):  //音量限制
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)  //低->高
                         rdoDisLevelLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -576,7 +577,7 @@ namespace Ixdenex.app.SettingForm
                     int tmp = t / 100;
                     DisLevel = tmp + 24;
                     break;
-                case (int)(Const.DipControlTypeDef.GPIO_DIP_MUTE):      //输入静音
+                case (int)(gpioOutputType_e.GO_MUTE):      //输入静音
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisMuteLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -589,13 +590,13 @@ namespace Ixdenex.app.SettingForm
 
                     cmbDisMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel;
                     break;
-                case (int)(Const.DipControlTypeDef.GPIO_DIP_SYS_MUTE):   //全局静音
+                case (int)(gpioOutputType_e.GO_SYSMUTE):   //全局静音
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisSysMuteLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
                         rdoDisSysMuteHL.Checked = true;
                     break;
-                case (int)(Const.DipControlTypeDef.GPIO_DIP_INPUT_FAIL): //输入通道故障事件
+                case (int)(gpioOutputType_e.GO_SYSFAILURE): //输入通道故障事件
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisFailLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)

@@ -9,55 +9,6 @@ namespace Ixdenex.app.SettingForm
 {
     public partial class GpioForm
     {
-        string _szlblGpioType;
-        string _szlblGpioDisType;
-
-        //Preset
-        string _szcmbScene;
-
-        //Mix
-        string _szcmbMix;
-        //Volume
-        string _szcmbVolume;
-        //Mute
-        string _szcmbMute;
-        //System Mute
-        string _szcmbSysMute;
-
-        //CMD
-        string _szcmbCmd;
-
-        //Display Preset
-        string _szcmbSceneDis;
-
-        //Level
-        string _szcmbLimitDis;
-        //Mute
-        string _szcmbMuteDis;
-        //Display System Mute
-        string _szcmbSysMuteDis;
-
-        string _szInputChn;
-        string _szOutputChn;
-        string _szDefaultSceneName;
-
-        string _szSceneName;
-
-        //Param
-        string _szgbTriggerType;
-        string _szgbOutputLevelType;
-        string _szgbParameter;
-        string _szrdoTriggerR;
-        string _szrdoTriggerF;
-
-        string _szlblIn;
-        string _szlblOut;
-        string _szlblInOrOut;
-
-        string _szlblChnSelect;
-
-        string _szrdoLevelLow;
-        string _szrdoLevelHigh;
 
         /// <summary>
         /// Fills the text fields with localized strings. Both constructors call it right after

@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Ixdenex.bas;
-using Ixdenex.bas.Device;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui;
 using Ixdenex.gui.Controls.MyDropDownList;
 using Ixdenex.gui.UserControls;
-using Ixdenex.bas.Manager.DeviceManager;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -27,7 +25,6 @@ namespace Ixdenex.app.SettingForm
 		public UInt32 ActiveGpioType;
 
 		private bool _isCtrlVorC;
-		private int _disLevel;
 
 		private string _szCmdTemp = "";
 		private int _customTextIndex = -1;		//Customized input text

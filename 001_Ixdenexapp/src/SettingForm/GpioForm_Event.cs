@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Tool;
-using Ixdenex.bas.Protocol;
 
 namespace Ixdenex.app.SettingForm
 {

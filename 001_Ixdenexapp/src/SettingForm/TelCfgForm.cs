@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Controls;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Ixdenex.app.Forms;
 using Ixdenex.bas;
 using Ixdenex.bas.Manager;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Configuration;
 using Ixdenex.app.Properties;
 using Ixdenex.gui.Controls.MyDropDownList;

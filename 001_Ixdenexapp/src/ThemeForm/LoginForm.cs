@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Configuration;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 
@@ -15,7 +15,7 @@ namespace Ixdenex.app.ThemeForm
     /// </summary>
     public class LoginForm : Form
     {
-        private readonly LogicDevice _device;
+        protected LogicDevice _device;
         private MyThemeLabel lblPassword;
         private MyThemeLabel lblUserName;
         private Button btnCancel;
@@ -60,7 +60,7 @@ namespace Ixdenex.app.ThemeForm
             DialogResult = DialogResult.OK;
         }
 
-        private void OKBt_Click(object sender, EventArgs e)
+        protected virtual void OKBt_Click(object sender, EventArgs e)
         {
             // Both fields must be non-empty. Whitespace-only values pass.
             if (!string.IsNullOrEmpty(UserTextBox.Text) && !string.IsNullOrEmpty(PwdTextBox.Text))

@@ -17,7 +17,7 @@ namespace Ixdenex.app.ThemeForm
         private MyThemeLabel lblPassword;
         private MyThemeLabel lblUserName;
         private Button btnCancel;
-        private Button btnOK;
+        protected Button btnOK;
         public TextBox PwdTextBox;
         public TextBox UserTextBox;
         private System.ComponentModel.IContainer components = null;
@@ -50,7 +50,7 @@ namespace Ixdenex.app.ThemeForm
             }
         }
 
-        private void OKBt_Click(object sender, EventArgs e)
+        protected virtual void OKBt_Click(object sender, EventArgs e)
 		{
 			string user=UserTextBox.Text;
 			string pass=PwdTextBox.Text;
