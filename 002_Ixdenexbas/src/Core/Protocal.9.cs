@@ -622,7 +622,51 @@ namespace Ixdenex.bas.Core
             DtCheckChangedReq = 0x60, DtCheckChangedRes,
             DtSysResetReq = 0xf0, DtSysResetRes,
             DtClearConfigReq, DtClearConfigRes,
-            DtUpgradeControlReq,DtUpgradeControlRes
+            DtUpgradeControlReq,DtUpgradeControlRes,
+
+            // Older names of the same codes, used by the Dante forms and views.
+            DANTE_GET_INFO = DtNetGetDeviceReq, DANTE_GET_RX_INFO = DtDevGetLocalReq,
+            DANTE_SET_DEVICE_NAME = DtDevSetDeviceNameReq, DANTE_SET_IPADDR = DtDevSetDeviceIpReq,
+            DANTE_SET_ROUTE = DtDevSetRoutingReq, DANTE_SET_TX_NAME = DtDevTxchannelRenameReq,
+            DANTE_SET_RX_NAME = DtDevRxchannelRenameReq, DANTE_GET_INTERFACES = DtInterfaceStatusReq,
+            DANTE_GET_MANUFACTURER = DtManfVersionsStatusReq, DANTE_GET_SRATE = DtSrateStatusReq,
+            DANTE_SET_SRATE = DtSrateControlReq, DANTE_GET_ENCODING = DtEncStatusReq,
+            DANTE_GET_LATENCY = DtGetRxLatencyReq, DANTE_SET_LATENCY = DtSetRxLatencyReq,
+            DANTE_SET_REDUNDANCY = DtDevSetDeviceRedundancyReq, DANTE_GET_NET_MODE = DtIfstatsStatusReq,
+            DANTE_SET_REBOOT = DtSysResetReq, DANTE_SET_CLEAR_CONF = DtClearConfigReq,
+            DANTE_GET_VERSIONS = DtVersionsStatusReq, DANTE_GET_RX_CHANNEL = DtGetRxChannelsReq,
+            DANTE_GET_DEVICE_NAME = DtGetDeviceNameReq,
+            MSG_GET_DEVICE_INFO = DtNetGetDeviceRes, MSG_GET_STATE = DtDevGetLocalRes,
+            MSG_GET_RXCHANNEL = DtGetRxChannelsRes, MSG_DANTE_ADD_SUBCRIPTION_STATUS = DtCheckChangedRes,
+            MSG_NETWORK_CHANGE = DtNetNodeChangeRes,
+            EVENT_GET_DANTE_ROUTE = DtGetRxChannelsRes, EVENT_DANTE_ROUTE = DtDevSetRoutingRes,
+            Resetsystem = DtSysResetRes,
+            DanteGetInfoRes = DtDevGetLocalRes, DanteSetDevNameRes = DtDevSetDeviceNameRes,
+            DanteSetSRateRes = DtSrateControlRes, DanteSetPDownRes = DtSysResetRes,
+            DanteLatencyGetRes = DtGetRxLatencyRes, DanteGetDevNameRes = DtGetDeviceNameRes,
+            DanteSetRLatencyRes = DtSetRxLatencyRes,
+            DMSG_DEVICE_NETINFO_GET_ACK = DtDevGetLocalRes, DMSG_DEVICE_NAME_GET_ACK = DtGetDeviceNameRes,
+            DMSG_DEV_SET_IP_ACK = DtDevSetDeviceIpRes, DMSG_DEVICE_TX_VAL_SET_ACK = DtDevTxchannelRenameRes,
+            DMGS_DEV_SET_MODE_ACK = DtDevSetDeviceRedundancyRes, DMSG_PLAT_TYPE_GET_ACK = DtManfVersionsStatusRes,
+            DMGS_DEV_FAC_RESET_ACK = DtClearConfigRes, DMSG_DEVICE_NETINTERFACES_GET_ACK = DtInterfaceStatusRes,
+            DMSG_INF_NET_INFO_GET_ACK = DtIfstatsStatusRes,
+            DANTE_IFSTATS_GET = DtIfstatsStatusReq, DANTE_IFSTATS_NOTIFY = DtIfstatsStatusRes,
+            DANTE_LOCAL_GET_ACK = DtDevGetLocalRes, DANTE_LOCAL_NOTIFY = DtCheckChangedRes,
+            DANTE_LOCAL_PACK_CHG = DtEncControlReq, DANTE_LOCAL_PACK_CHG_ACK = DtEncControlRes,
+            DANTE_LOCAL_NET_MODE_CHG = DtDevSetDeviceRedundancyReq, DANTE_LOCAL_NET_MODE_CHG_ACK = DtDevSetDeviceRedundancyRes,
+            DANTE_LOCAL_IF_GET = DtInterfaceStatusReq, DANTE_LOCAL_IF_GET_ACK = DtInterfaceStatusRes,
+            DANTE_MFDVERSIONS_GET = DtManfVersionsStatusReq, DANTE_MFDVERSIONS_GET_ACK = DtManfVersionsStatusRes,
+            DANTE_OPROPVERSIONS_GET = DtVersionsStatusReq, DANTE_OPROPVERSIONS_GET_ACK = DtVersionsStatusRes,
+
+            // Names with no code of their own: a failure comes back under the request's reply code
+            // with a non-zero ack. Above 0xff, so no MsgSub (a byte) ever equals them.
+            DanteGetInfoFail = 0x100, DanteSetDevNameFail, DanteSetSRateFail, DanteSetPDownFail,
+            DanteLatencyGetFail, DanteLatencySetRes, DanteLatencySetFail, DanteGetDevNameFail,
+            DanteSetRLatencyFail, DMSG_MODULE_TYPE_SETACK, DMSG_DEVICE_TTL_SET_ACK, DMSG_DEVICE_MAC_SET_ACK,
+            DMSG_DEVICE_DNS_SET_ACK, DMSG_DEVICE_ID_GET_ACK, DANTE_LOCAL_GET_NACK, DANTE_LOCAL_PACK_CHG_NACK,
+            DANTE_LOCAL_NET_MODE_GET, DANTE_LOCAL_NET_MODE_GET_ACK, DANTE_LOCAL_NET_MODE_GET_NACK,
+            DANTE_LOCAL_NET_MODE_CHG_NACK, DANTE_LOCAL_IF_GET_NACK, DANTE_MFDVERSIONS_GET_NACK,
+            DANTE_OPROPVERSIONS_GET_NACK
         }
 
         /// <summary>
@@ -736,7 +780,22 @@ namespace Ixdenex.bas.Core
             OffExc,
             Ignore,
             Validity,
-            MsgCpuFull = 52
+            MsgCpuFull = 52,
+
+            // Older names of the same results, used by the forms and views.
+            OK = Success, STATUS_OK = Success, Suc = Success, Succeed = Success, CMD_SUCCESS = Success,
+            StrAck = Success, ACK = Success, YES = Success, ConstMagic = Success, Good = Success,
+            STR_AUTHORIZATION_FAILED = Success, StrCode_IpIsBlack = Success,
+            Completed = Complete, Ok2 = Complete, Finished = Complete, STR_SUCCESS = Complete,
+            Waiting = Continue, Device_Updating = Continue,
+            OverTime = TimeOut, NetTimeOut = TimeOut,
+            Failed = Failure, OP_SETPARAM_ERROR = Failure,
+            InterLokOnLine = UserOrNameError, STR_WRONGPASSWORD = UserOrNameError,
+            OtherOnLine = UserIsOnLine, Device_HighUserLogin = UserIsOnLine,
+            NoResourse = NoExist, STR_SCENENUMERROR = NoExist,
+            NoDispose = Ignore, STR_CHECKDATA_ERR = DataErr, STR_DEVBUSY = Interrupt,
+            Device_Free = OffSuccess, No_Login = OffDead, Over = OffDead, OverOut = OffExc,
+            Device_UserError = OffFail, Device_UsePreempted = OffForce
         };
 
         public enum ETelAckType : byte
@@ -944,7 +1003,18 @@ namespace Ixdenex.bas.Core
             PTZ_STOP_FOCUS,
             PTZ_SET_LN_PRESET,
             PTZ_GET_LN_PRESET,
-            PTZ_AUTO_TRACE = 24
+            PTZ_AUTO_TRACE = 24,
+
+            // Older names of the same commands, used by the voice tracking form.
+            DEF_IN_PTZ_DIR_UP = PTZ_DIR_UP, DEF_IN_PTZ_DIR_DOWN = PTZ_DIR_DOWN,
+            DEF_IN_PTZ_DIR_LEFT = PTZ_DIR_LEFT, DEF_IN_PTZ_DIR_RIGHT = PTZ_DIR_RIGHT,
+            DEF_IN_PTZ_ZOOM_IN = PTZ_ZOOM_IN, DEF_IN_PTZ_ZOOM_OUT = PTZ_ZOOM_OUT,
+            DEF_IN_PTZ_FOCUS_FAR = PTZ_FOCUS_FAR, DEF_IN_PTZ_FOCUS_NEAR = PTZ_FOCUS_NEAR,
+            DEF_IN_PTZ_APER_SMALL = PTZ_APER_SMALL, DEF_IN_PTZ_APER_BIG = PTZ_APER_BIG,
+            DEF_IN_PTZ_PRESET_CALL = PTZ_PRESET_LOAD, DEF_IN_PTZ_PRESET_SET = PTZ_PRESET_CONF,
+            DEF_IN_PTZ_PRESET_CLEAR = PTZ_PRESET_REMOVE, DEF_IN_PTZ_DIR_STOP = PTZ_STOP_ACTION,
+            DEF_IN_PTZ_DIR_STOP_UPDOWN = PTZ_STOP_DIR, DEF_IN_PTZ_DIR_ZOOM_FOCUS_STOP = PTZ_STOP_ZOOM,
+            DEF_IN_PTZ_DIR_FOCUS_STOP = PTZ_STOP_FOCUS
         };
     }
 

@@ -532,7 +532,12 @@ namespace Ixdenex.bas.Core
             USER_VIEWER = 4,
             USER_DPPANEL = 5,
             USER_AUTOUSER = 6,
-            USER_RCPANEL = 7
+            USER_RCPANEL = 7,
+
+            // Older names of the same types, used by the forms and views.
+            Admin = USER_ADMIN, Administrator = USER_ADMIN, UserTypeAdministrator = USER_ADMIN, admin = USER_ADMIN,
+            Operator = USER_OPERATOR, Nouser = USER_INVALID, Demoer = USER_DESIGNER, Engineer = USER_DESIGNER,
+            InspectOperator = USER_VIEWER
         }
 
         /// <summary>
@@ -627,7 +632,8 @@ namespace Ixdenex.bas.Core
         {
             ADD_USER = 0,
             MOD_USER = 1,
-            DEL_USER = 2
+            DEL_USER = 2,
+            Modify = MOD_USER
         }
 
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 4)]

@@ -1387,6 +1387,11 @@ namespace Ixdenex.bas.Manager
         private const string MultIp = "230.0.0.11";
 
         #region 字段
+        /// <summary>
+        /// The login replies kept per device address, to switch back to a device already logged in.
+        /// </summary>
+        public static Dictionary<IPAddress, CorePackData> CorePackDatas => Protocal.CorePackDatas;
+        public static DevModel DevModel { get; } = new DevModel();
         public static List<string> DefaultTopoPaths=new List<string>();
         public static List<uint> TopoKeyList = new List<uint>();
         public static string LockPwd;
