@@ -353,6 +353,12 @@ namespace Ixdenex.bas.Configuration
         }
 
         /// <summary>
+        /// Where device search and network configuration are sent (to the configured port plus
+        /// one): the devices' multicast group, or one device's own address.
+        /// </summary>
+        public string MultIp { get; set; } = "230.0.0.11";
+
+        /// <summary>
         /// 机器版本列表
         /// </summary>
         public List<VersionModuleInfo> VersionCfgs

@@ -5,7 +5,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 using System.Net;
 using System.Net.Sockets;
-using System.Management;
 using System.Xml.Serialization;
 using System.Net.NetworkInformation;
 using System.Xml.XPath;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Net;
 using System.Net.Sockets;
 using System.Xml.Linq;
-using System.Management;
 using System.Media;
 using System.Net.NetworkInformation;
 using static Ixdenex.bas.Core.Topo_S;

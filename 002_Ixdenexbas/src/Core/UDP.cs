@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Management;
+using System.Net.NetworkInformation;
 using static Ixdenex.bas.Configuration.BasicConfig;
 
 namespace Ixdenex.bas.Core
@@ -25,27 +25,55 @@ namespace Ixdenex.bas.Core
         /// </summary>
         public const uint IOC_VENDOR = 0x18000000;
 
+        /// <summary>
+        /// The socket IOControl codes used here are Winsock's; other systems refuse them.
+        /// </summary>
+        private static readonly bool IsWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+
+        /// <summary>
+        /// The adapters with their IPv4 addresses, in the system's order; the loopback adapter is
+        /// left out, as Windows' adapter configuration list leaves it out.
+        /// </summary>
+        private static IEnumerable<NetworkInterface> IpAdapters()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces()
+                .Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+        }
+
+        private static IEnumerable<UnicastIPAddressInformation> Ipv4Addresses(NetworkInterface adapter)
+        {
+            return adapter.GetIPProperties().UnicastAddresses.Where(a => a.Address.AddressFamily == AddressFamily.InterNetwork);
+        }
+
+        /// <summary>
+        /// A MAC address in the form AA:BB:CC:DD:EE:FF.
+        /// </summary>
+        private static string MacText(NetworkInterface adapter)
+        {
+            return string.Join(":", adapter.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
+        }
+
+        private static bool IsMulticast(IPAddress address)
+        {
+            return address.AddressFamily == AddressFamily.InterNetwork && (address.GetAddressBytes()[0] & 0xF0) == 0xE0;
+        }
+
         public static bool DectectNetInterface(ref ArrayList LocalIP)
         {
             if (LocalIP == null)
                 return false;
             //在程序中直接拿到网卡上面的IP地址列表
-            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-            var clin = mc.GetInstances();
-            foreach (ManagementObject mo in clin)
+            foreach (NetworkInterface adapter in IpAdapters())
             {
-                if (Convert.ToBoolean(mo["ipEnabled"]))
+                foreach (UnicastIPAddressInformation address in Ipv4Addresses(adapter))
                 {
-                    for (int i = 0; i < ((string[]) mo["IPAddress"]).Length; i++)
-                    {
-                        IPAddress tmpAddress = IPAddress.Parse(((string[]) mo["IPAddress"])[i]);
-                        if (tmpAddress.ToString().Equals("0.0.0.0")) continue;
-                        IPAddress subnet = IPAddress.Parse(((string[]) mo["IPSubnet"])[i]);
-                        String macAddress = mo["MacAddress"].ToString();
-                        LocalIP.Add(tmpAddress);
-                        LocalIP.Add(subnet);
-                        LocalIP.Add(macAddress);
-                    }
+                    IPAddress tmpAddress = address.Address;
+                    if (tmpAddress.ToString().Equals("0.0.0.0")) continue;
+                    IPAddress subnet = address.IPv4Mask;
+                    String macAddress = MacText(adapter);
+                    LocalIP.Add(tmpAddress);
+                    LocalIP.Add(subnet);
+                    LocalIP.Add(macAddress);
                 }
             }
             return true;
@@ -56,26 +84,20 @@ namespace Ixdenex.bas.Core
         public static void GetMultiNetIp()
         {
             multiNetIpList.Clear();
-            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-            var clin = mc.GetInstances();
             var i = 0;
-            foreach (ManagementObject mo in clin)
+            foreach (NetworkInterface adapter in IpAdapters())
             {
                 i++;
-                if (Convert.ToBoolean(mo["ipEnabled"]))
+                foreach (UnicastIPAddressInformation address in Ipv4Addresses(adapter))
                 {
-                    for (int j = 0; j < ((string[]) mo["IPAddress"]).Length; j++)
+                    string macAddress = MacText(adapter);
+                    IPAddress tmpAddress = address.Address;
+                    multiNetIpList.Add(new MultiNetIpDic()
                     {
-                        string macAddress = mo["MacAddress"].ToString();
-                        IPAddress tmpAddress = IPAddress.Parse(((string[]) mo["IPAddress"])[j]);
-                        if (tmpAddress.AddressFamily == AddressFamily.InterNetwork)
-                            multiNetIpList.Add(new MultiNetIpDic()
-                            {
-                                mac=macAddress,
-                                ip=tmpAddress,
-                                sourceIndex=i+2
-                            });
-                    }
+                        mac=macAddress,
+                        ip=tmpAddress,
+                        sourceIndex=i+2
+                    });
                 }
             }
         }
@@ -99,7 +121,7 @@ namespace Ixdenex.bas.Core
             const uint iocVendor = 0x18000000;
             const uint sioUdpConnReset = iocIn | iocVendor | 12;
             const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
-            udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            if (IsWindows) udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
             udp.BeginReceive(UdpRecvFunc, sourceIndex);
             return udp;
         }
@@ -114,7 +136,7 @@ namespace Ixdenex.bas.Core
                 const uint iocVendor = 0x18000000;
                 const uint sioUdpConnReset = iocIn | iocVendor | 12;
                 const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
-                udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+                if (IsWindows) udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
                 udp.BeginReceive(UdpRecvFunc, sourceIndex);
                 return udp;
             }
@@ -130,15 +152,22 @@ namespace Ixdenex.bas.Core
             const uint iocVendor = 0x18000000;
             const uint sioUdpConnReset = iocIn | iocVendor | 12;
             const int WINSOCK_SIO_UDP_CONNRESET = unchecked((int)sioUdpConnReset);
-            udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
-            udp.JoinMulticastGroup(muilAddr.Address, sourceIP);
-            udp.Client.IOControl(IOControlCode.MulticastScope, new byte[] { Convert.ToByte(3) }, null);
-            udp.Client.IOControl(IOControlCode.MultipointLoopback, new byte[] { Convert.ToByte(false) }, null);
+            if (IsWindows) udp.Client.IOControl(WINSOCK_SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            // The search address is a setting; the group options apply only to a multicast one.
+            if (IsMulticast(muilAddr.Address))
+            {
+                udp.JoinMulticastGroup(muilAddr.Address, sourceIP);
+                if (IsWindows)
+                {
+                    udp.Client.IOControl(IOControlCode.MulticastScope, new byte[] { Convert.ToByte(3) }, null);
+                    udp.Client.IOControl(IOControlCode.MultipointLoopback, new byte[] { Convert.ToByte(false) }, null);
+                }
+                udp.MulticastLoopback = false;
+            }
 
             var multicastInfo = new List<Object>();
             multicastInfo.Add(muilAddr);
             multicastInfo.Add(sourceIP);
-            udp.MulticastLoopback = false;
             udp.BeginReceive(MutilCastRecvFunc, multicastInfo);
             return udp;
         }

@@ -1382,9 +1382,10 @@ namespace Ixdenex.bas.Manager
         } 
         #endregion
         /// <summary>
-        /// The multicast group used for device search and network configuration.
+        /// The address used for device search and network configuration: the multicast group
+        /// 230.0.0.11 unless config\mod.xml names another (ModuleConfig.MultIp).
         /// </summary>
-        private const string MultIp = "230.0.0.11";
+        private static string MultIp => BasicConfig.ModuleConfig.MultIp;
 
         #region 字段
         /// <summary>
