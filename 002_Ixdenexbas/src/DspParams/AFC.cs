@@ -92,7 +92,7 @@ namespace Ixdenex.bas.DspParams
         /// <returns></returns>
         public override object FillAudioStruct()
         {
-            AFC_t param = new AFC_t()
+            AFC_t param = new AFC_t(0)
             {
                 ByPass = Convert.ToByte(ByPass.Value),
                 Ns = AFCLevel.Value

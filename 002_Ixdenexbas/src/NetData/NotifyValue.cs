@@ -8,15 +8,15 @@ namespace Ixdenex.bas.NetData
 {
     /// <summary>
     /// A value that tells its listeners when it changes. Setting the value it already holds raises
-    /// nothing, so two values bound both ways stop after one round. A value outside min..max is
-    /// set to the nearer limit. Numbers start with their type's whole range, bool with false..true
-    /// and an enum with its lowest..highest member; other types are not limited.
-    /// PropertyChanging handlers may replace newValue before it is stored.
+    /// nothing, so two values bound both ways stop after one round. PropertyChanging handlers may
+    /// replace newValue before it is stored. min and max are the range the controls show and the
+    /// two states a button writes; the value itself is stored as given (a DCA's membership flags
+    /// keep max false and are still set true). They start as the type's whole range: false..true,
+    /// an enum's lowest..highest member, a number's MinValue..MaxValue.
     /// </summary>
     [Serializable]
     public class NotifyValue<T> : INotifyValue
     {
-        private static readonly bool IsRanged;
         private static readonly T TypeMin;
         private static readonly T TypeMax;
 
@@ -27,7 +27,6 @@ namespace Ixdenex.bas.NetData
             {
                 TypeMin = (T)(object)false;
                 TypeMax = (T)(object)true;
-                IsRanged = true;
             }
             else if (type.IsEnum)
             {
@@ -37,7 +36,6 @@ namespace Ixdenex.bas.NetData
                     Array.Sort(values);
                     TypeMin = values[0];
                     TypeMax = values[values.Length - 1];
-                    IsRanged = true;
                 }
             }
             else if (type.IsPrimitive || type == typeof(decimal))
@@ -48,7 +46,6 @@ namespace Ixdenex.bas.NetData
                 {
                     TypeMin = (T)minField.GetValue(null);
                     TypeMax = (T)maxField.GetValue(null);
-                    IsRanged = true;
                 }
             }
         }
@@ -99,7 +96,7 @@ namespace Ixdenex.bas.NetData
             get { return _value; }
             set
             {
-                newValue = Limit(value);
+                newValue = value;
                 if (EqualityComparer<T>.Default.Equals(newValue, _value))
                     return;
                 PropertyChanging?.Invoke(this, new PropertyChangingEventArgs("Value"));
@@ -156,17 +153,6 @@ namespace Ixdenex.bas.NetData
         public override string ToString()
         {
             return Convert.ToString(_value);
-        }
-
-        private T Limit(T value)
-        {
-            if (!IsRanged)
-                return value;
-            if (Comparer<T>.Default.Compare(value, max) > 0)
-                return max;
-            if (Comparer<T>.Default.Compare(value, min) < 0)
-                return min;
-            return value;
         }
 
         private static T ToT(object value)

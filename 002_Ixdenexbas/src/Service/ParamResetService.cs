@@ -24,8 +24,14 @@ namespace Ixdenex.app.Service
                 UpdateBackupParamDic((uint)Ixdenex.bas.Configuration.BasicConfig.CurTopoConfig.TopoKey);
         }
 
+        /// <summary>
+        /// Takes the defaults of the current vertex; before DevManager has started there is none
+        /// and the list stays as it was.
+        /// </summary>
         public static void UpdateBackupParamDic(uint topokey)
         {
+            if (DevManager.CurrentVertex == null)
+                return;
             TopoKey = topokey;
             BackupParamDic = new Dictionary<int, BaseParam>(DevManager.CurrentVertex.BackUpIndexToParamDic);
         }
