@@ -86,7 +86,7 @@ namespace Ixdenex.bas.Configuration
         {
             get
             {
-                return Path.Combine(Application.StartupPath, @"config\mod.xml");
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"config\mod.xml");
             }
         }
 
@@ -94,7 +94,7 @@ namespace Ixdenex.bas.Configuration
         {
             get
             {
-                return Path.Combine(Application.StartupPath, @"config\dsp.xml");
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"config\dsp.xml");
             }
         }
         /// <summary>
@@ -128,12 +128,12 @@ namespace Ixdenex.bas.Configuration
 
             // The order of these paths fixes the index of each entry in topoConfigs; index 1 is
             // the 1616 topology chosen below.
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp.xml"));
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp_1616.xml"));
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp_1616_old.xml"));
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp_afc.xml"));
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp_eq.xml"));
-            TopoConfigFileNames.Add(Path.Combine(Application.StartupPath, @"Config\Dsp\dsp_1616_old_eq.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp_1616.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp_1616_old.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp_afc.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp_eq.xml"));
+            TopoConfigFileNames.Add(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\Dsp\dsp_1616_old_eq.xml"));
 
             if (File.Exists(ModuleConfigFileName))
             {

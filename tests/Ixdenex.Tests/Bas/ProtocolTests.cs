@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Ixdenex.bas.Core;
+using Xunit;
+
+namespace Ixdenex.Tests.Bas
+{
+    public class ProtocolTests
+    {
+        [Fact]
+        public void SearchRequestReachesTheSearchAddressAndParsesBack()
+        {
+            UDP.UdpInit(IPAddress.Any);
+            using (var device = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 0)))
+            {
+                device.Client.ReceiveTimeout = 5000;
+                Protocal.SearchDevInfo((IPEndPoint)device.Client.LocalEndPoint);
+                IPEndPoint from = null;
+                byte[] data = device.Receive(ref from);
+
+                var msg = (Protocal.TagNetMsg)DataPack.ToStruct(data, typeof(Protocal.TagNetMsg));
+                Assert.Equal((byte)Protocal.EInfoType.MsgGetDevReq, msg.MsgType);
+                Assert.Equal(32u, msg.MsgLen);
+                Assert.Equal(data.Length, (int)msg.MsgLen);
+                // The CRC covers the header with its own field zeroed.
+                Array.Clear(data, 28, 4);
+                Assert.Equal(msg.MsgCrc, DataPack.CalCrc32(data, msg.MsgLen));
+            }
+        }
+
+        [Fact]
+        public void LoginRecordRoundTripsAndAShortReplyLeavesTheRestZero()
+        {
+            var user = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_ADMIN, Encoding.UTF8.GetBytes("admin"), Encoding.UTF8.GetBytes("123"), 7);
+            byte[] bytes = DataPack.ToBytes(user);
+            Assert.Equal(44, bytes.Length);
+
+            var back = DataPack.ToStruct<SubDevice.tagUserInfo>(bytes);
+            Assert.Equal(user.UserType, back.UserType);
+            Assert.Equal(user.UserName, back.UserName);
+            Assert.Equal(user.Password, back.Password);
+            Assert.Equal(7u, back.ClientAddr);
+
+            var part = (SubDevice.tagUserInfo)DataPack.ToStruct(bytes.Take(20).ToArray(), typeof(SubDevice.tagUserInfo));
+            Assert.Equal(user.UserName, part.UserName);
+            Assert.All(part.Password, b => Assert.Equal(0, b));
+        }
+    }
+}

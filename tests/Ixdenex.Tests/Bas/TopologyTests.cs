@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using Ixdenex.bas.Configuration;
+using Ixdenex.bas.Core;
+using Ixdenex.bas.DspParams;
+using Ixdenex.bas.Manager;
+using static Ixdenex.bas.Core.Topo_S;
+using Xunit;
+
+namespace Ixdenex.Tests.Bas
+{
+    public class TopologyTests
+    {
+        private static string Dir => AppDomain.CurrentDomain.BaseDirectory;
+
+        [Fact]
+        public void TopologyWrittenToAFileReadsBackEqual()
+        {
+            var topo = FileTopoConvert.FiletoTopomatStruct(Path.Combine(Dir, "flowchart", "default_1616.dat"));
+            Assert.True(DataPack.CheckTopoValid(topo.TopoFileData));
+            string path = Path.GetTempFileName();
+            try
+            {
+                FileTopoConvert.TopomatToFile(path, ref topo);
+                var back = FileTopoConvert.FiletoTopomatStruct(path);
+                Assert.Equal(20190302u, back.Topokey);
+                Assert.Equal(topo.TopoFileData.TotalVexNum, back.TopoFileData.VertexArray.Length);
+                Assert.Equal(topo.ToBytes(), back.ToBytes());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void XmlTopologyKeepsItsDeviceAndElementCounts()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, "<topo key=\"7\" proc=\"0\" dev=\"1\" dsp=\"2\" elem=\"3\"><control /></topo>");
+                var topo = new topomatStruct_t();
+                Protocal.AnalysisXmlFile(ref topo, path);
+                Assert.Equal(1, topo.TopoFileData.DevArray.Length);
+                Assert.Equal(2, topo.TopoFileData.DspArray.Length);
+                Assert.Equal(3, topo.TopoFileData.TopoMatrix.Length);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void EachDspConfigLoadsItsDefaultTopologyIntoTheParameters()
+        {
+            var manager = DevManager.Instance;
+            uint moduleKey = BasicConfig.ModuleInfo.TopoKey;
+            TopoConfig current = BasicConfig.CurTopoConfig;
+            try
+            {
+                var vertex = new VertexCollection();
+                vertex.Init();
+                foreach (TopoConfig config in BasicConfig.TopoConfigs)
+                {
+                    BasicConfig.ModuleInfo.TopoKey = (uint)config.TopoKey;
+                    vertex.LoadDefaultTopo();
+                    Assert.Same(config, BasicConfig.CurTopoConfig);
+                    Assert.Equal(config.DspConfigs.Sum(d => d.CompileIndex.Length), vertex.DspParamList.Count);
+                    var eq = (Equalizer_P)vertex.DspParamDic["InEQ"][0];
+                    Assert.Equal(eq.SectionNum.Value, eq.EQFilter.Count);
+                    Assert.Equal((ushort)2000, eq.EQFilter[0].Freq.Value);
+                }
+
+                // Levels come in hundredths of a dB at the positions the meters name.
+                var levels = new short[36];
+                levels[2] = -1250;
+                levels[20] = 300;
+                vertex.MeterLevelProcess.ProcessLevelValue(new Protocal.CorePackData { ObjData = levels });
+                Assert.Equal(-12.5f, ((Meter)vertex.DspParamDic["InMeter"][0]).LevelValue[2].Value);
+                Assert.Equal(3f, ((Meter)vertex.DspParamDic["OutMeter"][0]).LevelValue[2].Value);
+            }
+            finally
+            {
+                BasicConfig.ModuleInfo.TopoKey = moduleKey;
+                BasicConfig.CurTopoConfig = current;
+            }
+        }
+    }
+}
