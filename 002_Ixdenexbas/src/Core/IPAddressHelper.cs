@@ -10,6 +10,9 @@ namespace Ixdenex.bas.Core
     {
         public static bool ClearArp()
         {
+            // "arp -d" through cmd.exe is Windows' own; elsewhere the system keeps its cache.
+            if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT)
+                return false;
             Process proc = new System.Diagnostics.Process();
             proc.StartInfo.FileName = "cmd.exe";
             proc.StartInfo.Arguments = "/c arp -d";
