@@ -16,17 +16,16 @@ namespace Ixdenex.bas.Core
             var s = obj as IStruct;
             if (s != null)
                 return s.ToBytes();
-            int size = Marshal.SizeOf(obj);
-            var bytes = new byte[size];
-            IntPtr ptr = Marshal.AllocHGlobal(size);
+            // Marshalled straight into a zeroed buffer, so a fixed array left null goes out as zeros.
+            var bytes = new byte[Marshal.SizeOf(obj)];
+            GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
             try
             {
-                Marshal.StructureToPtr(obj, ptr, false);
-                Marshal.Copy(ptr, bytes, 0, size);
+                Marshal.StructureToPtr(obj, handle.AddrOfPinnedObject(), false);
             }
             finally
             {
-                Marshal.FreeHGlobal(ptr);
+                handle.Free();
             }
             return bytes;
         }
@@ -93,19 +92,17 @@ namespace Ixdenex.bas.Core
                 return s;
             }
             int size = Marshal.SizeOf(type);
-            IntPtr ptr = Marshal.AllocHGlobal(size);
+            var buffer = new byte[size];
+            Array.Copy(data, Math.Min(position, data.Length), buffer, 0, Math.Max(0, Math.Min(size, data.Length - position)));
+            position += size;
+            GCHandle handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
             try
             {
-                var buffer = new byte[size];
-                int available = Math.Max(0, Math.Min(size, data.Length - position));
-                Array.Copy(data, position, buffer, 0, available);
-                Marshal.Copy(buffer, 0, ptr, size);
-                position += size;
-                return Marshal.PtrToStructure(ptr, type);
+                return Marshal.PtrToStructure(handle.AddrOfPinnedObject(), type);
             }
             finally
             {
-                Marshal.FreeHGlobal(ptr);
+                handle.Free();
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Reflection;
 using Ixdenex.bas.Extensions;
 
 namespace Ixdenex.bas.NetData
@@ -11,44 +10,17 @@ namespace Ixdenex.bas.NetData
     /// nothing, so two values bound both ways stop after one round. PropertyChanging handlers may
     /// replace newValue before it is stored. min and max are the range the controls show and the
     /// two states a button writes; the value itself is stored as given (a DCA's membership flags
-    /// keep max false and are still set true). They start as the type's whole range: false..true,
-    /// an enum's lowest..highest member, a number's MinValue..MaxValue.
+    /// keep max false and are still set true).
     /// </summary>
     [Serializable]
     public class NotifyValue<T> : INotifyValue
     {
-        private static readonly T TypeMin;
-        private static readonly T TypeMax;
-
-        static NotifyValue()
-        {
-            Type type = typeof(T);
-            if (type == typeof(bool))
-            {
-                TypeMin = (T)(object)false;
-                TypeMax = (T)(object)true;
-            }
-            else if (type.IsEnum)
-            {
-                var values = (T[])Enum.GetValues(type);
-                if (values.Length > 0)
-                {
-                    Array.Sort(values);
-                    TypeMin = values[0];
-                    TypeMax = values[values.Length - 1];
-                }
-            }
-            else if (type.IsPrimitive || type == typeof(decimal))
-            {
-                FieldInfo minField = type.GetField("MinValue", BindingFlags.Public | BindingFlags.Static);
-                FieldInfo maxField = type.GetField("MaxValue", BindingFlags.Public | BindingFlags.Static);
-                if (minField != null && maxField != null)
-                {
-                    TypeMin = (T)minField.GetValue(null);
-                    TypeMax = (T)maxField.GetValue(null);
-                }
-            }
-        }
+        /// <summary>
+        /// A flag's range is false..true, so a button shows true as checked; other types start at
+        /// their default.
+        /// </summary>
+        private static readonly T TypeMin = default(T);
+        private static readonly T TypeMax = typeof(T) == typeof(bool) ? (T)(object)true : default(T);
 
         private T _value;
         private T _oldValue;
