@@ -18,5 +18,10 @@ namespace Ixdenex.gui.Lib
         }
 
         public bool IsMultipleSelect { get; set; }
+
+        /// <summary>
+        /// 扩展选择（Ctrl 或 Shift），即 IsMultipleSelect
+        /// </summary>
+        public bool IsExtSelected => IsMultipleSelect;
     }
 }

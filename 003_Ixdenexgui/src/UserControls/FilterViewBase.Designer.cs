@@ -6,7 +6,6 @@ namespace Ixdenex.gui.UserControls
     using System.Drawing.Drawing2D;
     using System.Linq;
     using System.Windows.Forms;
-    using Ixdenex.gui.Managers;
 
     public partial class FilterViewBase
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Ixdenex.gui.DrawFrame;
 using System.Drawing;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.Lib;

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Ixdenex.gui.Utilities;
-using bas;
 using System.Drawing.Design;
-using Ixdenex.gui.Html.Editors;
 
 namespace Ixdenex.gui.Controls.MyDropDownList
 {

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.bas.NetData;
-using Ixdenex.bas.Param;
 using Ixdenex.bas.DspParams;
-using Ixdenex.gui.UserControls.Event;
-using Ixdenex.Net_IxdenexControl;
-using Ixdenex.gui.UserControls.CustControls;  
 
 namespace Ixdenex.gui.UserControls.Diagram
 {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Ixdenex.bas;
-using Ixdenex.gui.UserControls.ToolStrip;
 using ToolTip = System.Windows.Forms.ToolTip;
-using Ixdenex.gui.Utility;
 using System.Linq;
 namespace Ixdenex.gui.UserControls.Diagram
 {

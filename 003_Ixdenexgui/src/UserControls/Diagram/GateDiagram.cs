@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using Ixdenex.bas;
 using Ixdenex.bas.DspParams;
-using Ixdenex.gui.UserControls.Diagram.EditForm;
 using ToolTip = System.Windows.Forms.ToolTip;
 
 namespace Ixdenex.gui.UserControls.Diagram

@@ -365,88 +365,56 @@ namespace Ixdenex.gui.UserControls.Diagram
             {
                 // a grows by 0.01 per 6 dB of slope, so steeper filters bend faster; Linkwitz
                 // types offset by 20 pixels, Bessel types by 40.
-                case Core.Topo_S.FilterType_e.Linkwitz12db:
+                case Core.Topo_S.FilterType_e.bqLinkwitzRiley2:
                     a = 0.02f;
                     b = 20;
                     break;
-                case Core.Topo_S.FilterType_e.Linkwitz24db:
+                case Core.Topo_S.FilterType_e.bqLinkwitzRiley4:
                     a = 0.04f;
                     b = 20;
                     break;
-                case Core.Topo_S.FilterType_e.Linkwitz36db:
+                case Core.Topo_S.FilterType_e.bqLinkwitzRiley6:
                     a = 0.06f;
                     b = 20;
                     break;
-                case Core.Topo_S.FilterType_e.Linkwitz48db:
+                case Core.Topo_S.FilterType_e.bqLinkwitzRiley8:
                     a = 0.08f;
                     b = 20;
                     break;
 
-                case Core.Topo_S.FilterType_e.BesselLowPass6db:
+                case Core.Topo_S.FilterType_e.bqBessel1:
                     a = 0.01f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass12db:
+                case Core.Topo_S.FilterType_e.bqBessel2:
                     a = 0.02f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass18db:
+                case Core.Topo_S.FilterType_e.bqBessel3:
                     a = 0.03f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass24db:
+                case Core.Topo_S.FilterType_e.bqBessel4:
                     a = 0.04f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass30db:
+                case Core.Topo_S.FilterType_e.bqBessel5:
                     a = 0.05f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass36db:
+                case Core.Topo_S.FilterType_e.bqBessel6:
                     a = 0.06f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass42db:
+                case Core.Topo_S.FilterType_e.bqBessel7:
                     a = 0.07f;
                     b = 40;
                     break;
-                case Core.Topo_S.FilterType_e.BesselLowPass48db:
+                case Core.Topo_S.FilterType_e.bqBessel8:
                     a = 0.08f;
                     b = 40;
                     break;
 
-                case Core.Topo_S.FilterType_e.BesselHighPass6db:
-                    a = 0.01f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass12db:
-                    a = 0.02f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass18db:
-                    a = 0.03f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass24db:
-                    a = 0.04f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass30db:
-                    a = 0.05f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass36db:
-                    a = 0.06f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass42db:
-                    a = 0.07f;
-                    b = 40;
-                    break;
-                case Core.Topo_S.FilterType_e.BesselHighPass48db:
-                    a = 0.08f;
-                    b = 40;
-                    break;
             }
         }
 

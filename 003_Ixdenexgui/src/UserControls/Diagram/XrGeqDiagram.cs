@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Ixdenex.bas.NetData;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Core;
-using Ixdenex.Net_IxdenexControl;
 
 using PEQFilter = Ixdenex.bas.DspParams.Filter;
 
@@ -543,64 +542,64 @@ namespace Ixdenex.gui.UserControls.Diagram
             b = 20;
             switch (filterType)
             {
-                case Topo_S.FilterType_e.LINKWITZRILEY_24:
+                case Topo_S.FilterType_e.bqLinkwitzRiley2:
                     a = 100f / 5000f; b = 20;
                     break;
-                case Topo_S.FilterType_e.LINKWITZRILEY_48:
+                case Topo_S.FilterType_e.bqLinkwitzRiley4:
                     a = 200f / 5000f; b = 20;
                     break;
-                case Topo_S.FilterType_e.LINKWITZRILEY_72:
+                case Topo_S.FilterType_e.bqLinkwitzRiley6:
                     a = 300f / 5000f; b = 20;
                     break;
-                case Topo_S.FilterType_e.LINKWITZRILEY_96:
+                case Topo_S.FilterType_e.bqLinkwitzRiley8:
                     a = 400f / 5000f; b = 20;
                     break;
-                case Topo_S.FilterType_e.BESSEL_12:
+                case Topo_S.FilterType_e.bqBessel1:
                     a = 50f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_24:
+                case Topo_S.FilterType_e.bqBessel2:
                     a = 100f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_36:
+                case Topo_S.FilterType_e.bqBessel3:
                     a = 150f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_48:
+                case Topo_S.FilterType_e.bqBessel4:
                     a = 200f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_60:
+                case Topo_S.FilterType_e.bqBessel5:
                     a = 250f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_72:
+                case Topo_S.FilterType_e.bqBessel6:
                     a = 300f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_84:
+                case Topo_S.FilterType_e.bqBessel7:
                     a = 350f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BESSEL_96:
+                case Topo_S.FilterType_e.bqBessel8:
                     a = 400f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_12:
+                case Topo_S.FilterType_e.bqButterworth1:
                     a = 50f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_24:
+                case Topo_S.FilterType_e.bqButterworth2:
                     a = 100f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_36:
+                case Topo_S.FilterType_e.bqButterworth3:
                     a = 150f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_48:
+                case Topo_S.FilterType_e.bqButterworth4:
                     a = 200f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_60:
+                case Topo_S.FilterType_e.bqButterworth5:
                     a = 250f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_72:
+                case Topo_S.FilterType_e.bqButterworth6:
                     a = 300f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_84:
+                case Topo_S.FilterType_e.bqButterworth7:
                     a = 350f / 5000f; b = 40;
                     break;
-                case Topo_S.FilterType_e.BUTTERWORTH_96:
+                case Topo_S.FilterType_e.bqButterworth8:
                     a = 400f / 5000f; b = 40;
                     break;
             }

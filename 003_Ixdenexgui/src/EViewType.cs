@@ -1,0 +1,46 @@
+namespace Ixdenex.gui
+{
+    /// <summary>
+    /// 视图类别。流程配置串中的数字即其值（"EqView-0-…" 为输入视图，"DelayView-1-…" 为输出视图）；
+    /// In、Input 等是 InView 的别名，Out、Output 等是 OutView 的别名。
+    /// </summary>
+    public enum EViewType
+    {
+        InView = 0,
+        OutView = 1,
+        InMixerView = 2,
+        InOutView = 3,
+        MatrixView = 4,
+        InMatrixView,
+        InOutMatrixView,
+        MixerView,
+        NULL,
+        ExpInView,
+        SimpleView,
+        AncView,
+        DuckerView,
+        XOVER,
+        Demo,
+        BeyondUi,
+        Preset,
+        Routing,
+        AudioRoute,
+        IntFromDev_outMixer,
+        AfcAudioRoute,
+        AfcInChannelMixer,
+        AfcInMixer,
+        Afc_inMixChannel,
+        Dev_in,
+        NetMixer,
+        In = InView,
+        IN = InView,
+        Input = InView,
+        InputView = InView,
+        Mic = InView,
+        Out = OutView,
+        OUT = OutView,
+        Output = OutView,
+        OUTPUT = OutView,
+        OutputView = OutView
+    }
+}
