@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Ixdenex.bas.Configuration;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
@@ -33,13 +34,21 @@ namespace Ixdenex.app.View.SimpleView
             : base(EViewType.AfcInMixer, true)
         {
             InitializeComponent();
+            // The level pickers' values; ChangeLanguage names them.
+            comboBox_level.DataSource = Levels(160, 300, 500);
+            comboBox_ns_level.DataSource = Levels(0, 6, 12, 18);
             _checkedButtonList.AddRange(new[] { checkedButtonIn1, checkedButtonIn2, checkedButtonIn3, checkedButtonIn4, checkedButtonIn5, checkedButtonIn6, checkedButtonIn7, checkedButtonIn8, checkedButtonIn9, checkedButtonIn10, checkedButtonIn11, checkedButtonIn12, checkedButtonIn13, checkedButtonIn14, checkedButtonIn15, checkedButtonIn16, checkedButton_AutoMixer, checkedButton_Ducker, checkedButton_SPL });
             _remoteCheckedList.AddRange(new[] { checkedButtonRmtIn1, checkedButtonRmtIn2, checkedButtonRmtIn3, checkedButtonRmtIn4, checkedButtonRmtIn5, checkedButtonRmtIn6, checkedButtonRmtIn7, checkedButtonRmtIn8, checkedButtonRmtIn9, checkedButtonRmtIn10, checkedButtonRmtIn11, checkedButtonRmtIn12, checkedButtonRmtIn13, checkedButtonRmtIn14, checkedButtonRmtIn15, checkedButtonRmtIn16 });
             _checkedOutButtonList.AddRange(new[] { checkedButtonOut1, checkedButtonOut2, checkedButtonOut3, checkedButtonOut4, checkedButtonOut5, checkedButtonOut6, checkedButtonOut7, checkedButtonOut8, checkedButtonOut9, checkedButtonOut10, checkedButtonOut11, checkedButtonOut12, checkedButtonOut13, checkedButtonOut14, checkedButtonOut15, checkedButtonOut16 });
             _danteInBtnList.AddRange(new[] { checkedButton_InAllMixer_0, checkedButton_InAllMixer_1, checkedButton_InAllMixer_2, checkedButton_InAllMixer_3, checkedButton_InAllMixer_4, checkedButton_InAllMixer_5, checkedButton_InAllMixer_6, checkedButton_InAllMixer_7, checkedButton_InAllMixer_8, checkedButton_InAllMixer_9, checkedButton_InAllMixer_10, checkedButton_InAllMixer_11, checkedButton_InAllMixer_12, checkedButton_InAllMixer_13, checkedButton_InAllMixer_14, checkedButton_InAllMixer_15 });
             _danteOutBtnList.AddRange(new[] { checkedButton_OutAllMixer_0, checkedButton_OutAllMixer_1, checkedButton_OutAllMixer_2, checkedButton_OutAllMixer_3, checkedButton_OutAllMixer_4, checkedButton_OutAllMixer_5, checkedButton_OutAllMixer_6, checkedButton_OutAllMixer_7, checkedButton_OutAllMixer_8, checkedButton_OutAllMixer_9, checkedButton_OutAllMixer_10, checkedButton_OutAllMixer_11, checkedButton_OutAllMixer_12, checkedButton_OutAllMixer_13, checkedButton_OutAllMixer_14, checkedButton_OutAllMixer_15 });
-            _danteRtmInBtnList.AddRange(new[] { checkedButton1, checkedButton2, checkedButton3, checkedButton4, checkedButton5, checkedButton6, checkedButton7, checkedButton8, checkedButton9, checkedButton10, checkedButton11, checkedButton12, checkedButton13, checkedButton14, checkedButton15, checkedButton16 });
+            _danteRtmInBtnList.AddRange(new[] { checkedButton4, checkedButton5, checkedButton6, checkedButton7, checkedButton8, checkedButton9, checkedButton10, checkedButton11, checkedButton12, checkedButton13, checkedButton14, checkedButton15, checkedButton16, checkedButton17, checkedButton18, checkedButton19 });
             Uiinit();
+        }
+
+        internal static List<DorpDownPair<string, object>> Levels(params short[] values)
+        {
+            return values.Select(v => new DorpDownPair<string, object>(v.ToString(), v)).ToList();
         }
 
         public override IViewData ViewData
@@ -59,7 +68,9 @@ namespace Ixdenex.app.View.SimpleView
                     _danteInBtnList[i].Visible = i < BasicConfig.ModuleInfo.InDigitChnNum;
                     _danteRtmInBtnList[i].Value = _localAecMixerData.DanteRemoteMixerValues[i];
                     _danteRtmInBtnList[i].Visible = i < BasicConfig.ModuleInfo.InDigitChnNum;
+                    _checkedOutButtonList[i].Value = _localAecMixerData.OutMixerValues[i];
                     _checkedOutButtonList[i].Visible = i < BasicConfig.ModuleInfo.OutChnnNum;
+                    _danteOutBtnList[i].Value = _localAecMixerData.OutMixerValues[16 + i];
                     _danteOutBtnList[i].Visible = i < BasicConfig.ModuleInfo.OutDigitChnNum;
                 }
                 _checkedButtonList[17].Value = _localAecMixerData.DuckerMixerValues;

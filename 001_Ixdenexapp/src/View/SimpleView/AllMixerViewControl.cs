@@ -32,7 +32,7 @@ namespace Ixdenex.app.View.SimpleView
         /// CurOutIndex into it, and it is then passed to ViewCollection.UpdateViewData to reload
         /// the data for the chosen page.
         /// </summary>
-        public static MatrixParm CurMatrixParm;
+        public static MatrixParm CurMatrixParm = new MatrixParm();
 
         private readonly List<MixerButton> _listInTitle = new List<MixerButton>();
 

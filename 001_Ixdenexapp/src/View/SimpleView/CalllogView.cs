@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Ixdenex.app.Forms;
+using Ixdenex.app.Mystring;
 using Ixdenex.bas.Core;
 using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;

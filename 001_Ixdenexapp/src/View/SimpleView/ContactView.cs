@@ -10,6 +10,7 @@ using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.ThemeForm;
 using Ixdenex.gui.Lib;
 using Ixdenex.app.Forms;
+using Ixdenex.app.Mystring;
 
 using Ixdenex.app.Properties;
 using Ixdenex.bas.Core;

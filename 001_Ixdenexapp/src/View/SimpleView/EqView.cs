@@ -179,6 +179,8 @@ namespace Ixdenex.app.View.SimpleView
                     checkedButton_ByPassAll.Value = _eqViewData.EqParam.ByPassAll;
                     // XOVERParam
                     checkedButton_xover_bypass.Value = _eqViewData.XoverParam.ByPass;
+                    monoFilterControl_High.MonoFilterParam = _eqViewData.XoverParam.HighCorner;
+                    monoFilterControl_Low.MonoFilterParam = _eqViewData.XoverParam.LowCorner;
 
                     SubTitleValue = _eqViewData.ChannelName;
 
@@ -204,8 +206,7 @@ namespace Ixdenex.app.View.SimpleView
                     }
 
                     // Each handler is removed before it is added. Setting ViewData again therefore
-                    // never attaches the same handler twice. The filter parameters here belong to
-                    // the filter controls, so they keep their handlers across data changes.
+                    // never attaches the same handler twice.
                     _eqViewData.ChannelName.PropertyChanged -= XOVERParam_Changed2;
 
                     // XOVERParam

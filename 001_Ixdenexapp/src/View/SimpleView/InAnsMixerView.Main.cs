@@ -19,7 +19,7 @@ namespace Ixdenex.app.View.SimpleView
         private readonly List<CheckedButton> _checkedOutButtonList = new List<CheckedButton>();
         private readonly List<CheckedButton> _danteInBtnList = new List<CheckedButton>();
         private readonly List<CheckedButton> _danteOutBtnList = new List<CheckedButton>();
-        private readonly Dictionary<short, string> _levelDic = new Dictionary<short, string>();
+        private readonly Dictionary<int, string> _levelDic = new Dictionary<int, string>();
         private string[] _levelName = new string[0];
         private readonly bool[] _saveStatus = new bool[32];
 
@@ -128,6 +128,7 @@ namespace Ixdenex.app.View.SimpleView
             : base(EViewType.AfcInMixer, true)
         {
             InitializeComponent();
+            _comboBoxLevel.DataSource = AecView.Levels(6, 12, 18);
             _myCheckButtonList.AddRange(new[] { _checkedButtonIn1, _checkedButtonIn2, _checkedButtonIn3, _checkedButtonIn4, _checkedButtonIn5, _checkedButtonIn6, _checkedButtonIn7, _checkedButtonIn8, _checkedButtonIn9, _checkedButtonIn10, _checkedButtonIn11, _checkedButtonIn12, _checkedButtonIn13, _checkedButtonIn14, _checkedButtonIn15, _checkedButtonIn16 });
             _checkedOutButtonList.AddRange(new[] { _checkedButtonOut1, _checkedButtonOut2, _checkedButtonOut3, _checkedButtonOut4, _checkedButtonOut5, _checkedButtonOut6, _checkedButtonOut7, _checkedButtonOut8, _checkedButtonOut9, _checkedButtonOut10, _checkedButtonOut11, _checkedButtonOut12, _checkedButtonOut13, _checkedButtonOut14, _checkedButtonOut15, _checkedButtonOut16 });
             _danteInBtnList.AddRange(new[] { _myCheckButtonInAllMixer0, _myCheckButtonInAllMixer1, _myCheckButtonInAllMixer2, _myCheckButtonInAllMixer3, _myCheckButtonInAllMixer4, _myCheckButtonInAllMixer5, _myCheckButtonInAllMixer6, _myCheckButtonInAllMixer7, _myCheckButtonInAllMixer8, _myCheckButtonInAllMixer9, _myCheckButtonInAllMixer10, _myCheckButtonInAllMixer11, _myCheckButtonInAllMixer12, _myCheckButtonInAllMixer13, _myCheckButtonInAllMixer14, _myCheckButtonInAllMixer15 });

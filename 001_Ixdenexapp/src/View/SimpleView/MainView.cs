@@ -675,7 +675,7 @@ namespace Ixdenex.app.View.SimpleView
         /// </summary>
         /// <param name="type"></param>
         /// <param name="isEnabled"></param>
-        public void SetBtnPanel(string type ,bool isEnabled)
+        public void SetBtnPanel(string type ,bool isEnabled = true)
         {
             switch (type)
             {

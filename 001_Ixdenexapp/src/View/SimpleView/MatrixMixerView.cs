@@ -75,7 +75,7 @@ namespace Ixdenex.app.View.SimpleView
         private readonly List<int> _hideOutIndexs = new List<int>();
 
         //Mixer 全局参数
-        public static MatrixParm CurMatrixParm;
+        public static MatrixParm CurMatrixParm = new MatrixParm();
 
         /// <summary>
         /// These members are static, so the page list and CurMatrixParm are shared by every
@@ -174,6 +174,9 @@ namespace Ixdenex.app.View.SimpleView
         }
         private void Visible_Changed(object sender, EventArgs e)
         {
+            // Under Mono the handle made by CreateGraphics above can hide the view while Init is
+            // still building the grid; there is nothing to lay out yet.
+            if (_lblOut == null) return;
             UpdateUi();
         }
         private void ViewLayout()

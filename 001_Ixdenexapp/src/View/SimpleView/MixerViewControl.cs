@@ -18,7 +18,7 @@ namespace Ixdenex.app.View.SimpleView
         /// These are static, so every instance of this view reads the same parameters when it
         /// reloads.
         /// </summary>
-        public static MatrixParm CurMatrixParm;
+        public static MatrixParm CurMatrixParm = new MatrixParm();
         public static List<int> CurViList = new List<int>();
         private readonly List<MixerButton> _listInTitle = new List<MixerButton>();
         private readonly List<List<MixerButton>> _listMixerButtons = new List<List<MixerButton>>();

@@ -118,27 +118,19 @@ namespace Ixdenex.app.View.SimpleView
             if (e.Result == StrCode.CMD_SUCCESS && e.Ip.Equals(DevManager.CurrentDevice.Ip))
             {
                 _curCallinfo = (CallInfo)e.Obj;
-                // The shared TelView state is updated for every state. Bell and Bye leave the
+                // The shared TelView state is updated for every state. Other states leave the
                 // buttons and the picture unchanged.
                 TelView.TelCallState = _curCallinfo.callState;
                 switch (_curCallinfo.callState)
                 {
-                    case CallState.Bell:
-                        {
-                            break;
-                        }
-                    case CallState.Bye:
-                        {
-                            break;
-                        }
-                    case CallState.Idle:
+                    case CallState.CallStateIdle:
                         {
                             checkedButton2.Enabled = false;
                             checkedButton3.Enabled = false;
                             gifBox1.Image = Resources.ring;
                             break;
                         }
-                    case CallState.Incoming:
+                    case CallState.CallStateRing:
                         {
                             // When a call is incoming, both answer (checkedButton2) and reject
                             // (checkedButton3) are offered.
@@ -147,7 +139,7 @@ namespace Ixdenex.app.View.SimpleView
                             gifBox1.Image = Resources.ring2;
                             break;
                         }
-                    case CallState.TalkingTo:
+                    case CallState.CallStateTalking:
                         {
                             // During a call, only checkedButton3 is enabled, and it acts as
                             // hang-up.
@@ -171,29 +163,21 @@ namespace Ixdenex.app.View.SimpleView
                 TelView.TelCallState = callInfo.callState;
                 switch (callInfo.callState)
                 {
-                    case CallState.Bell:
-                        {
-                            break;
-                        }
-                    case CallState.Bye:
-                        {
-                            break;
-                        }
-                    case CallState.Idle:
+                    case CallState.CallStateIdle:
                         {
                             checkedButton2.Enabled = false;
                             checkedButton3.Enabled = false;
                             gifBox1.Image = Resources.ring;
                             break;
                         }
-                    case CallState.Incoming:
+                    case CallState.CallStateRing:
                         {
                             checkedButton2.Enabled = true;
                             checkedButton3.Enabled = true;
                             gifBox1.Image = Resources.ring2;
                             break;
                         }
-                    case CallState.TalkingTo:
+                    case CallState.CallStateTalking:
                         {
                             checkedButton2.Enabled = false;
                             checkedButton3.Enabled = true;
@@ -213,7 +197,7 @@ namespace Ixdenex.app.View.SimpleView
                 checkedButton2.Enabled = false;
                 checkedButton3.Enabled = false;
                 gifBox1.Image = Resources.ring;
-                TelView.TelCallState = CallState.Idle;
+                TelView.TelCallState = CallState.CallStateIdle;
             }
         }
 
@@ -224,7 +208,7 @@ namespace Ixdenex.app.View.SimpleView
                 checkedButton2.Enabled = false;
                 checkedButton3.Enabled = false;
                 gifBox1.Image = Resources.ring;
-                TelView.TelCallState = CallState.Idle;
+                TelView.TelCallState = CallState.CallStateIdle;
             }
         }
 
@@ -320,9 +304,9 @@ namespace Ixdenex.app.View.SimpleView
         {
             // checkedButton3 rejects while a call is incoming and hangs up while talking. In any
             // other state the click does nothing.
-            if (_curCallinfo.callState == CallState.Incoming)
+            if (_curCallinfo.callState == CallState.CallStateRing)
                 TelRejectEvent?.Invoke((ushort)_curCallinfo.sessionId);
-            else if (_curCallinfo.callState == CallState.TalkingTo)
+            else if (_curCallinfo.callState == CallState.CallStateTalking)
                 TelHandupEvent?.Invoke((ushort)_curCallinfo.sessionId);
         }
 

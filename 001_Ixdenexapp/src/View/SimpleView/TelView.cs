@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
@@ -23,7 +24,7 @@ namespace Ixdenex.app.View.SimpleView
         /// <summary>
         /// 当前通话状态
         /// </summary>
-        public static CallState TelCallState { get; set; } = CallState.Idle;
+        public static CallState TelCallState { get; set; } = CallState.CallStateIdle;
 
         public static event ViewChanged ViewChangedEvent;
         public static event TelResHandle TelDialResEvent;
@@ -45,9 +46,43 @@ namespace Ixdenex.app.View.SimpleView
         private readonly BaseView[] _pages = { new ContactView(), new DialView(), new CalllogView() };
         private readonly CheckedButton[] _tabs = new CheckedButton[3];
 
+        /// <summary>
+        /// The pages' requests go to the current device from here, whichever page raises them.
+        /// </summary>
         static TelView()
         {
             DevManager.TelEvent += DevManager_TelEvent;
+            DialView.TelDialEvent += Dial;
+            CalllogView.TelDialEvent += Dial;
+            ContactView.TelDialEvent += Dial;
+            TelQicView.TelAccpectEvent += id => SendCall(id, EMsgTel.MsgTelAcceptReq);
+            TelQicView.TelRejectEvent += id => SendCall(id, EMsgTel.MsgTelRejectReq);
+            TelQicView.TelHandupEvent += id => SendCall(id, EMsgTel.MsgTelHandupReq);
+            CalllogView.TelLogGetEvent += num => Send(0, EMsgTel.MsgTelLogGetReq, num);
+            CalllogView.TelLogCleanEvent += id => Send((int)id, EMsgTel.MsgTelLogCleanReq, 0);
+            ContactView.TelPbGetEvent += num => Send(0, EMsgTel.MsgTelPbGetReq, num);
+            ContactView.TelPbCleanEvent += id => Send((int)id, EMsgTel.MsgTelPbCleanReq, 0);
+            ContactView.TelPbSetEvent += addr => SendTelAddrelement(DevManager.CurrentDevice.Ip, addr, EMsgTel.MsgTelPbSetReq);
+            ContactView.TelPbModifyEvent += addr => SendTelAddrelement(DevManager.CurrentDevice.Ip, addr, EMsgTel.MsgTelPbModifyReq);
+        }
+
+        private static void Dial(string number)
+        {
+            var call = new CallInfo { remoteNam = new byte[12], remoteNumber = new byte[16] };
+            byte[] digits = Encoding.ASCII.GetBytes(number ?? string.Empty);
+            System.Array.Copy(digits, call.remoteNumber, System.Math.Min(digits.Length, 16));
+            SendTelCallState(DevManager.CurrentDevice.Ip, call, EMsgTel.MsgTelDialReq);
+        }
+
+        private static void SendCall(ushort sessionId, EMsgTel request)
+        {
+            SendTelCallState(DevManager.CurrentDevice.Ip, new CallInfo { sessionId = sessionId, remoteNam = new byte[12], remoteNumber = new byte[16] }, request);
+        }
+
+        private static void Send(int data, EMsgTel request, ushort msgNum)
+        {
+            if (DevManager.CurrentDevice != null)
+                SendTelData(DevManager.CurrentDevice.Ip, data, request, msgNum);
         }
 
         public TelView()
@@ -82,7 +117,12 @@ namespace Ixdenex.app.View.SimpleView
         {
             for (int i = 0; i < _pages.Length; i++)
                 _pages[i].Visible = i == index;
-            ViewChangedEvent?.Invoke(TelCallState != CallState.Idle, index);
+            // The phone book and the call log are read from the first page on when shown.
+            if (index == 0)
+                Send(0, EMsgTel.MsgTelPbGetReq, 0);
+            else if (index == 2)
+                Send(0, EMsgTel.MsgTelLogGetReq, 0);
+            ViewChangedEvent?.Invoke(TelCallState != CallState.CallStateIdle, index);
         }
 
         /// <summary>

@@ -732,11 +732,11 @@ namespace Ixdenex.app.View.SimpleView.CollectionView
                 {
                     mute.Add((item as OutputView).OutpViewData.Mute);
                     _ctrlDic[ShowTip].Add((item as OutputView).OutpViewData.ShowTip);
-                    _ctrlDic[XoverBypass].Add((item as OutputView).OutpViewData.XoverBypass);
-                    _ctrlDic[DelayBypass].Add((item as OutputView).OutpViewData.DelayBypass);
-                    _ctrlDic[InvertDisable].Add((item as OutputView).OutpViewData.InvertDisable);
-                    _ctrlDic[LimitBypass].Add((item as OutputView).OutpViewData.LimitBypass);
-                    _ctrlDic[EqualizerBypass].Add((item as OutputView).OutpViewData.EqualizerBypass);
+                    _ctrlDic[XoverBypass].Add((item as OutputView).OutpViewData.Xover_bypass);
+                    _ctrlDic[DelayBypass].Add((item as OutputView).OutpViewData.Delay_bypass);
+                    _ctrlDic[InvertDisable].Add((item as OutputView).OutpViewData.Invert_disable);
+                    _ctrlDic[LimitBypass].Add((item as OutputView).OutpViewData.Limit_bypass);
+                    _ctrlDic[EqualizerBypass].Add((item as OutputView).OutpViewData.Equalizer_bypass);
                 }
             }
             foreach (KeyValuePair<NotifyValue<bool>, List<NotifyValue<bool>>> item in _ctrlDic)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Ixdenex.gui;
 
 namespace Ixdenex.app.View.SimpleView
@@ -22,5 +23,15 @@ namespace Ixdenex.app.View.SimpleView
         /// 把 viewData 的参数粘贴到本数据
         /// </summary>
         void Paste(IViewData viewData);
+    }
+
+    /// <summary>
+    /// 可接受剪切板中视图数据的视图
+    /// </summary>
+    public interface IPasteable
+    {
+        bool CanPaste(List<IViewData> clipboardDataList);
+
+        void Paste(List<IViewData> clipboardDataList);
     }
 }

@@ -47,12 +47,21 @@ namespace Ixdenex.app.View.SimpleView
         public AllMixerViewData()
         {
             Matrix = ViewDataService.Mixer(eMixerType.AllMixer) ?? NewMixer(eMixerType.AllMixer, 20, 16);
-            int ins = Matrix.MixMatrix.GetLength(0), outs = Matrix.MixMatrix.GetLength(1);
-            MixMatrixValues = Matrix.MixMatrix;
-            MixMatrixGain = Matrix.InputGain;
-            MixerValues = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => Matrix.MixMatrix[i, j]).ToArray()).ToArray();
-            Gain = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => Matrix.InputGain[i, j]).ToArray()).ToArray();
-            InputNum = new NotifyValue<int>(ins);
+            int real = Matrix.MixMatrix.GetLength(0), outs = Matrix.MixMatrix.GetLength(1);
+            // The views read the algorithm rows 16-19 whatever the matrix holds; rows it lacks
+            // are values of their own.
+            int ins = System.Math.Max(real, 20);
+            MixMatrixValues = new NotifyValue<bool>[ins, outs];
+            MixMatrixGain = new NotifyValue<short>[ins, outs];
+            for (int i = 0; i < ins; i++)
+                for (int j = 0; j < outs; j++)
+                {
+                    MixMatrixValues[i, j] = i < real ? Matrix.MixMatrix[i, j] : new NotifyValue<bool>(false);
+                    MixMatrixGain[i, j] = i < real ? Matrix.InputGain[i, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0);
+                }
+            MixerValues = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => MixMatrixValues[i, j]).ToArray()).ToArray();
+            Gain = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => MixMatrixGain[i, j]).ToArray()).ToArray();
+            InputNum = new NotifyValue<int>(real);
             OutputNum = new NotifyValue<int>(outs);
             InputChanName = ViewDataService.InputNames(System.Math.Max(ins, 32));
             OutputChanName = ViewDataService.OutputNames(System.Math.Max(outs, 32));
@@ -128,10 +137,10 @@ namespace Ixdenex.app.View.SimpleView
             UsbInValues = ViewDataService.Column(Matrix, usb, 17);
             UsbInGain = ViewDataService.GainColumn(Matrix, usb, 17);
             UsbOutValues = Enumerable.Range(0, 17).Select(j => ViewDataService.Column(Matrix, j, 1, usb)[0]).ToArray();
-            UsbOutGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? Matrix.InputGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
+            UsbOutGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
             if (parm != null)
             {
-                parm.TotalInNum = ins;
+                parm.TotalInNum = InputNum.Value;
                 parm.TotalOutnum = outs;
             }
         }
@@ -252,6 +261,10 @@ namespace Ixdenex.app.View.SimpleView
         public NotifyValue<bool>[] LocalMixerValues;
         public NotifyValue<bool>[] RemoteMixerValues;
         public NotifyValue<bool>[] DanteRemoteMixerValues;
+        /// <summary>
+        /// The AEC's row of the matrix: to the 16 outputs, then the 16 Dante outputs.
+        /// </summary>
+        public NotifyValue<bool>[] OutMixerValues;
 
         public AecViewData() : this(ViewDataService.Param<AEC>(0))
         {
@@ -266,6 +279,9 @@ namespace Ixdenex.app.View.SimpleView
             LocalMixerValues = MixerValues;
             RemoteMixerValues = ViewDataService.Column(mixer, 1, 16);
             DanteRemoteMixerValues = DanteOutMixerValues;
+            var matrix = ViewDataService.Mixer(eMixerType.AllMixer);
+            int row = matrix != null && matrix.AlgIndexValue != null && matrix.AlgIndexValue.Length > 2 ? matrix.AlgIndexValue[2] : 18;
+            OutMixerValues = Enumerable.Range(0, 32).Select(j => ViewDataService.Column(matrix, j, 1, row)[0]).ToArray();
         }
     }
 
