@@ -727,7 +727,7 @@ namespace Ixdenex.gui.Lib
 
                 ColorBlend blend;
                 blend = new ColorBlend();
-                blend.Positions = new float[] { 0.0f, basePosition, basePosition, 0.05f, 1.0f };
+                blend.Positions = new float[] { 0.0f, basePosition, basePosition + 0.05f, 1.0f };
                 blend.Colors = colors;
                 shineBrush.InterpolationColors = blend;
                 g.FillRectangle(shineBrush, rect);

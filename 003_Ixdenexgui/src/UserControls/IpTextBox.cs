@@ -22,6 +22,7 @@ namespace Ixdenex.gui.UserControls
 
         public IpTextBox()
         {
+            SuspendLayout();
             for (var i = 0; i < 4; i++)
             {
                 var box = new TextBox
@@ -44,6 +45,7 @@ namespace Ixdenex.gui.UserControls
             }
             BorderStyle = BorderStyle.FixedSingle;
             Size = new Size(130, 22);
+            ResumeLayout();
         }
 
         /// <summary>

@@ -662,7 +662,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 p_alpha = w_qSq * w1Sq;
 
                 p_num = p_beta + p_alpha;
-                p_dem = wCb * w1 - wSq * w1Cb;
+                p_dem = wCb * w1 - w * w1Cb;
 
                 a2 = alpha * p_dem;
 
