@@ -90,6 +90,14 @@ namespace Ixdenex.gui.UserControls
             }
         }
 
+        /// <summary>
+        /// 绑定值的界限换成 int（uint、float 等超出 int 的取 int 的边界）
+        /// </summary>
+        public static int ToInt(object value)
+        {
+            return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, Convert.ToDouble(value)));
+        }
+
         public static int Clamp(int value, int min, int max)
         {
             return Math.Max(min, Math.Min(max, value));

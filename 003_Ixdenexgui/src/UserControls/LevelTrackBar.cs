@@ -281,8 +281,8 @@ namespace Ixdenex.gui.UserControls
         {
             if (Value.Max is IConvertible && Value.Min is IConvertible)
             {
-                _maxValue = Convert.ToInt32(Value.Max);
-                _minValue = Convert.ToInt32(Value.Min);
+                _maxValue = LevelScale.ToInt(Value.Max);
+                _minValue = LevelScale.ToInt(Value.Min);
             }
             CurrentValue = Convert.ToDouble(Value.Value);
         }

@@ -151,8 +151,8 @@ namespace Ixdenex.gui.UserControls
         {
             if (Value.Max is IConvertible && Value.Min is IConvertible)
             {
-                _maxValue = Convert.ToInt32(Value.Max);
-                _minValue = Convert.ToInt32(Value.Min);
+                _maxValue = LevelScale.ToInt(Value.Max);
+                _minValue = LevelScale.ToInt(Value.Min);
             }
             _currentValue = Convert.ToDouble(Value.Value);
             Invalidate();
