@@ -1382,11 +1382,17 @@ namespace Ixdenex.bas.Manager
         } 
         #endregion
         /// <summary>
-        /// The multicast group used for device search and network configuration.
+        /// The address used for device search and network configuration: the multicast group
+        /// 230.0.0.11 unless config\mod.xml names another (ModuleConfig.MultIp).
         /// </summary>
-        private const string MultIp = "230.0.0.11";
+        private static string MultIp => BasicConfig.ModuleConfig.MultIp;
 
         #region 字段
+        /// <summary>
+        /// The login replies kept per device address, to switch back to a device already logged in.
+        /// </summary>
+        public static Dictionary<IPAddress, CorePackData> CorePackDatas => Protocal.CorePackDatas;
+        public static DevModel DevModel { get; } = new DevModel();
         public static List<string> DefaultTopoPaths=new List<string>();
         public static List<uint> TopoKeyList = new List<uint>();
         public static string LockPwd;

@@ -1,57 +1,26 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Reflection;
 using Ixdenex.bas.Extensions;
 
 namespace Ixdenex.bas.NetData
 {
     /// <summary>
     /// A value that tells its listeners when it changes. Setting the value it already holds raises
-    /// nothing, so two values bound both ways stop after one round. A value outside min..max is
-    /// set to the nearer limit. Numbers start with their type's whole range, bool with false..true
-    /// and an enum with its lowest..highest member; other types are not limited.
-    /// PropertyChanging handlers may replace newValue before it is stored.
+    /// nothing, so two values bound both ways stop after one round. PropertyChanging handlers may
+    /// replace newValue before it is stored. min and max are the range the controls show and the
+    /// two states a button writes; the value itself is stored as given (a DCA's membership flags
+    /// keep max false and are still set true).
     /// </summary>
     [Serializable]
     public class NotifyValue<T> : INotifyValue
     {
-        private static readonly bool IsRanged;
-        private static readonly T TypeMin;
-        private static readonly T TypeMax;
-
-        static NotifyValue()
-        {
-            Type type = typeof(T);
-            if (type == typeof(bool))
-            {
-                TypeMin = (T)(object)false;
-                TypeMax = (T)(object)true;
-                IsRanged = true;
-            }
-            else if (type.IsEnum)
-            {
-                var values = (T[])Enum.GetValues(type);
-                if (values.Length > 0)
-                {
-                    Array.Sort(values);
-                    TypeMin = values[0];
-                    TypeMax = values[values.Length - 1];
-                    IsRanged = true;
-                }
-            }
-            else if (type.IsPrimitive || type == typeof(decimal))
-            {
-                FieldInfo minField = type.GetField("MinValue", BindingFlags.Public | BindingFlags.Static);
-                FieldInfo maxField = type.GetField("MaxValue", BindingFlags.Public | BindingFlags.Static);
-                if (minField != null && maxField != null)
-                {
-                    TypeMin = (T)minField.GetValue(null);
-                    TypeMax = (T)maxField.GetValue(null);
-                    IsRanged = true;
-                }
-            }
-        }
+        /// <summary>
+        /// A flag's range is false..true, so a button shows true as checked; other types start at
+        /// their default.
+        /// </summary>
+        private static readonly T TypeMin = default(T);
+        private static readonly T TypeMax = typeof(T) == typeof(bool) ? (T)(object)true : default(T);
 
         private T _value;
         private T _oldValue;
@@ -99,7 +68,7 @@ namespace Ixdenex.bas.NetData
             get { return _value; }
             set
             {
-                newValue = Limit(value);
+                newValue = value;
                 if (EqualityComparer<T>.Default.Equals(newValue, _value))
                     return;
                 PropertyChanging?.Invoke(this, new PropertyChangingEventArgs("Value"));
@@ -156,17 +125,6 @@ namespace Ixdenex.bas.NetData
         public override string ToString()
         {
             return Convert.ToString(_value);
-        }
-
-        private T Limit(T value)
-        {
-            if (!IsRanged)
-                return value;
-            if (Comparer<T>.Default.Compare(value, max) > 0)
-                return max;
-            if (Comparer<T>.Default.Compare(value, min) < 0)
-                return min;
-            return value;
         }
 
         private static T ToT(object value)
