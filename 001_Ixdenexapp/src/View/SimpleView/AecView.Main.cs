@@ -37,6 +37,9 @@ namespace Ixdenex.app.View.SimpleView
             // The level pickers' values; ChangeLanguage names them.
             comboBox_level.DataSource = Levels(160, 300, 500);
             comboBox_ns_level.DataSource = Levels(0, 6, 12, 18);
+            // The visible pickers set the levels through the hidden lists bound to the parameters.
+            coboxEx_level.ItemIndexChanged += (s, e) => comboBox_level.SetValue(coboxEx_level.keyValuePairs_Value[coboxEx_level.ItemSelectedIndex]);
+            coboxEx_Ans_level.ItemIndexChanged += (s, e) => comboBox_ns_level.SetValue(coboxEx_Ans_level.keyValuePairs_Value[coboxEx_Ans_level.ItemSelectedIndex]);
             _checkedButtonList.AddRange(new[] { checkedButtonIn1, checkedButtonIn2, checkedButtonIn3, checkedButtonIn4, checkedButtonIn5, checkedButtonIn6, checkedButtonIn7, checkedButtonIn8, checkedButtonIn9, checkedButtonIn10, checkedButtonIn11, checkedButtonIn12, checkedButtonIn13, checkedButtonIn14, checkedButtonIn15, checkedButtonIn16, checkedButton_AutoMixer, checkedButton_Ducker, checkedButton_SPL });
             _remoteCheckedList.AddRange(new[] { checkedButtonRmtIn1, checkedButtonRmtIn2, checkedButtonRmtIn3, checkedButtonRmtIn4, checkedButtonRmtIn5, checkedButtonRmtIn6, checkedButtonRmtIn7, checkedButtonRmtIn8, checkedButtonRmtIn9, checkedButtonRmtIn10, checkedButtonRmtIn11, checkedButtonRmtIn12, checkedButtonRmtIn13, checkedButtonRmtIn14, checkedButtonRmtIn15, checkedButtonRmtIn16 });
             _checkedOutButtonList.AddRange(new[] { checkedButtonOut1, checkedButtonOut2, checkedButtonOut3, checkedButtonOut4, checkedButtonOut5, checkedButtonOut6, checkedButtonOut7, checkedButtonOut8, checkedButtonOut9, checkedButtonOut10, checkedButtonOut11, checkedButtonOut12, checkedButtonOut13, checkedButtonOut14, checkedButtonOut15, checkedButtonOut16 });
@@ -60,6 +63,8 @@ namespace Ixdenex.app.View.SimpleView
                 _localAecMixerData = value as AecViewData;
                 UpdateUi();
                 if (_localAecMixerData == null) return;
+                comboBox_level.Value = _localAecMixerData.AecLevel;
+                comboBox_ns_level.Value = _localAecMixerData.AecNsLevel;
                 for (var i = 0; i < 16; i++)
                 {
                     _checkedButtonList[i].Value = _localAecMixerData.LocalMixerValues[i];

@@ -118,6 +118,8 @@ namespace Ixdenex.app.View.SimpleView
             : base(EViewType.AfcInMixer, true)
         {
             InitializeComponent();
+            // The visible picker sets the level through the hidden list bound to the parameter.
+            coboxEx_level.ItemIndexChanged += (s, e) => _comboBoxLevel.SetValue(coboxEx_level.keyValuePairs_Value[coboxEx_level.ItemSelectedIndex]);
             _checkedButtonList.AddRange(new[] { checkedButtonIn1, checkedButtonIn2, checkedButtonIn3, checkedButtonIn4, checkedButtonIn5, checkedButtonIn6, checkedButtonIn7, checkedButtonIn8,
                 checkedButtonIn9, checkedButtonIn10, checkedButtonIn11, checkedButtonIn12, checkedButtonIn13, checkedButtonIn14, checkedButtonIn15, checkedButtonIn16 });
             _checkedOutButtonList.AddRange(new[] { checkedButtonOut1, checkedButtonOut2, checkedButtonOut3, checkedButtonOut4, checkedButtonOut5, checkedButtonOut6, checkedButtonOut7, checkedButtonOut8,
@@ -135,6 +137,7 @@ namespace Ixdenex.app.View.SimpleView
                 UnBindValue();
                 _afcMixerData = value as InAfcMixerViewData;
                 if (_afcMixerData == null) return;
+                _comboBoxLevel.Value = _afcMixerData.AfcParam.AFCLevel;
                 for (var i = 0; i < _checkedButtonList.Count; i++)
                 {
                     _checkedButtonList[i].Value = _afcMixerData.MixerValues[i];

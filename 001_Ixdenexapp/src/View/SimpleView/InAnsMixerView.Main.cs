@@ -129,6 +129,8 @@ namespace Ixdenex.app.View.SimpleView
         {
             InitializeComponent();
             _comboBoxLevel.DataSource = AecView.Levels(6, 12, 18);
+            // The visible picker sets the level through the hidden list bound to the parameter.
+            coboxEx_level.ItemIndexChanged += (s, e) => _comboBoxLevel.SetValue(coboxEx_level.keyValuePairs_Value[coboxEx_level.ItemSelectedIndex]);
             _myCheckButtonList.AddRange(new[] { _checkedButtonIn1, _checkedButtonIn2, _checkedButtonIn3, _checkedButtonIn4, _checkedButtonIn5, _checkedButtonIn6, _checkedButtonIn7, _checkedButtonIn8, _checkedButtonIn9, _checkedButtonIn10, _checkedButtonIn11, _checkedButtonIn12, _checkedButtonIn13, _checkedButtonIn14, _checkedButtonIn15, _checkedButtonIn16 });
             _checkedOutButtonList.AddRange(new[] { _checkedButtonOut1, _checkedButtonOut2, _checkedButtonOut3, _checkedButtonOut4, _checkedButtonOut5, _checkedButtonOut6, _checkedButtonOut7, _checkedButtonOut8, _checkedButtonOut9, _checkedButtonOut10, _checkedButtonOut11, _checkedButtonOut12, _checkedButtonOut13, _checkedButtonOut14, _checkedButtonOut15, _checkedButtonOut16 });
             _danteInBtnList.AddRange(new[] { _myCheckButtonInAllMixer0, _myCheckButtonInAllMixer1, _myCheckButtonInAllMixer2, _myCheckButtonInAllMixer3, _myCheckButtonInAllMixer4, _myCheckButtonInAllMixer5, _myCheckButtonInAllMixer6, _myCheckButtonInAllMixer7, _myCheckButtonInAllMixer8, _myCheckButtonInAllMixer9, _myCheckButtonInAllMixer10, _myCheckButtonInAllMixer11, _myCheckButtonInAllMixer12, _myCheckButtonInAllMixer13, _myCheckButtonInAllMixer14, _myCheckButtonInAllMixer15 });
@@ -143,6 +145,7 @@ namespace Ixdenex.app.View.SimpleView
                 UnBindValue();
                 _ansMixerViewData = value as InAnsMixerViewData;
                 _allMixerViewData = Service.ViewDataService.GetViewData(typeof(AllMixerViewData)) as AllMixerViewData;
+                _comboBoxLevel.Value = _ansMixerViewData?.AnsLevel;
                 UpdateParam();
             }
         }

@@ -1316,7 +1316,8 @@ namespace Ixdenex.app.View.SimpleView
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-
+            // Under Mono the view also paints while Init builds the grid (see Visible_Changed).
+            if (_lblOut == null) return;
 
             var g = CreateGraphics();
             ////UI美化

@@ -102,9 +102,9 @@ namespace Ixdenex.app.View.SimpleView.CollectionView
         private void LoadData()
         {
             _inData = new DataSet();
-            // Reads Config\InChannel.xml under the startup folder. ReadXml throws if the file is
+            // Reads Config\InChannel.xml beside the program. ReadXml throws if the file is
             // missing.
-            _inData.ReadXml(Application.StartupPath + "\\Config\\" + InFileName);
+            _inData.ReadXml(AppDomain.CurrentDomain.BaseDirectory + "\\Config\\" + InFileName);
         }
         /// <summary>
         /// 从xml文件中获取颜色、IsVisible设置

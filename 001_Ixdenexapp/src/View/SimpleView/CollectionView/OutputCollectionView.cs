@@ -90,7 +90,7 @@ namespace Ixdenex.app.View.SimpleView.CollectionView
         {
             _outData = new DataSet();
 
-            string path = Application.StartupPath + "\\Config\\" + OutFileName;
+            string path = AppDomain.CurrentDomain.BaseDirectory + "\\Config\\" + OutFileName;
             _outData.ReadXml(path);
         }
 

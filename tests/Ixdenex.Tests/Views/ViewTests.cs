@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Control = System.Windows.Forms.Control;
+using Ixdenex.app.Service;
+using Ixdenex.app.View.SimpleView;
+using Ixdenex.app.View.SimpleView.CollectionView;
+using Ixdenex.bas.Configuration;
+using Ixdenex.bas.DspParams;
+using Ixdenex.bas.Manager;
+using Ixdenex.bas.NetData;
+using Ixdenex.gui.UserControls;
+using Ixdenex.Tests.Device;
+using Xunit;
+
+namespace Ixdenex.Tests.Views
+{
+    /// <summary>
+    /// Each view as the program opens it (ViewCollection, ViewDataService) on the device
+    /// stand-in's topology: a control of the view is changed, its 002 parameter follows and the
+    /// change goes to the stand-in.
+    /// </summary>
+    [Collection(DeviceStandInFixture.Collection)]
+    public class ViewTests
+    {
+        private readonly DeviceStandInFixture _device;
+
+        public ViewTests(DeviceStandInFixture device)
+        {
+            _device = device;
+            Func<bool> loggedIn = () => DevManager.CurrentDevice != null && DevManager.IsOnlineTopoLoaded
+                && DevManager.CurrentDevice.Ip.Equals(DeviceStandInFixture.Ip);
+            if (loggedIn())
+                return;
+            DeviceStandInFixture.Run(DevManager.SearchDevice);
+            LogicDevice standIn = null;
+            Assert.True(DeviceStandInFixture.WaitFor(() =>
+            {
+                DevManager.Refresh(BasicConfig.ModuleInfo.TopoKey);
+                standIn = DevManager.AvableDevices.FirstOrDefault(d => d.Ip.Equals(DeviceStandInFixture.Ip));
+                return standIn != null;
+            }), _device.Output);
+            DeviceStandInFixture.Run(() => DevManager.LoginOn(standIn, DeviceStandInFixture.UserName, DeviceStandInFixture.Password));
+            Assert.True(DeviceStandInFixture.WaitFor(loggedIn), _device.Output);
+        }
+
+        private static T Param<T>(string name, int index) where T : BaseParam
+        {
+            return (T)DevManager.CurrentVertex.DspParamDic[name][index];
+        }
+
+        /// <summary>
+        /// The view under its key, shown on a form as the program shows it.
+        /// </summary>
+        private static T Show<T>(string key) where T : Control
+        {
+            var view = ViewCollection.GetView<T>(key);
+            var form = new System.Windows.Forms.Form { ShowInTaskbar = false };
+            form.Controls.Add(view);
+            form.Show();
+            return view;
+        }
+
+        /// <summary>
+        /// The view under its key with the data of that type and channel.
+        /// </summary>
+        private static T Open<T>(string key, Type dataType, params object[] args) where T : BaseView
+        {
+            T view = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                view = Show<T>(key);
+                view.ViewData = ViewDataService.GetViewData(dataType, args);
+            });
+            return view;
+        }
+
+        /// <summary>
+        /// The control of the view that shows and edits this value.
+        /// </summary>
+        private static UserControlBase Bound(Control view, INotifyValue value)
+        {
+            var all = new List<Control>();
+            for (var open = new Queue<Control>(new[] { view }); open.Count > 0;)
+                foreach (Control c in open.Dequeue().Controls) { all.Add(c); open.Enqueue(c); }
+            return all.OfType<UserControlBase>().First(c => c.Value == value);
+        }
+
+        /// <summary>
+        /// Makes the change on the program's thread and waits for the stand-in to take a new
+        /// SetVertex request.
+        /// </summary>
+        private void Sent(Action change)
+        {
+            Func<int> requests = () => Regex.Matches(_device.Output, "MsgSetVertexReq").Count;
+            int before = requests();
+            DeviceStandInFixture.Run(change);
+            Assert.True(DeviceStandInFixture.WaitFor(() => requests() > before), _device.Output);
+        }
+
+        private void Toggle(Control view, NotifyValue<bool> value)
+        {
+            bool was = value.Value;
+            Sent(() => ((Ixdenex.gui.UserControls.ButtonBase)Bound(view, value)).Checked = !was);
+            Assert.Equal(!was, value.Value);
+        }
+
+        [Fact]
+        public void ChannelStripsMuteTheirChannels()
+        {
+            DeviceStandInFixture.Run(() =>
+            {
+                Show<InputCollectionView>("InputCollectionView").UpdateViewData();
+                Show<OutputCollectionView>("OutputCollectionView").UpdateViewData();
+            });
+            Toggle(ViewCollection.GetView<InputView>("InputView1"), Param<Inputter>("Input", 1).Mute);
+            Toggle(ViewCollection.GetView<OutputView>("OutputView2"), Param<Outputter>("Output", 2).Mute);
+        }
+
+        [Fact]
+        public void DspViewSetsItsModule()
+        {
+            var view = Open<CompressView>("CompressView", typeof(CompressViewData), 3);
+            var compress = Param<Compress>("InCompress", 3);
+            Sent(() => Bound(view, compress.CThresHold).SetValue(-2000));
+            Assert.Equal(-2000, Convert.ToInt32(compress.CThresHold.Value));
+        }
+
+        [Fact]
+        public void MatrixMixerSetsACrosspoint()
+        {
+            var view = Open<MatrixMixerView>("MatrixMixerView", typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);
+            Toggle(view, Param<Mixer>("AllMixer", 0).MixMatrix[2, 5]);
+        }
+
+        [Fact]
+        public void DcaSetsItsGroup()
+        {
+            var view = Open<DcaView>("DcaView0", typeof(DcaViewData), 0);
+            Toggle(view, Param<DCAer>("DCA", 0).Mute);
+        }
+
+        [Fact]
+        public void UsbAndTelephoneSetTheirChannels()
+        {
+            PlayView play = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                play = Show<PlayView>("PlayView");
+                play.UpdatePlayData();
+            });
+            var usbIn = Param<Inputter>("Input", 16);
+            Sent(() => Bound(play, usbIn.ChanGain).SetValue(-1000));
+            Assert.Equal(-1000, usbIn.ChanGain.Value);
+            var tel = Open<TelQicView>("TelQicView", typeof(TelQicViewData), 17);
+            Toggle(tel, Param<Outputter>("Output", 17).Mute);
+        }
+
+        [Fact]
+        public void ChannelPastesIntoAnother()
+        {
+            var from = Open<CompressView>("CompressView", typeof(CompressViewData), 4);
+            var to = Open<CompressView>("CompressView2", typeof(CompressViewData), 5);
+            DeviceStandInFixture.Run(() =>
+            {
+                Param<Compress>("InCompress", 4).CRatio.Value = 7;
+                var clipboard = from.CopyViewDataList.Select(d => (IViewData)d.Clone()).ToList();
+                Assert.True(to.CanPaste(clipboard));
+                to.Paste(clipboard);
+            });
+            Assert.Equal(7, Convert.ToInt32(Param<Compress>("InCompress", 5).CRatio.Value));
+        }
+
+        [Fact]
+        public void MainViewTurnsItsFlowIntoStages()
+        {
+            DeviceStandInFixture.Run(() => ViewCollection.GetView<MainView>().UpdateAllData());
+            var stages = ViewCollection.BaseMainViewDic;
+            Assert.IsType<EqView>(stages["EqViewData"]);
+            Assert.IsType<EqViewData>(stages["EqViewData"].ViewData);
+            Assert.IsType<AutoMixerViewData>(stages["AutoMixerViewData"].ViewData);
+            Assert.IsType<AecView>(stages["AecViewData"]);
+            Assert.IsType<MatrixMixerViewData>(stages["MatrixMixerViewData"].ViewData);
+            Assert.IsType<GeqView>(stages["GeqViewData"]);
+            // The LIM, XOVER and Delay stages are left out of the flow.
+            Assert.False(stages.ContainsKey("LimiterViewData"));
+        }
+    }
+}
