@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Ixdenex.bas;
-using Ixdenex.gui.UserControls.ToolStrip;
 using ToolTip = System.Windows.Forms.ToolTip;
-using Ixdenex.gui.Utility;
 using System.Linq;
 namespace Ixdenex.gui.UserControls.Diagram
 {
@@ -664,7 +662,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 p_alpha = w_qSq * w1Sq;
 
                 p_num = p_beta + p_alpha;
-                p_dem = wCb * w1 - wSq * w1Cb;
+                p_dem = wCb * w1 - w * w1Cb;
 
                 a2 = alpha * p_dem;
 
