@@ -160,6 +160,7 @@ namespace Ixdenex.StandIn
             switch (type)
             {
                 case EInfoType.MsgGetDevReq:
+                    Log(r.From, "search");
                     Reply(r, 0, DataPack.ToBytes(BuildAudDev()));
                     return;
                 case EInfoType.MsgLoginReq:
