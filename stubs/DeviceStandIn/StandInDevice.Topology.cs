@@ -45,6 +45,7 @@ namespace Ixdenex.StandIn
             public ushort Total;
             public ushort Tag;
             public uint Key;
+            public IPEndPoint To;
         }
 
         void InitState()
@@ -226,6 +227,9 @@ namespace Ixdenex.StandIn
             Transfer transfer;
             if (r.Msg.MsgType == (byte)EInfoType.MsgPcTopoDownReq)
             {
+                // A program asking again gives up its earlier download.
+                foreach (var old in _downloads.Where(d => d.Value.To.Equals(r.From)).ToList())
+                    _downloads.Remove(old.Key);
                 var bytes = _current.ToBytes();
                 transfer = new Transfer
                 {
@@ -233,6 +237,7 @@ namespace Ixdenex.StandIn
                     Total = (ushort)((bytes.Length + ChunkLen - 1) / ChunkLen),
                     Tag = (ushort)_currentPreset,
                     Key = ++_lastTransferId,
+                    To = r.From,
                 };
                 _downloads[transfer.Key] = transfer;
                 Send(r.Socket, r.From, EInfoType.MsgPcTopoDownRes, (byte)EDataRes.TopoResSuccess, transfer.Tag, 0,
