@@ -32,7 +32,7 @@ namespace Ixdenex.app.SettingForm
                     PresetIndex = (UInt16)SceneId,
                     PresetName = DantePresenters.StringToBytes(16, NameTextBox.Text)
                 };
-                Protocal.SendData(DevManager.Ip, p, EInfoType.EIT_INFOGROUP_PRESET, (Byte)PresetMsgType.MT_ADD_ONE_PRESET, 0, 0, 1);
+                Protocal.SendData(DevManager.Ip, p, EInfoType.EIT_INFOGROUP_PRESET, (Byte)EDSPTopoAction.DSP_TOPO_ADD, 0, 0, 1);
             }
             base.OnFormClosed(e);
         }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Ixdenex.app.Controls;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Presenters;
 using Ixdenex.app.ThemeForm;
