@@ -112,8 +112,16 @@ namespace Ixdenex.Tests.Device
             return true;
         }
 
+        /// <summary>
+        /// Logs the program off first, so later tests find it with no current device.
+        /// </summary>
         public void Dispose()
         {
+            if (_form != null && !_standIn.HasExited)
+            {
+                Run(() => DevManager.LoginOff());
+                WaitFor(() => DevManager.CurrentDevice == null, 5000);
+            }
             if (!_standIn.HasExited)
                 _standIn.Kill();
             _standIn.WaitForExit();

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
@@ -36,11 +37,18 @@ namespace Ixdenex.Tests.Device
         }
 
         /// <summary>
-        /// Searches as the device list does and refreshes the list until the stand-in is in it.
+        /// Searches as the device list does, when asked or when the stand-in is not listed yet,
+        /// and refreshes the list until the stand-in is in it.
         /// </summary>
-        private LogicDevice Find()
+        private LogicDevice Find(bool search = false)
         {
-            DeviceStandInFixture.Run(DevManager.SearchDevice);
+            if (search || StandIn() == null)
+            {
+                DeviceStandInFixture.Run(DevManager.SearchDevice);
+                // The device list refreshes 1.2 s after a search, when the reply to each local
+                // address is in.
+                Thread.Sleep(1200);
+            }
             Assert.True(DeviceStandInFixture.WaitFor(() =>
             {
                 DevManager.Refresh(BasicConfig.ModuleInfo.TopoKey);
@@ -67,7 +75,7 @@ namespace Ixdenex.Tests.Device
         [Fact]
         public void SearchListsTheStandIn()
         {
-            var device = Find();
+            var device = Find(true);
             Assert.Equal("Stand-in DSP", device.DeviceName);
             Assert.Equal("STANDIN-0001", device.DeviceSerialNo);
         }
