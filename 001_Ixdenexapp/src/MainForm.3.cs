@@ -443,7 +443,7 @@ namespace Ixdenex.app
             toolStrip_Panel.Enabled = Win32.IsAdmin && !Win32.LockControl;
             SceneBtn.Enabled = Win32.IsAdmin && !Win32.LockControl;
             if (BasicConfig.ModuleConfig.ModuleInfo.IsHaveDante || BasicConfig.ModuleConfig.ModuleInfo.IsDante64)
-                DantePresenters.DanteGetRxChn();
+                DantePresenters.DanteGetRxChn(0);
 
             // The alias replaces the title only when a device is current and IsDefName is off.
             // Trim removes only leading and trailing whitespace.

@@ -400,7 +400,7 @@ namespace Ixdenex.app
                             int index = i + e.MsgNum * 8;
                             // Channels past the end of DanteRxChn are dropped, and the rest of
                             // this reply is ignored.
-                            if (index < 0 || index >= DantePresenters.DanteRxChn.Length)
+                            if (index < 0 || index >= DantePresenters.DanteRxChn.Count)
                                 break;
                             DantePresenters.DanteRxChn[index] = k[i];
                             if (BasicConfig.ModuleConfig.ModuleInfo.IsDante1616)
@@ -429,13 +429,13 @@ namespace Ixdenex.app
                 var netChanged = (DanteNetChanged)e.Obj;
                 switch (netChanged.NodeType)
                 {
-                    case (int)DanteChangeNodeType.NODE_DEVICE:
+                    case (int)EDanteNcType.DanteBrowsingNodeTypeDevice:
                         break;
 
-                    case (int)DanteChangeNodeType.NODE_TX_CHANNEL:
+                    case (int)EDanteNcType.DanteBrowsingNodeTypeChannel:
                         // A new transmit channel registers its device name before the channel, so
                         // the channel has a device to attach to.
-                        if (netChanged.NodeChange == (byte)ChangeAction.NODE_ADD)
+                        if (netChanged.NodeChange == (byte)EDanteNcOpr.DanteBrowsingNodeChangeAdded)
                         {
                             string str = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.DeviceName));
                             string canonicalName = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.CanonicalName));
@@ -450,7 +450,7 @@ namespace Ixdenex.app
                                 views.AddDanteChn(str, labelName, canonicalName, netChanged.Id);
                             }
                         }
-                        else if (netChanged.NodeChange == (byte)ChangeAction.NODE_DELETED)
+                        else if (netChanged.NodeChange == (byte)EDanteNcOpr.DanteBrowsingNodeChangeRemoved)
                         {
                             // A deleted transmit channel removes the whole device entry by name.
                             // The label and canonical name are not needed here.
@@ -465,8 +465,8 @@ namespace Ixdenex.app
                         }
                         break;
 
-                    case (int)DanteChangeNodeType.NODE_RX_CHANNEL:
-                        if (netChanged.NodeChange == (byte)ChangeAction.NODE_ADD)
+                    case (int)EDanteNcType.DanteBrowsingNodeTypeLabel:
+                        if (netChanged.NodeChange == (byte)EDanteNcOpr.DanteBrowsingNodeChangeAdded)
                         {
                             string str = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.DeviceName));
                             string canonicalName = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.CanonicalName));
@@ -480,7 +480,7 @@ namespace Ixdenex.app
                                 views.AddDanteLable(str, labelName, canonicalName, netChanged.Id);
                             }
                         }
-                        else if (netChanged.NodeChange == (byte)ChangeAction.NODE_DELETED)
+                        else if (netChanged.NodeChange == (byte)EDanteNcOpr.DanteBrowsingNodeChangeRemoved)
                         {
                             string str = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.DeviceName));
                             string canonicalName = Encoding.UTF8.GetString(DantePresenters.GetValBytes(netChanged.CanonicalName));

@@ -89,6 +89,13 @@ namespace Ixdenex.app.Properties {
             }
         }
         
+        public static System.Drawing.Bitmap add {
+            get {
+                object obj = ResourceManager.GetObject("add", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         public static System.Drawing.Bitmap add2 {
             get {
                 object obj = ResourceManager.GetObject("add2", resourceCulture);
@@ -1150,9 +1157,10 @@ namespace Ixdenex.app.Properties {
             }
         }
         
-        public static string Dev_No {
+        public static System.Drawing.Bitmap Dev_No {
             get {
-                return ResourceManager.GetString("Dev_No", resourceCulture);
+                object obj = ResourceManager.GetObject("Dev_No", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
