@@ -123,8 +123,9 @@ namespace Ixdenex.Tests.Views
         {
             var view = Open<CompressView>("CompressView", typeof(CompressViewData), 3);
             var compress = Param<Compress>("InCompress", 3);
-            Sent(() => Bound(view, compress.CThresHold).SetValue(-2000));
-            Assert.Equal(-2000, Convert.ToInt32(compress.CThresHold.Value));
+            int threshold = compress.CThresHold.Value == -2000 ? -2400 : -2000;
+            Sent(() => Bound(view, compress.CThresHold).SetValue(threshold));
+            Assert.Equal(threshold, compress.CThresHold.Value);
         }
 
         [Fact]
@@ -151,8 +152,9 @@ namespace Ixdenex.Tests.Views
                 play.UpdatePlayData();
             });
             var usbIn = Param<Inputter>("Input", 16);
-            Sent(() => Bound(play, usbIn.ChanGain).SetValue(-1000));
-            Assert.Equal(-1000, usbIn.ChanGain.Value);
+            int gain = usbIn.ChanGain.Value == -1000 ? -1500 : -1000;
+            Sent(() => Bound(play, usbIn.ChanGain).SetValue(gain));
+            Assert.Equal(gain, usbIn.ChanGain.Value);
             var tel = Open<TelQicView>("TelQicView", typeof(TelQicViewData), 17);
             Toggle(tel, Param<Outputter>("Output", 17).Mute);
         }
