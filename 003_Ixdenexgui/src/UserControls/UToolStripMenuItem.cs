@@ -20,5 +20,9 @@ namespace Ixdenex.gui.UserControls
         public UToolStripMenuItem(string text, Image image, EventHandler onClick) : base(text, image, onClick)
         {
         }
+
+        public UToolStripMenuItem(string text, Image image, params ToolStripItem[] dropDownItems) : base(text, image, dropDownItems)
+        {
+        }
     }
 }
