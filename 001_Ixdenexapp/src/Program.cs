@@ -70,11 +70,12 @@ namespace Ixdenex.app
 
         private static void Run()
         {
+#if !MONO
+            // A second UI thread: Mono's text drawing (libgdiplus) crashes when two threads draw.
             Thread thread1 = new Thread(new ThreadStart(WaitForm.ShowWaitForm));
             // Background, so the wait screen's thread cannot keep the process alive.
             thread1.IsBackground = true;
             thread1.Start();
-#if !MONO
             WpfWindow window1 = new WpfWindow();
 #endif
             MainForm = new MainForm();
