@@ -1,6 +1,6 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Windows.Forms;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Helper;
 
@@ -23,11 +23,11 @@ namespace Ixdenex.app.Configuration
     /// </summary>
     public static class DeviceConfig
     {
-        private static readonly string SysConfigFileName = Path.Combine(Application.StartupPath, "Config\\SysConfig.xml");
+        private static readonly string SysConfigFileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config\\SysConfig.xml");
 
-        public static readonly string CompanyConfigDicFullPath = Path.Combine(Application.StartupPath, "Config\\Company");
+        public static readonly string CompanyConfigDicFullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config\\Company");
 
-        public static readonly string RbrPwdFileName = Path.Combine(Application.StartupPath, "Config\\RememberPwd.xml");
+        public static readonly string RbrPwdFileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config\\RememberPwd.xml");
 
         public static SoftSystemConfig SysConfig = ConfigFile.ReadConfig<SoftSystemConfig>(SysConfigFileName);
 

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
 
 namespace Ixdenex.app.Forms
 {
@@ -16,7 +15,7 @@ namespace Ixdenex.app.Forms
         /// </summary>
         public static void WriteLog(object content)
         {
-            string dir = Path.Combine(Application.StartupPath, "Log");
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log");
             lock (LockObj)
             {
                 Directory.CreateDirectory(dir);
