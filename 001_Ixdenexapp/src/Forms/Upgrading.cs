@@ -10,8 +10,8 @@ namespace Ixdenex.app.Forms
 {
     /// <summary>
     /// Modal while DevManager.UpgradeDev sends the image. The bar follows the packets the device
-    /// acknowledges and reaches 100 with the last one; the dialog closes when the device reports
-    /// the upgrade done or failed, or logs off.
+    /// acknowledges and is full when the image is all in or the device reports the upgrade done;
+    /// the dialog closes when the device reports the upgrade done or failed, or logs off.
     /// </summary>
     public class Upgrading : Form
     {
@@ -24,8 +24,8 @@ namespace Ixdenex.app.Forms
             Text = Resources.MainForm_Upgrading;
             lblTip.Text = Resources.Upgrating_tip;
             DevManager.UpdateImageing += DevManager_UpdateImageing;
-            DevManager.UpdateImaged += DevManager_UpgradeEnd;
-            DevManager.UpdateDev += DevManager_UpgradeEnd;
+            DevManager.UpdateImaged += DevManager_UpgradeDone;
+            DevManager.UpdateDev += DevManager_UpgradeDone;
             DevManager.UpdateFaied += DevManager_UpgradeEnd;
             DevManager.DeviceLogoff += DevManager_UpgradeEnd;
         }
@@ -40,6 +40,12 @@ namespace Ixdenex.app.Forms
                 lblTip.Text = Resources.Upgrade_Failed;
         }
 
+        private void DevManager_UpgradeDone(object sender, NetEventArgs e)
+        {
+            ProgressBar.Value = 100;
+            Close();
+        }
+
         private void DevManager_UpgradeEnd(object sender, NetEventArgs e)
         {
             Close();
@@ -48,8 +54,8 @@ namespace Ixdenex.app.Forms
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             DevManager.UpdateImageing -= DevManager_UpdateImageing;
-            DevManager.UpdateImaged -= DevManager_UpgradeEnd;
-            DevManager.UpdateDev -= DevManager_UpgradeEnd;
+            DevManager.UpdateImaged -= DevManager_UpgradeDone;
+            DevManager.UpdateDev -= DevManager_UpgradeDone;
             DevManager.UpdateFaied -= DevManager_UpgradeEnd;
             DevManager.DeviceLogoff -= DevManager_UpgradeEnd;
             base.OnFormClosed(e);

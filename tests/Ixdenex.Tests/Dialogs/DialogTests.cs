@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Ixdenex.app.Forms;
+using Ixdenex.app.Properties;
+using Ixdenex.app.ThemeForm;
+using Ixdenex.bas.Core;
+using Ixdenex.bas.Manager;
+using Ixdenex.gui.UserControls;
+using Ixdenex.Tests.Device;
+using Ixdenex.Tests.Settings;
+using Xunit;
+using static Ixdenex.Tests.Device.DeviceStandInFixture;
+
+namespace Ixdenex.Tests.Dialogs
+{
+    /// <summary>
+    /// The dialogs the menus and the device list open, each shown as its caller shows it and
+    /// answered as the user would, against the device stand-in.
+    /// </summary>
+    [Collection(DeviceStandInFixture.Collection)]
+    public class DialogTests : IDisposable
+    {
+        public DialogTests(DeviceStandInFixture device)
+        {
+        }
+
+        /// <summary>
+        /// Each test ends with its forms closed, as the dialogs close them, and logged off, so
+        /// nothing of it is left reacting to the device while other tests run.
+        /// </summary>
+        public void Dispose()
+        {
+            Ui.CloseAll();
+            Ui.LogOff();
+        }
+
+        [Fact]
+        public void LockSetsThePasswordAndAWrongOneDoesNotUnlock()
+        {
+            lockForm lockDialog = null;
+            Run(() =>
+            {
+                lockDialog = new lockForm();
+                lockDialog.Show();
+                lockDialog.PwdTextBox.Text = "1234";
+                ((Button)lockDialog.AcceptButton).PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, lockDialog.DialogResult);
+            Assert.Equal("1234", DevManager.LockPwd);
+
+            UnlockForm unlock = null;
+            Ui.Post(() =>
+            {
+                unlock = new UnlockForm();
+                unlock.Show();
+                unlock.PwdTextBox.Text = "4321";
+                ((Button)unlock.AcceptButton).PerformClick();
+            });
+            // The wrong password is refused with a message, and the dialog stays open.
+            Assert.True(WaitFor(Ui.CloseMessageBox));
+            Run(() =>
+            {
+                Assert.NotEqual(DialogResult.OK, unlock.DialogResult);
+                unlock.PwdTextBox.Text = "1234";
+                ((Button)unlock.AcceptButton).PerformClick();
+                Assert.Equal(DialogResult.OK, unlock.DialogResult);
+            });
+        }
+
+        [Fact]
+        public void LicenceKeyIsSentAndTheDeviceRefusesIt()
+        {
+            Ui.LogIn();
+            RegisterForm register = null;
+            Run(() =>
+            {
+                register = new RegisterForm();
+                register.Show();
+            });
+            Assert.True(WaitFor(() => register.StateLabel.Text == Resources.RegisterForm_KeyLock));
+            Run(() =>
+            {
+                register.KeyTextBox.Text = "0123-4567-89AB-CDEF";
+                Ui.Click(register, "btnOK");
+            });
+            Assert.True(WaitFor(() => register.StateLabel.Text == Resources.RegisterForm_KeyError));
+        }
+
+        [Fact]
+        public void UpgradeFileGoesInChunksWithProgressToTheEnd()
+        {
+            Ui.LogIn();
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[5000]);
+            Upgrading upgrading = null;
+            int steps = 0, keepAlive = SubDevice.MAX_KEEP_ALIVE_TIME;
+            EventHandler<NetEventArgs> counted = (s, e) => steps++;
+            DevManager.UpdateImageing += counted;
+            try
+            {
+                Run(() =>
+                {
+                    SubDevice.MAX_KEEP_ALIVE_TIME = 600000;
+                    Assert.True(DevManager.UpgradeDev(file));
+                    upgrading = new Upgrading();
+                    upgrading.Show();
+                });
+                // Every packet is acknowledged, and the device reports the update done, which
+                // fills the bar and closes the dialog.
+                Assert.True(WaitFor(() => steps == 5 && upgrading.IsDisposed));
+                Assert.Equal(100, upgrading.ProgressBar.Value);
+            }
+            finally
+            {
+                DevManager.UpdateImageing -= counted;
+                SubDevice.MAX_KEEP_ALIVE_TIME = keepAlive;
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void LoginByIpFindsTheDeviceAndLogsIn()
+        {
+            Ui.LogOff();
+            IpLoginForm login = null;
+            Run(() =>
+            {
+                login = new IpLoginForm("...");
+                login.Show();
+                Ui.Get<IpTextBox>(login, "_ipTextBox").text = Ip.ToString();
+                login.UserTextBox.Text = UserName;
+                login.PwdTextBox.Text = Password;
+                ((Button)login.AcceptButton).PerformClick();
+            });
+            Assert.True(WaitFor(() => login.DialogResult == DialogResult.OK));
+            Assert.True(WaitFor(() => DevManager.CurrentDevice != null && DevManager.CurrentDevice.Ip.Equals(Ip)));
+        }
+    }
+}
