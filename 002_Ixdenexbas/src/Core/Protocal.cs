@@ -295,11 +295,11 @@ namespace Ixdenex.bas.Core
                     IPAddress targetIp = timer.ParamString;
                     // The exact bytes stored in parameter 0 are resent, so the retry keeps the
                     // original CRC and chunk number.
-                    UDP.UdpSend(targetIp, ref data, (int)sendData.MsgLen);
                     ++iTimeoutIndex;
                     timer.SetParamObject(2, iTimeoutIndex);
                     timer.Enabled = true;
                     timer.Start();
+                    UDP.UdpSend(targetIp, ref data, (int)sendData.MsgLen);
                 }
             }
         }
@@ -491,7 +491,6 @@ namespace Ixdenex.bas.Core
                     break;
                 case EInfoType.MsgSetLicenceRes:
                     resultData = new CorePackData(ref netMsg);
-                    resultData.Result = StrCode.Success;
                     break;
                 case EInfoType.MsgGetNetcfgRes:
                     resultData = new CorePackData(ref netMsg);
@@ -533,9 +532,9 @@ namespace Ixdenex.bas.Core
                 resultData.NetMsg = netMsg;
                 resultData.SourceIndex = stNetData.SourceIndex;
 
-                // The first successful device-info reply per IP is cached. Later replies from the
-                // same IP do not replace it.
-                if (netMsg.MsgType == (int)EInfoType.MsgGetDevRes)
+                // The first successful login reply per IP is cached, for DevManager.ToggleDev to
+                // replay. Later replies from the same IP do not replace it.
+                if (netMsg.MsgType == (int)EInfoType.MsgLoginRes)
                     if(!CorePackDatas.ContainsKey(ip) && resultData.Result == StrCode.Success)
                         CorePackDatas.Add(ip, resultData);
 
@@ -733,9 +732,10 @@ namespace Ixdenex.bas.Core
             AddRecordtoSndlist(rcord);
 
             byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
+            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -845,9 +845,10 @@ namespace Ixdenex.bas.Core
             AddRecordtoSndlist(rcord);
 
             byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
+            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -886,9 +887,10 @@ namespace Ixdenex.bas.Core
             AddRecordtoSndlist(rcord);
 
             byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
+            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 

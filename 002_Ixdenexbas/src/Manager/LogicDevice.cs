@@ -164,8 +164,10 @@ namespace Ixdenex.bas.Manager
         public bool ConnectStatus { get { return DevManager.CurrentDevice != null && DevManager.Ip.Equals(Ip); } }
         /// <summary>
         /// 是否在网络
+        /// Read from the device list, whose entry a search reply replaces and a logout marks
+        /// offline, rather than from the entry this object was built from.
         /// </summary>
-        public bool IsConnect { get { return _devInfo.DevStatus == MainCtrlStatus_e.MAINCTRL_STATUS_ON; } set { } }
+        public bool IsConnect { get { return SubDevice.IsDevOnLine(Ip); } set { } }
         /// <summary>
         /// 是否和主机在同一网段
         /// </summary>
