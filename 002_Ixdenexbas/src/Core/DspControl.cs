@@ -146,6 +146,9 @@ namespace Ixdenex.bas.Core
         bqNotch,
         bqAllpass1st,
         bqAllpass2nd,
+
+        // Names the EQ views use: PEQ and PK the peaking band, LS and HS the shelves.
+        PEQ = bqEQ, PK = bqEQ, LS = bqLowShelf, HS = bqHighShelf,
     }
 
     /// <summary>

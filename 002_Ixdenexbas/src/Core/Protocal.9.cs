@@ -670,6 +670,15 @@ namespace Ixdenex.bas.Core
         }
 
         /// <summary>
+        /// Older names of two Dante reply codes, as bytes for a switch on NetEventArgs.MsgSub: the
+        /// device information and the receive channels, as MainForm's Dante handler reads them.
+        /// </summary>
+        public static class IxdenexMsgSub
+        {
+            public const byte DANTE_INFO_HAND = (byte)EMsgDante.MSG_GET_DEVICE_INFO, DANTE_GETRX_HAND = (byte)EMsgDante.MSG_GET_RXCHANNEL;
+        }
+
+        /// <summary>
         /// Single-bit flags that can be combined with bitwise OR. Test each one by masking, for
         /// example (v &amp; 0x200) != 0 for DtChangedLocalDeviceName.
         /// </summary>
