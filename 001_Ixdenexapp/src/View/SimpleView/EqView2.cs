@@ -12,6 +12,7 @@ using Ixdenex.bas.NetData;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
+using FilterType = Ixdenex.gui.UserControls.FilterType;
 
 namespace Ixdenex.app.View.SimpleView
 {
@@ -413,13 +414,13 @@ namespace Ixdenex.app.View.SimpleView
                 // unchanged.
                 switch (monoFilterControl_Low.MonoFilterParam.FType.Value)
                 {
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.BESSEL:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Bessel:
                         xoverDiagram1.LFilterType = FilterType.BESSEL;
                         break;
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.BUTTERWORTH:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Butterworth:
                         xoverDiagram1.LFilterType = FilterType.BUTTERWORTH;
                         break;
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.LINKWITZ:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Linkwitz_Riley:
                         xoverDiagram1.LFilterType = FilterType.LINKWITZ;
                         // For Linkwitz, an odd SubType of 17 or more is moved up to the next even
                         // value, so 17 becomes 18. This runs before LowOct is derived, so the
@@ -437,13 +438,13 @@ namespace Ixdenex.app.View.SimpleView
 
                 switch (monoFilterControl_High.MonoFilterParam.FType.Value)
                 {
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.BESSEL:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Bessel:
                         xoverDiagram1.HFilterType = FilterType.BESSEL;
                         break;
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.BUTTERWORTH:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Butterworth:
                         xoverDiagram1.HFilterType = FilterType.BUTTERWORTH;
                         break;
-                    case Ixdenex.bas.Core.Topo_S.FilterType_e.LINKWITZ:
+                    case (int)Ixdenex.bas.DspParams.FilterType.Linkwitz_Riley:
                         xoverDiagram1.HFilterType = FilterType.LINKWITZ;
                         // Same Linkwitz rule as the low side: an odd SubType of 17 or more is
                         // raised by one before HighOct is derived.

@@ -13,6 +13,7 @@ using Ixdenex.bas;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
+using FilterType = Ixdenex.gui.UserControls.FilterType;
 
 namespace Ixdenex.app.View.SimpleView
 { 
