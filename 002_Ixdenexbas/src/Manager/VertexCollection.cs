@@ -267,8 +267,9 @@ namespace Ixdenex.bas.Manager
 						baseParam.CompileType = dspConfig.CompileType;
 						baseParam.CompileIndex = compileIndex;
 						baseParam.Name = dspConfig.DspName;
-						// Custom properties are applied before InitParam, so InitParam sees the
-						// configured values.
+						baseParam.ChnnIndex = this.DspParamDic[dspConfig.DspName].Count;
+						// The channel index and the custom properties are applied before InitParam,
+						// so InitParam sees the configured values.
 						this.SetConfigPropertyValue(type, baseParam, dspConfig.CustomPropertys);
 						baseParam.InitParam();
 						this.DspParamList.Add(baseParam);

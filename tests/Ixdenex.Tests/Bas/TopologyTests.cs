@@ -54,6 +54,14 @@ namespace Ixdenex.Tests.Bas
         }
 
         [Fact]
+        public void EachInputChannelIsNamedByItsNumberByDefault()
+        {
+            Assert.NotEmpty(BasicConfig.TopoConfigs);
+            var inputs = new VertexCollection().DspParamDic["Input"];
+            Assert.Equal(inputs.Select((p, i) => (i + 1).ToString()), inputs.Select(p => ((Inputter)p).Alias.Value));
+        }
+
+        [Fact]
         public void EachDspConfigLoadsItsDefaultTopologyIntoTheParameters()
         {
             var manager = DevManager.Instance;
@@ -72,6 +80,7 @@ namespace Ixdenex.Tests.Bas
                     var eq = (Equalizer_P)vertex.DspParamDic["InEQ"][0];
                     Assert.Equal(eq.SectionNum.Value, eq.EQFilter.Count);
                     Assert.Equal((ushort)2000, eq.EQFilter[0].Freq.Value);
+                    Assert.Equal("18", ((Inputter)vertex.DspParamDic["Input"][17]).Alias.Value);
                 }
 
                 // Levels come in hundredths of a dB at the positions the meters name.
