@@ -8,11 +8,14 @@ using Ixdenex.app;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.app.UserControls;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
+using Ixdenex.gui.Lib;
+using Ixdenex.Tests.Device;
 using Xunit;
 
 namespace Ixdenex.Tests.App
@@ -40,6 +43,21 @@ namespace Ixdenex.Tests.App
         {
             _domain.SetData("check", check);
             _domain.DoCallBack(() => _form.Invoke((Action<MainForm>)AppDomain.CurrentDomain.GetData("check"), _form));
+        }
+
+        /// <summary>
+        /// Checks on the program's thread until the condition holds or the time is up.
+        /// </summary>
+        public bool WaitFor(Func<MainForm, bool> condition, int timeoutMs = 15000)
+        {
+            _domain.SetData("condition", condition);
+            for (var deadline = DateTime.Now.AddMilliseconds(timeoutMs); DateTime.Now < deadline; Thread.Sleep(100))
+            {
+                _domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("met", _form.Invoke((Func<MainForm, bool>)AppDomain.CurrentDomain.GetData("condition"), _form)));
+                if ((bool)_domain.GetData("met"))
+                    return true;
+            }
+            return false;
         }
 
         private static void Start()
@@ -82,9 +100,17 @@ namespace Ixdenex.Tests.App
             _program = program;
         }
 
-        private static T Field<T>(MainForm form, string name)
+        internal static T Field<T>(MainForm form, string name)
         {
             return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// A key pressed with Ctrl on the main window (KeyPreview gives it the keys of its controls).
+        /// </summary>
+        internal static void Press(MainForm form, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(Keys.Control | key) });
         }
 
         [Fact]
@@ -155,6 +181,108 @@ namespace Ixdenex.Tests.App
             {
                 File.WriteAllText(config, saved);
             }
+        }
+
+        [Fact]
+        public void KeysCopyAChannelIntoAnotherAndSelectAllStrips()
+        {
+            _program.Run(form =>
+            {
+                var strips = ((InputCollectionView)form.panelInput.Controls[0]).PageFlowLayoutPanel.Controls.OfType<InputView>().Where(v => v.Visible).ToList();
+                var eq = DevManager.CurrentVertex.DspParamDic["InEQ"];
+                strips[0].IsSelected = true;
+                Press(form, Keys.A);
+                Assert.True(strips.All(v => v.IsSelected));
+                SelectedBinding.ClearSelected();
+                ((Equalizer_P)eq[0]).EQFilter[0].Freq.Value = (ushort)1234;
+                strips[0].IsSelected = true;
+                Press(form, Keys.C);
+                strips[1].IsSelected = true;
+                Press(form, Keys.V);
+                Assert.Equal((ushort)1234, ((Equalizer_P)eq[1]).EQFilter[0].Freq.Value);
+                SelectedBinding.ClearSelected();
+            });
+        }
+
+        [Fact]
+        public void ScrollBarPagesTheStripsToTheLastOne()
+        {
+            _program.Run(form =>
+            {
+                var bar = Field<HVScrollBar>(form, "hvScrollBar_in");
+                var flow = ((InputCollectionView)form.panelInput.Controls[0]).PageFlowLayoutPanel;
+                var last = flow.Controls.OfType<InputView>().Last(v => v.Visible);
+                Assert.True(bar.Visible && last.Left > flow.ClientSize.Width);
+                // A click on the bar's arrow; the bar then takes the strips' range.
+                bar.Value = bar.MinStep;
+                bar.Value = bar.Maximum;
+                Assert.Equal(bar.Maximum, flow.HorizontalScroll.Value);
+                Assert.InRange(last.Left, 0, flow.ClientSize.Width - last.Width / 2);
+                bar.Value = 0;
+            });
+        }
+
+        [Fact]
+        public void ExitAndTheCloseButtonCloseTheWindow()
+        {
+            _program.Run(form =>
+            {
+                int closing = 0;
+                FormClosingEventHandler count = (s, e) => { closing++; e.Cancel = true; };
+                form.FormClosing += count;
+                try
+                {
+                    Field<ToolStripMenuItem>(form, "ToolStripMenuItem_Exit").PerformClick();
+                    var close = Field<ButtonEx>(form, "buttonEx_close");
+                    typeof(ButtonEx).GetMethod("Btn_text_MouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(close, new object[] { close, null });
+                    Assert.Equal(2, closing);
+                }
+                finally
+                {
+                    form.FormClosing -= count;
+                }
+            });
+        }
+    }
+
+    [Collection(DeviceStandInFixture.Collection)]
+    public class MainFormConnectedTests : IClassFixture<RunningProgram>
+    {
+        private readonly RunningProgram _program;
+        private static bool _loginSent;
+
+        public MainFormConnectedTests(RunningProgram program)
+        {
+            _program = program;
+        }
+
+        /// <summary>
+        /// Logs in to the stand-in from the program's device list once it is listed.
+        /// </summary>
+        private static bool LoggedIn(MainForm form)
+        {
+            if (DevManager.CurrentDevice != null)
+                return DevManager.IsOnlineTopoLoaded;
+            DevManager.Refresh(BasicConfig.ModuleInfo.TopoKey);
+            var device = DevManager.AvableDevices.FirstOrDefault(d => d.Ip.Equals(DeviceStandInFixture.Ip));
+            if (device != null && !_loginSent)
+            {
+                _loginSent = true;
+                DevManager.LoginOn(device, DeviceStandInFixture.UserName, DeviceStandInFixture.Password);
+            }
+            return false;
+        }
+
+        [Fact]
+        public void CtrlBCopiesTheDevicesSerialNumber()
+        {
+            Assert.True(_program.WaitFor(LoggedIn));
+            _program.Run(form =>
+            {
+                MainFormTests.Press(form, Keys.B);
+                Assert.Equal(DevManager.CurrentDevice.DeviceSerialNo, Clipboard.GetText());
+                DevManager.LoginOff();
+            });
         }
     }
 }
