@@ -91,16 +91,18 @@ namespace Ixdenex.Tests.App
         }
     }
 
+    [Collection(DeviceStandInFixture.Collection)]
     public class MainFormTests : IClassFixture<RunningProgram>
     {
         private readonly RunningProgram _program;
+        private static bool _loginSent;
 
         public MainFormTests(RunningProgram program)
         {
             _program = program;
         }
 
-        internal static T Field<T>(MainForm form, string name)
+        private static T Field<T>(MainForm form, string name)
         {
             return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
@@ -108,7 +110,7 @@ namespace Ixdenex.Tests.App
         /// <summary>
         /// A key pressed with Ctrl on the main window (KeyPreview gives it the keys of its controls).
         /// </summary>
-        internal static void Press(MainForm form, Keys key)
+        private static void Press(MainForm form, Keys key)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(Keys.Control | key) });
         }
@@ -243,18 +245,6 @@ namespace Ixdenex.Tests.App
                 }
             });
         }
-    }
-
-    [Collection(DeviceStandInFixture.Collection)]
-    public class MainFormConnectedTests : IClassFixture<RunningProgram>
-    {
-        private readonly RunningProgram _program;
-        private static bool _loginSent;
-
-        public MainFormConnectedTests(RunningProgram program)
-        {
-            _program = program;
-        }
 
         /// <summary>
         /// Logs in to the stand-in from the program's device list once it is listed.
@@ -279,10 +269,11 @@ namespace Ixdenex.Tests.App
             Assert.True(_program.WaitFor(LoggedIn));
             _program.Run(form =>
             {
-                MainFormTests.Press(form, Keys.B);
+                Press(form, Keys.B);
                 Assert.Equal(DevManager.CurrentDevice.DeviceSerialNo, Clipboard.GetText());
                 DevManager.LoginOff();
             });
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null));
         }
     }
 }
