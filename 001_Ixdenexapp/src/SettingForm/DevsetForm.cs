@@ -202,6 +202,9 @@ namespace Ixdenex.app.SettingForm
         {
             tn.Tag = tf;
             tf.TopLevel = false;
+            // Mono still applies CenterScreen to a form that is not top-level, moving it out of
+            // the panel; placed by hand, as Windows does for a child form.
+            tf.StartPosition = FormStartPosition.Manual;
             tf.FormBorderStyle = FormBorderStyle.None;
             tf.Location = new System.Drawing.Point(1, 1);
             uPanel2.Controls.Add(tf);

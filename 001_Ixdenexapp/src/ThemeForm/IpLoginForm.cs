@@ -22,9 +22,15 @@ namespace Ixdenex.app.ThemeForm
 
         public IpLoginForm(LogicDevice device) : base(device)
         {
+            // Unlocking the locked interface asks for the password of this login.
+            FormClosed += (s, e) =>
+            {
+                if (DialogResult == DialogResult.OK)
+                    DevManager.LockPwd = PwdTextBox.Text;
+            };
         }
 
-        public IpLoginForm(string ip) : base(null)
+        public IpLoginForm(string ip) : this((LogicDevice)null)
         {
             foreach (Control c in Controls)
                 c.Top += 36;

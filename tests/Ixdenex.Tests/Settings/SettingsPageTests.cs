@@ -1,7 +1,12 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Ixdenex.app.Properties;
+using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;
+using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Controls;
@@ -15,8 +20,9 @@ using static Ixdenex.Tests.Device.DeviceStandInFixture;
 namespace Ixdenex.Tests.Settings
 {
     /// <summary>
-    /// The pages of the device settings dialog, each through its own controls, against the device
-    /// stand-in.
+    /// The pages of the device settings dialog, each opened from the dialog's tree as the user
+    /// opens it, or, where the stand-in's features leave the page out of the tree, by its own
+    /// code; worked through its own controls against the device stand-in.
     /// </summary>
     [Collection(DeviceStandInFixture.Collection)]
     public class SettingsPageTests : IDisposable
@@ -37,13 +43,21 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
+        public void TreeHoldsThePagesTheDevicesFeaturesGive()
+        {
+            // The stand-in has no telephone, USB or Dante card, one DSP and GPIO pins.
+            Assert.Equal(new[] { "UserForm", "DevSetting", "NetCfgForm", "SetserialForm", "SceneForm", "ChanConfigForm", "VoiceForm", "",
+                "GPIO-1", "GPIO-2", "GPIO-3", "GPIO-4", "GPIO-5", "GPIO-6", "GPIO-7", "GPIO-8" }, Ui.Nodes());
+        }
+
+        [Fact]
         public void AliasSetOnTheDevicePageReadsBack()
         {
             string original = DevManager.CurrentDevice.DeviceName;
             string alias = "Hall " + DateTime.Now.Second;
             foreach (string name in new[] { alias, original })
             {
-                var page = Ui.Page(() => new DevSetting());
+                var page = Ui.Page<DevSetting>("DevSetting");
                 Run(() =>
                 {
                     Ui.Get<TextBox>(page, "_dNameBox").Text = name;
@@ -58,7 +72,7 @@ namespace Ixdenex.Tests.Settings
                     DevManager.Refresh(BasicConfig.ModuleInfo.TopoKey);
                     return DevManager.CurrentDevice.DeviceName == name;
                 }));
-                var again = Ui.Page(() => new DevSetting());
+                var again = Ui.Page<DevSetting>("DevSetting");
                 Run(() => Assert.Equal(name, Ui.Get<TextBox>(again, "_dNameBox").Text));
             }
             // The list was refreshed while logged in, which keeps a log-off from freeing the
@@ -69,14 +83,14 @@ namespace Ixdenex.Tests.Settings
         [Fact]
         public void NetworkPageShowsTheDeviceAddress()
         {
-            var page = Ui.Page(() => new NetCfgForm());
+            var page = Ui.Page<NetCfgForm>("NetCfgForm");
             Assert.True(WaitFor(() => Ui.Get<IpTextBox>(page, "ipTextBox_IP").text.TrimEnd('\0') == Ip.ToString()));
         }
 
         [Fact]
         public void SerialSettingsSetOnThePageReadBack()
         {
-            var page = Ui.Page(() => new SetserialForm());
+            var page = Ui.Page<SetserialForm>("SetserialForm");
             Assert.True(WaitFor(() => page.SerialInfo != null));
             string baud = null;
             Run(() =>
@@ -86,14 +100,14 @@ namespace Ixdenex.Tests.Settings
                 baud = cmbBit.Text;
                 Ui.Click(page, "btnUartSave");
             });
-            var again = Ui.Page(() => new SetserialForm());
+            var again = Ui.Page<SetserialForm>("SetserialForm");
             Assert.True(WaitFor(() => again.SerialInfo != null && Ui.Get<MyDropDownList>(again, "cmbBit").Text == baud));
         }
-    
+
         [Fact]
         public void UsersAreAddedEditedAndDeletedByTheAdminOnly()
         {
-            var page = Ui.Page(() => new UserForm());
+            var page = Ui.Page<UserForm>("UserForm");
             Func<UserForm, string, ListViewItem> row = (form, name) => Ui.Get<ListView>(form, "ListView_User").Items.Cast<ListViewItem>().FirstOrDefault(i => i.SubItems[1].Text == name);
             Action<UserForm, string> select = (form, name) => { var item = row(form, name); item.Focused = true; item.Selected = true; };
             Assert.True(WaitFor(() => row(page, "admin") != null));
@@ -118,12 +132,12 @@ namespace Ixdenex.Tests.Settings
             // The new password logs the user in; a user who is not an administrator gets no add or
             // delete.
             Ui.LogIn("op1", "pwd2");
-            var own = Ui.Page(() => new UserForm());
+            var own = Ui.Page<UserForm>("UserForm");
             Assert.True(WaitFor(() => row(own, "op1") != null));
             Run(() => Assert.False(Ui.Get<Button>(own, "button_Add").Enabled || Ui.Get<Button>(own, "button_Delete").Enabled));
 
             Ui.LogIn();
-            page = Ui.Page(() => new UserForm());
+            page = Ui.Page<UserForm>("UserForm");
             Assert.True(WaitFor(() => row(page, "op1") != null));
             Run(() =>
             {
@@ -132,13 +146,12 @@ namespace Ixdenex.Tests.Settings
             });
             Assert.True(WaitFor(() => row(page, "op1") == null));
         }
-    
 
         [Fact]
         public void SceneSavedAndRenamedOnTheScenePage()
         {
             string name = "Scene " + DateTime.Now.Second;
-            var page = Ui.Page(() => new SceneForm());
+            var page = Ui.Page<SceneForm>("SceneForm");
             var list = Ui.Get<CustListView>(page, "listView_Scenes");
             Assert.True(WaitFor(() => list.Items.Count > 1));
             StrCode? saved = null;
@@ -175,12 +188,84 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
-        public void 
-GpioPinConfiguredOnItsPageReadsBack()
+        public void ChannelColourAndVisibilityAppliedReachTheStripsAndDefaultsComeBack()
+        {
+            // The page keeps its files in Config beside the program, here the test host.
+            string[] files = { "InChannel.xml", "OutChannel.xml", "In.Default.xml", "Out.Default.xml" };
+            string dir = Path.Combine(Application.StartupPath, "Config");
+            bool made = !Directory.Exists(dir);
+            Directory.CreateDirectory(dir);
+            foreach (string file in files)
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", file), Path.Combine(dir, file), true);
+            try
+            {
+                ChannelColourAndVisibility();
+            }
+            finally
+            {
+                foreach (string file in files)
+                    File.Delete(Path.Combine(dir, file));
+                if (made)
+                    Directory.Delete(dir);
+            }
+        }
+
+        private static void ChannelColourAndVisibility()
+        {
+            var strips = ViewCollection.GetView<InputCollectionView>();
+            var page = Ui.Page<ChanConfigForm>("ChanConfigForm");
+            Run(() =>
+            {
+                var grid = Ui.Get<DataGridView>(page, "dataGridView_Input");
+                grid.Rows[1].Cells["Color"].Value = Color.Red;
+                grid.Rows[1].Cells["IsVisible"].Value = false;
+                Ui.Click(page, "btnApply_Output");
+                Assert.Equal(Color.Red.ToArgb(), strips.ViewList[1].BackColor.ToArgb());
+                Assert.Equal(new[] { true, false }, strips.ViewVisibles.Take(2));
+            });
+            // The page reads back what it saved; its defaults are saved and applied at once.
+            page = Ui.Page<ChanConfigForm>("ChanConfigForm");
+            Run(() =>
+            {
+                var cells = Ui.Get<DataGridView>(page, "dataGridView_Input").Rows[1].Cells;
+                Assert.Equal(Color.Red.ToArgb(), ((Color)cells["Color"].Value).ToArgb());
+                Assert.Equal("False", cells["IsVisible"].Value.ToString());
+                Ui.Click(page, "button_SetDefault");
+                Assert.True(strips.ViewVisibles[1]);
+            });
+            page = Ui.Page<ChanConfigForm>("ChanConfigForm");
+            Run(() => Assert.Equal("True", Ui.Get<DataGridView>(page, "dataGridView_Input").Rows[1].Cells["IsVisible"].Value.ToString()));
+        }
+
+        [Fact]
+        public void CameraTrackingSwitchedOnThePageReadsBack()
+        {
+            // The device holds the first microphone's record with its times in the page's ranges
+            // (the stand-in starts with every field zero).
+            Run(() =>
+            {
+                var record = new MeterCustomCmd(0) { delaytime = 5, TurnDefaultMicTime = 50 };
+                DevManager.VoiceParam.SetVoiceTraceInfo(ref record);
+            });
+            Assert.True(WaitFor(() => DevManager.VoiceParam.CustomCmd.delaytime == 5));
+            var page = Ui.Page<VoiceForm>("VoiceForm");
+            Assert.True(WaitFor(() => Ui.Get<TrackBar>(page, "trackBar_cbActTime").Value == 5));
+            bool tracking = false;
+            Run(() =>
+            {
+                Ui.Click(page, "chkVidicon");
+                tracking = Ui.Get<CheckBox>(page, "chkVidicon").Checked;
+            });
+            var again = Ui.Page<VoiceForm>("VoiceForm");
+            Assert.True(WaitFor(() => Ui.Get<CheckBox>(again, "chkVidicon").Checked == tracking
+                && (DevManager.VoiceParam.CustomCmd.autoTrace & 1) == (tracking ? 1 : 0)));
+        }
+
+        [Fact]
+        public void GpioPinConfiguredOnItsPageReadsBack()
         {
             int scene = DevManager.GpiOparamList[2].GScene.Scene == 5 ? 3 : 5;
-            var page = Ui.Page(() => new GpioForm(2));
-            Run(page.LoadData);
+            var page = Ui.Page<GpioForm>("GPIO-3");
             Run(() =>
             {
                 Ui.Get<MyRadioButton>(page, "rdoGpioIn").Checked = true;
@@ -192,12 +277,64 @@ GpioPinConfiguredOnItsPageReadsBack()
             // The pin is forgotten here, so what the page shows comes from the device: selecting
             // the page asks the device, and selecting it again shows the answer.
             Run(() => DevManager.GpiOparamList[2].GScene.Scene = 0);
-            var again = Ui.Page(() => new GpioForm(2));
-            Run(again.LoadData);
+            var again = Ui.Page<GpioForm>("GPIO-3");
             Assert.True(WaitFor(() => DevManager.GpiOparamList[2].GScene.Scene == scene));
-            Run(again.LoadData);
+            again = Ui.Select<GpioForm>("GPIO-3");
             Run(() => Assert.True(Ui.Get<MyDropDownList>(again, "cmbSetScene").SelectedIndex == scene - 1
                 && Ui.Get<MyRadioButton>(again, "rbSetSceneF").Checked));
+        }
+
+        [Fact]
+        public void DanteGpioPinConfiguredOnItsPageReadsBack()
+        {
+            // The page a 16x16 Dante unit shows for its pins in place of GpioForm.
+            int scene = DevManager.GpiOparamList[3].GScene.Scene == 4 ? 2 : 4;
+            var page = Ui.Page(() => new GpioDForm(3));
+            Run(() =>
+            {
+                page.LoadData();
+                Ui.Get<MyRadioButton>(page, "rdoGpioIn").Checked = true;
+                Ui.Get<MyDropDownList>(page, "cmbEventType").SelectedIndex = 0;
+                Ui.Get<MyRadioButton>(page, "rbSetSceneF").Checked = true;
+                Ui.Get<MyDropDownList>(page, "cmbSetScene").SelectedIndex = scene - 1;
+                Ui.Click(page, "btnApply");
+                DevManager.GpiOparamList[3].GScene.Scene = 0;
+                page.LoadData();
+            });
+            Assert.True(WaitFor(() => DevManager.GpiOparamList[3].GScene.Scene == scene));
+            Run(() =>
+            {
+                page.LoadData();
+                Assert.Equal(scene - 1, Ui.Get<MyDropDownList>(page, "cmbSetScene").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void TelephoneAutoAnswerSetOnItsPageReadsBack()
+        {
+            var page = Ui.Page(() => new TelCfgForm());
+            Run(() =>
+            {
+                Ui.Get<RadioButton>(page, "rbAutoROpen").Checked = true;
+                Ui.Click(page, "btnApply");
+            });
+            // The page starts with auto answer off until the device answers.
+            var again = Ui.Page(() => new TelCfgForm());
+            Assert.True(WaitFor(() => Ui.Get<RadioButton>(again, "rbAutoROpen").Checked));
+        }
+
+        [Fact]
+        public void UsbAutoPlaySetOnItsPageReadsBack()
+        {
+            var page = Ui.Page(() => new UsbCfgForm());
+            Run(() =>
+            {
+                Ui.Get<RadioButton>(page, "rbAutoPlayOpen").Checked = true;
+                Ui.Click(page, "btnApply");
+            });
+            // The page starts with neither choice until the device answers.
+            var again = Ui.Page(() => new UsbCfgForm());
+            Assert.True(WaitFor(() => Ui.Get<RadioButton>(again, "rbAutoPlayOpen").Checked));
         }
 
         [Fact]
@@ -205,6 +342,40 @@ GpioPinConfiguredOnItsPageReadsBack()
         {
             var page = Ui.Page(() => new DanteStatus());
             Assert.True(WaitFor(() => Ui.Get<Label>(page, "labelIpAddrV").Text != ""));
+        }
+
+        [Fact]
+        public void DanteLatencySetOnTheDevicePageReadsBackAndClearingResetsIt()
+        {
+            var page = Ui.Page(() => new DanteDev());
+            var latency = Ui.Get<Label>(page, "labelCurV");
+            Assert.True(WaitFor(() => latency.Text == "1" + Resources.Dante_MSec));
+            Run(() =>
+            {
+                Ui.Get<MyDropDownList>(page, "cmblatency").SelectedIndex = 4;
+                Ui.Click(page, "btnApply3");
+            });
+            var again = Ui.Page(() => new DanteDev());
+            Assert.True(WaitFor(() => Ui.Get<Label>(again, "labelCurV").Text == "5" + Resources.Dante_MSec));
+
+            // The clear button asks in a dialog of its own whether to keep the address and reboot.
+            Ui.Post(() => Ui.Click(again, "btnClear"));
+            Assert.True(WaitFor(() => Ui.Open<ClearForm>() != null));
+            Run(() => Ui.Click(Ui.Open<ClearForm>(), "btnOk"));
+            var cleared = Ui.Page(() => new DanteDev());
+            Assert.True(WaitFor(() => Ui.Get<Label>(cleared, "labelCurV").Text == "1" + Resources.Dante_MSec));
+        }
+
+        [Fact]
+        public void DanteRedundancyChosenOnTheNetworkPageReadsBack()
+        {
+            Func<DanteNet, bool> answered = form => Ui.Get<DantelocalNet>(form, "_curNetconf").Addrs != null;
+            var page = Ui.Page(() => new DanteNet());
+            Assert.True(WaitFor(() => answered(page)));
+            Run(() => Ui.Get<RadioButton>(page, "RadioButtonR").Checked = true);
+            var again = Ui.Page(() => new DanteNet());
+            Assert.True(WaitFor(() => answered(again) && Ui.Get<RadioButton>(again, "RadioButtonR").Checked));
+            Run(() => Ui.Get<RadioButton>(again, "RadioButtonS").Checked = true);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Ixdenex.app.SettingForm;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
 using Ixdenex.Tests.Device;
@@ -126,8 +127,64 @@ namespace Ixdenex.Tests.Settings
         }
 
         /// <summary>
-        /// A settings page, placed and shown in a dialog the way DevsetForm shows the page of the
-        /// selected tree node, after binding the device's events as DevsetForm does on loading.
+        /// Opens the settings dialog afresh, as the Settings menu item does, closing one left
+        /// open, as the user closes it first.
+        /// </summary>
+        public static DevsetForm Settings()
+        {
+            DevsetForm dialog = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                foreach (DevsetForm open in Application.OpenForms.OfType<DevsetForm>().ToList())
+                    open.Close();
+                dialog = new DevsetForm();
+                dialog.Show();
+            });
+            return dialog;
+        }
+
+        /// <summary>
+        /// Opens the settings dialog afresh and selects a node of its tree: the page the dialog
+        /// shows for it.
+        /// </summary>
+        public static T Page<T>(string node) where T : Form
+        {
+            Settings();
+            return Select<T>(node);
+        }
+
+        /// <summary>
+        /// Selects a node of the open settings dialog's tree again, as the user clicks it.
+        /// </summary>
+        public static T Select<T>(string node) where T : Form
+        {
+            T page = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                var tree = Get<TreeView>(Application.OpenForms.OfType<DevsetForm>().Single(), "treeView1");
+                tree.SelectedNode = null;
+                tree.SelectedNode = tree.Nodes.Find(node, true).Single();
+                page = (T)tree.SelectedNode.Tag;
+            });
+            return page;
+        }
+
+        /// <summary>
+        /// The names of the settings dialog's tree nodes, in order, children after their parent.
+        /// </summary>
+        public static string[] Nodes()
+        {
+            string[] names = null;
+            DevsetForm dialog = Settings();
+            DeviceStandInFixture.Run(() => names = Get<TreeView>(dialog, "treeView1").Nodes.Cast<TreeNode>()
+                .SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Select(n => n.Name).ToArray());
+            return names;
+        }
+
+        /// <summary>
+        /// A page that the device's features leave out of the settings dialog's tree, placed and
+        /// shown in a dialog as DevsetForm shows the page of the selected node, after binding
+        /// the device's events as DevsetForm does on loading.
         /// </summary>
         public static T Page<T>(Func<T> create) where T : Form
         {
@@ -138,6 +195,7 @@ namespace Ixdenex.Tests.Settings
                 var dialog = new Form { ClientSize = new System.Drawing.Size(800, 500), ShowInTaskbar = false };
                 page = create();
                 page.TopLevel = false;
+                page.StartPosition = FormStartPosition.Manual;
                 page.FormBorderStyle = FormBorderStyle.None;
                 dialog.Controls.Add(page);
                 dialog.Show();
@@ -146,9 +204,17 @@ namespace Ixdenex.Tests.Settings
             return page;
         }
 
-        public static void Click(object form, string button)
+        /// <summary>
+        /// Clicks a button, or a check box or radio button (which the click toggles first), of a
+        /// form. Call on the program's thread.
+        /// </summary>
+        public static void Click(object form, string control)
         {
-            Get<Button>(form, button).PerformClick();
+            var button = Get<ButtonBase>(form, control);
+            if (button is Button)
+                ((Button)button).PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
         }
     }
 }
