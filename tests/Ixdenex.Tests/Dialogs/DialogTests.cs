@@ -120,21 +120,31 @@ namespace Ixdenex.Tests.Dialogs
         }
 
         [Fact]
-        public void LoginByIpFindsTheDeviceAndLogsIn()
+        public void LoginByIpFindsTheDeviceAndItsPasswordUnlocks()
         {
             Ui.LogOff();
             IpLoginForm login = null;
+            Ui.Post(() => (login = new IpLoginForm("...")).ShowDialog());
+            Assert.True(WaitFor(() => Ui.Open<IpLoginForm>() != null));
             Run(() =>
             {
-                login = new IpLoginForm("...");
-                login.Show();
                 Ui.Get<IpTextBox>(login, "_ipTextBox").text = Ip.ToString();
                 login.UserTextBox.Text = UserName;
                 login.PwdTextBox.Text = Password;
                 ((Button)login.AcceptButton).PerformClick();
             });
-            Assert.True(WaitFor(() => login.DialogResult == DialogResult.OK));
+            Assert.True(WaitFor(() => login.DialogResult == DialogResult.OK && !login.Visible));
             Assert.True(WaitFor(() => DevManager.CurrentDevice != null && DevManager.CurrentDevice.Ip.Equals(Ip)));
+
+            // The device list locks without asking for a password; the login's password unlocks.
+            Run(() =>
+            {
+                var unlock = new UnlockForm();
+                unlock.Show();
+                unlock.PwdTextBox.Text = Password;
+                ((Button)unlock.AcceptButton).PerformClick();
+                Assert.Equal(DialogResult.OK, unlock.DialogResult);
+            });
         }
     }
 }
