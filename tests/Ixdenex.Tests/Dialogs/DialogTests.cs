@@ -1,15 +1,18 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.ThemeForm;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
+using Ixdenex.gui.Controls.MyDropDownList;
 using Ixdenex.gui.UserControls;
 using Ixdenex.Tests.Device;
 using Ixdenex.Tests.Settings;
 using Xunit;
+using static Ixdenex.bas.Core.Protocal;
 using static Ixdenex.Tests.Device.DeviceStandInFixture;
 
 namespace Ixdenex.Tests.Dialogs
@@ -145,6 +148,46 @@ namespace Ixdenex.Tests.Dialogs
                 ((Button)unlock.AcceptButton).PerformClick();
                 Assert.Equal(DialogResult.OK, unlock.DialogResult);
             });
+        }
+
+        [Fact]
+        public void PanelKeyCommandSetOnTheCommandFormReachesTheDevice()
+        {
+            Ui.LogIn();
+            int confirmed = 0;
+            EventHandler<NetEventArgs> counted = (s, e) => confirmed++;
+            DevManager.SetPanelCtfed += counted;
+            try
+            {
+                // The device holds its four panels of eight keys (the stand-in starts with none).
+                Run(() => SetPanelCtfInfo(Ip, Enumerable.Range(1, 4).Select(id => new PanelCfgT { id = id, ctrl_num = 8,
+                    ctrl = Enumerable.Range(0, 8).Select(k => new PanelCtrlT { cmd = new byte[8] }).ToArray() }).ToArray()));
+                Assert.True(WaitFor(() => confirmed == 1));
+                CcDForm form = null;
+                Run(() => (form = new CcDForm()).Show());
+                Assert.True(WaitFor(() => Ui.Get<PanelCfgT[]>(form, "_ctfT") != null));
+                Run(() =>
+                {
+                    var group = Ui.Get<MyDropDownList>(form, "m_cbCommand1");
+                    var command = Ui.Get<MyDropDownList>(form, "m_cbCommand2");
+                    Ui.Get<CheckedButton>(form, "button_disablePanel").Checked = true;
+                    // Every command of every group can be chosen: each name list matches its table.
+                    for (int g = 1; g < group.Items.Count; g++)
+                        for (group.SelectedIndex = g, command.SelectedIndex = 0; command.SelectedIndex < command.Items.Count - 1;)
+                            command.SelectedIndex++;
+                    group.SelectedIndex = 2;
+                    command.SelectedIndex = 1;
+                    Ui.Click(form, "button_ok");
+                });
+                // The device answers with the keys it now holds, and the form confirms.
+                Assert.True(WaitFor(() => confirmed == 2 && Ui.CloseMessageBox()));
+                string cmd = PanelDForm.ByteToHexStr(Ui.Get<PanelCfgT[]>(form, "_ctfT")[0].ctrl[0].cmd);
+                Assert.StartsWith("A5AB0232", cmd);
+            }
+            finally
+            {
+                DevManager.SetPanelCtfed -= counted;
+            }
         }
     }
 }
