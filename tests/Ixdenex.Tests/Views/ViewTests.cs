@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
 using Ixdenex.app.Service;
 using Ixdenex.app.View.SimpleView;
@@ -89,14 +91,23 @@ namespace Ixdenex.Tests.Views
 
         /// <summary>
         /// Makes the change on the program's thread and waits for the stand-in to take a new
-        /// SetVertex request.
+        /// request of that kind (SetVertex unless named).
         /// </summary>
-        private void Sent(Action change)
+        private void Sent(Action change, string request = "MsgSetVertexReq")
         {
-            Func<int> requests = () => Regex.Matches(_device.Output, "MsgSetVertexReq").Count;
+            Func<int> requests = () => Regex.Matches(_device.Output, request).Count;
             int before = requests();
             DeviceStandInFixture.Run(change);
             Assert.True(DeviceStandInFixture.WaitFor(() => requests() > before), _device.Output);
+        }
+
+        /// <summary>
+        /// Clicks the button of that name, as the user does.
+        /// </summary>
+        private static void Click(Control parent, string name)
+        {
+            var button = parent.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
         }
 
         private void Toggle(Control view, NotifyValue<bool> value)
@@ -187,6 +198,29 @@ namespace Ixdenex.Tests.Views
             Assert.IsType<GeqView>(stages["GeqViewData"]);
             // The LIM, XOVER and Delay stages are left out of the flow.
             Assert.False(stages.ContainsKey("LimiterViewData"));
+        }
+
+        [Fact]
+        public void StripTakesTheStagesToItsChannel()
+        {
+            IViewData eq = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                ViewCollection.GetView<MainView>().UpdateAllData();
+                Show<InputCollectionView>("InputCollectionView").UpdateViewData();
+                var strip = ViewCollection.GetView<InputView>("InputView3");
+                strip.OnControlAndChild_MouseDown(strip, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                eq = ViewCollection.BaseMainViewDic["EqViewData"].ViewData;
+            });
+            Assert.Same(Param<Equalizer_P>("InEQ", 3), ((EqViewData)eq).EqParam);
+        }
+
+        [Fact]
+        public void UsbAndTelephonePanelsSendTheirCommands()
+        {
+            DeviceStandInFixture.Run(() => ViewCollection.GetView<MainView>().UpdateAllData());
+            Sent(() => Click(ViewCollection.GetView<UsbRecView>("UsbRecView"), "checkedButton1"), "SUBMSG_PLAYMUSIC_LIST");
+            Sent(() => Click(ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single(), "checkedButton13"), "SUBMSG_SIP_TEL");
         }
     }
 }
