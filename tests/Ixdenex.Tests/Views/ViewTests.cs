@@ -130,6 +130,16 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void MasterButtonSetsEveryStrip()
+        {
+            OutputCollectionView outputs = null;
+            DeviceStandInFixture.Run(() => (outputs = Show<OutputCollectionView>("OutputCollectionView")).UpdateViewData());
+            bool was = outputs.InvertDisable.Value;
+            Sent(() => outputs.InvertDisable.Value = !was);
+            Assert.All(Enumerable.Range(0, (int)BasicConfig.ModuleInfo.OutChnnNum), i => Assert.Equal(!was, Param<Outputter>("Output", i).Invert.Value));
+        }
+
+        [Fact]
         public void DspViewSetsItsModule()
         {
             var view = Open<CompressView>("CompressView", typeof(CompressViewData), 3);

@@ -88,7 +88,7 @@ namespace Ixdenex.app.View.SimpleView
             Delay_bypass = delay.ByPass;
             Xover_bypass = ViewDataService.Param<XOVER>(chn, DspNames.OutXover).ByPass;
             Equalizer_bypass = ViewDataService.Param<Equalizer_G>(chn, DspNames.OutEq).ByPassAll;
-            Invert_disable = delay.Invert;
+            Invert_disable = _output.Invert;
             Limit_bypass = ViewDataService.Param<Limiter>(chn).Bypass;
         }
     }
