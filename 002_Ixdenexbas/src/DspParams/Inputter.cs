@@ -97,6 +97,10 @@ namespace Ixdenex.bas.DspParams
         public override void InitParam()
         {
             Alias.Value = (ChnnIndex + 1).ToString();
+            DisSensitivity.PropertyChanged -= DisSensitivity_Changed;
+            Sensitivity.PropertyChanged -= Sensitivity_Changed;
+            DisSensitivity.PropertyChanged += DisSensitivity_Changed;
+            Sensitivity.PropertyChanged += Sensitivity_Changed;
         }
 
         /// <summary>
@@ -127,8 +131,8 @@ namespace Ixdenex.bas.DspParams
         }
 
         /// <summary>
-        /// Copying Sensitivity and then DisSensitivity sets both directly. The two only stay in
-        /// step if the source pair already matched.
+        /// Copying Sensitivity and then DisSensitivity sets both; the handlers that InitParam
+        /// subscribes keep the two in step.
         /// </summary>
         public override void SetParamValue(BaseParam param)
         {

@@ -109,19 +109,23 @@ namespace Ixdenex.Tests.Device
         {
             LogIn();
             Func<Inputter> input = () => DevManager.CurrentVertex.IndexToParamDic.Values.OfType<Inputter>().First();
-            int gain = 0;
+            int gain = 0, shown = 0;
             DeviceStandInFixture.Run(() =>
             {
                 gain = input().ChanGain.Value == -600 ? -900 : -600;
                 input().ChanGain.Value = gain;
+                // The sensitivity is shown as 24 less the device's value.
+                shown = input().DisSensitivity.Value == 10 ? 20 : 10;
+                input().DisSensitivity.Value = shown;
             });
 
             // Logging in again downloads the device's topology afresh.
             LogOff();
             LogIn();
-            int back = 0;
-            DeviceStandInFixture.Run(() => back = input().ChanGain.Value);
+            int back = 0, sensitivity = 0;
+            DeviceStandInFixture.Run(() => { back = input().ChanGain.Value; sensitivity = input().Sensitivity.Value; });
             Assert.Equal(gain, back);
+            Assert.Equal(24 - shown, sensitivity);
         }
 
         [Fact]
