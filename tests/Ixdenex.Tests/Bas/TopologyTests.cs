@@ -5,6 +5,7 @@ using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
+using Ixdenex.bas.NetData;
 using static Ixdenex.bas.Core.Topo_S;
 using Xunit;
 
@@ -59,6 +60,26 @@ namespace Ixdenex.Tests.Bas
             Assert.NotEmpty(BasicConfig.TopoConfigs);
             var inputs = new VertexCollection().DspParamDic["Input"];
             Assert.Equal(inputs.Select((p, i) => (i + 1).ToString()), inputs.Select(p => ((Inputter)p).Alias.Value));
+        }
+
+        [Fact]
+        public void EachAlgorithmBlockSelectsItsInputsThroughAMixerThatIsSent()
+        {
+            Assert.NotEmpty(BasicConfig.TopoConfigs);
+            var vertex = new VertexCollection();
+            foreach (string name in new[] { "AFC", "ANS", "AEC", "AutoMixer", "ANC", "Ducker" })
+            {
+                BaseParam block = vertex.DspParamDic[name][0];
+                var index = (NotifyValue<uint>)block.GetType().GetField("InMixerIndex").GetValue(block);
+                var mixer = Assert.IsType<Mixer>(vertex.IndexToParamDic[(int)index.Value]);
+                Assert.Equal(16, mixer.MixMatrix.GetLength(0));
+                Assert.Equal(name == "AEC" ? 2 : 1, mixer.MixMatrix.GetLength(1));
+                Assert.True(vertex.NotifyValueDic.ContainsKey(mixer.MixMatrix[15, 0]));
+            }
+            // The routing matrix has a row for each block's output, after the inputs.
+            var matrix = (Mixer)vertex.DspParamDic["AllMixer"][0];
+            Assert.Equal(vertex.DspParamDic["Input"].Count, matrix.AlgIndexValue[0]);
+            Assert.Equal(matrix.MixMatrix.GetLength(0) - 1, matrix.AlgIndexValue[3]);
         }
 
         [Fact]
