@@ -5,6 +5,7 @@ using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
+using Ixdenex.bas.NetData;
 using static Ixdenex.bas.Core.Topo_S;
 using Xunit;
 
@@ -54,6 +55,34 @@ namespace Ixdenex.Tests.Bas
         }
 
         [Fact]
+        public void EachInputChannelIsNamedByItsNumberByDefault()
+        {
+            Assert.NotEmpty(BasicConfig.TopoConfigs);
+            var inputs = new VertexCollection().DspParamDic["Input"];
+            Assert.Equal(inputs.Select((p, i) => (i + 1).ToString()), inputs.Select(p => ((Inputter)p).Alias.Value));
+        }
+
+        [Fact]
+        public void EachAlgorithmBlockSelectsItsInputsThroughAMixerThatIsSent()
+        {
+            Assert.NotEmpty(BasicConfig.TopoConfigs);
+            var vertex = new VertexCollection();
+            foreach (string name in new[] { "AFC", "ANS", "AEC", "AutoMixer", "ANC", "Ducker" })
+            {
+                BaseParam block = vertex.DspParamDic[name][0];
+                var index = (NotifyValue<uint>)block.GetType().GetField("InMixerIndex").GetValue(block);
+                var mixer = Assert.IsType<Mixer>(vertex.IndexToParamDic[(int)index.Value]);
+                Assert.Equal(16, mixer.MixMatrix.GetLength(0));
+                Assert.Equal(name == "AEC" ? 2 : 1, mixer.MixMatrix.GetLength(1));
+                Assert.True(vertex.NotifyValueDic.ContainsKey(mixer.MixMatrix[15, 0]));
+            }
+            // The routing matrix has a row for each block's output, after the inputs.
+            var matrix = (Mixer)vertex.DspParamDic["AllMixer"][0];
+            Assert.Equal(vertex.DspParamDic["Input"].Count, matrix.AlgIndexValue[0]);
+            Assert.Equal(matrix.MixMatrix.GetLength(0) - 1, matrix.AlgIndexValue[3]);
+        }
+
+        [Fact]
         public void EachDspConfigLoadsItsDefaultTopologyIntoTheParameters()
         {
             var manager = DevManager.Instance;
@@ -72,6 +101,7 @@ namespace Ixdenex.Tests.Bas
                     var eq = (Equalizer_P)vertex.DspParamDic["InEQ"][0];
                     Assert.Equal(eq.SectionNum.Value, eq.EQFilter.Count);
                     Assert.Equal((ushort)2000, eq.EQFilter[0].Freq.Value);
+                    Assert.Equal("18", ((Inputter)vertex.DspParamDic["Input"][17]).Alias.Value);
                 }
 
                 // Levels come in hundredths of a dB at the positions the meters name.
