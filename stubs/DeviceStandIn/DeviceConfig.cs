@@ -44,6 +44,11 @@ namespace Ixdenex.StandIn
 
         public int StartPreset = 1;
 
+        /// <summary>
+        /// Wall panels connected, numbered from 1, each with eight keys that send no command.
+        /// </summary>
+        public int Panels = 4;
+
         [XmlArrayItem("Port")]
         public List<Protocal.SerialInfo> SerialPorts = new List<Protocal.SerialInfo>();
     }

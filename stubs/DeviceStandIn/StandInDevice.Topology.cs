@@ -57,6 +57,8 @@ namespace Ixdenex.StandIn
             _gpio = Zero<SubDevice.gpioinfo_t>();
             for (uint i = 0; i < GpioCount; i++)
                 _gpio.GpioChan[i].Index = i;
+            for (int id = 1; id <= _config.Panels; id++)
+                _panels.Add(new PanelCfgT { id = id, ctrl_num = 8, ctrl = Enumerable.Range(0, 8).Select(k => new PanelCtrlT { ctrlid = (short)k, cmd = new byte[8] }).ToArray() });
             InitDante();
             Restart();
             SubDevice.AddNetDevToList(BuildAudDev(), SelfKey);

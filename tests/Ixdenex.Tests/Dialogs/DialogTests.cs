@@ -159,10 +159,6 @@ namespace Ixdenex.Tests.Dialogs
             DevManager.SetPanelCtfed += counted;
             try
             {
-                // The device holds its four panels of eight keys (the stand-in starts with none).
-                Run(() => SetPanelCtfInfo(Ip, Enumerable.Range(1, 4).Select(id => new PanelCfgT { id = id, ctrl_num = 8,
-                    ctrl = Enumerable.Range(0, 8).Select(k => new PanelCtrlT { cmd = new byte[8] }).ToArray() }).ToArray()));
-                Assert.True(WaitFor(() => confirmed == 1));
                 CcDForm form = null;
                 Run(() => (form = new CcDForm()).Show());
                 Assert.True(WaitFor(() => Ui.Get<PanelCfgT[]>(form, "_ctfT") != null));
@@ -180,7 +176,7 @@ namespace Ixdenex.Tests.Dialogs
                     Ui.Click(form, "button_ok");
                 });
                 // The device answers with the keys it now holds, and the form confirms.
-                Assert.True(WaitFor(() => confirmed == 2 && Ui.CloseMessageBox()));
+                Assert.True(WaitFor(() => confirmed == 1 && Ui.CloseMessageBox()));
                 string cmd = PanelDForm.ByteToHexStr(Ui.Get<PanelCfgT[]>(form, "_ctfT")[0].ctrl[0].cmd);
                 Assert.StartsWith("A5AB0232", cmd);
             }
