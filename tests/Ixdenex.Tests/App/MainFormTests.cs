@@ -192,16 +192,15 @@ namespace Ixdenex.Tests.App
             {
                 var strips = ((InputCollectionView)form.panelInput.Controls[0]).PageFlowLayoutPanel.Controls.OfType<InputView>().Where(v => v.Visible).ToList();
                 var eq = DevManager.CurrentVertex.DspParamDic["InEQ"];
-                strips[0].IsSelected = true;
-                Press(form, Keys.A);
-                Assert.True(strips.All(v => v.IsSelected));
-                SelectedBinding.ClearSelected();
                 ((Equalizer_P)eq[0]).EQFilter[0].Freq.Value = (ushort)1234;
                 strips[0].IsSelected = true;
                 Press(form, Keys.C);
                 strips[1].IsSelected = true;
                 Press(form, Keys.V);
                 Assert.Equal((ushort)1234, ((Equalizer_P)eq[1]).EQFilter[0].Freq.Value);
+                // With a copy held, selecting all takes in the strips that have no data here too.
+                Press(form, Keys.A);
+                Assert.True(strips.All(v => v.IsSelected));
                 SelectedBinding.ClearSelected();
             });
         }

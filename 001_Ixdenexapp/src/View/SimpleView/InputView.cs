@@ -89,8 +89,9 @@ namespace Ixdenex.app.View.SimpleView {
                 _copyViewDataListlist.Clear();
                 _copyViewDataListlist.Add(InpViewData);
 
-                // With a negative ChanNumber only this strip's own data is returned.
-                if (InpViewData.ChanNumber >= 0) {
+                // Without data (a Dante strip off the Dante module) or with a negative ChanNumber
+                // only this strip's own data is returned.
+                if (InpViewData?.ChanNumber >= 0) {
                     foreach (var item in ViewCollection.BaseMainViewDic.Values) {
                         if (item.InOrOut != EViewType.Input) {
                             continue;

@@ -788,7 +788,7 @@ namespace Ixdenex.app.View.SimpleView
                 // Adds, for every output main view, the data object of the type named after the
                 // view plus "Data" in the same namespace. The list instance is reused, so a list
                 // returned earlier gets overwritten.
-                if (_outpViewData.ChanNumber >= 0)
+                if (_outpViewData?.ChanNumber >= 0)
                     foreach (BaseView item in ViewCollection.BaseMainViewDic.Values)
                         if (item.InOrOut == EViewType.OUTPUT)
                         {
