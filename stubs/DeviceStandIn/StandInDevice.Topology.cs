@@ -46,6 +46,8 @@ namespace Ixdenex.StandIn
             public ushort Tag;
             public uint Key;
             public IPEndPoint To;
+            public DateTime Sent;
+            public bool Started;
         }
 
         void InitState()
@@ -229,6 +231,11 @@ namespace Ixdenex.StandIn
             Transfer transfer;
             if (r.Msg.MsgType == (byte)EInfoType.MsgPcTopoDownReq)
             {
+                // A resend of the request (the program's timer repeats it after 500 ms) while the
+                // answer is on its way is dropped: a second first reply would move the program's
+                // chunk count on by one.
+                if (_downloads.Values.Any(d => d.To.Equals(r.From) && !d.Started && DateTime.Now - d.Sent < TimeSpan.FromSeconds(3)))
+                    return;
                 // A program asking again gives up its earlier download.
                 foreach (var old in _downloads.Where(d => d.Value.To.Equals(r.From)).ToList())
                     _downloads.Remove(old.Key);
@@ -240,6 +247,7 @@ namespace Ixdenex.StandIn
                     Tag = (ushort)_currentPreset,
                     Key = ++_lastTransferId,
                     To = r.From,
+                    Sent = DateTime.Now,
                 };
                 _downloads[transfer.Key] = transfer;
                 Send(r.Socket, r.From, EInfoType.MsgPcTopoDownRes, (byte)EDataRes.TopoResSuccess, transfer.Tag, 0,
@@ -248,6 +256,7 @@ namespace Ixdenex.StandIn
             }
             if (!_downloads.TryGetValue(r.Msg.MsgAck, out transfer))
                 return;
+            transfer.Started = true;
             int num = r.Msg.MsgNum;
             // The program acknowledges the last chunk by asking for the one after it.
             if (num < 1 || num > transfer.Total)
