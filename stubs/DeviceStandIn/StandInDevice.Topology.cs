@@ -237,8 +237,7 @@ namespace Ixdenex.StandIn
                 if (_downloads.Values.Any(d => d.To.Equals(r.From) && !d.Started && DateTime.Now - d.Sent < TimeSpan.FromSeconds(3)))
                     return;
                 // A program asking again gives up its earlier download.
-                foreach (var old in _downloads.Where(d => d.Value.To.Equals(r.From)).ToList())
-                    _downloads.Remove(old.Key);
+                EndDownloads(r.From);
                 var bytes = _current.ToBytes();
                 transfer = new Transfer
                 {
@@ -268,6 +267,12 @@ namespace Ixdenex.StandIn
             var chunk = transfer.Data.Skip(offset).Take(ChunkLen).ToArray();
             Send(r.Socket, r.From, EInfoType.MsgPcTopoDownRes, (byte)EDataRes.TopoResSuccess, transfer.Tag, (ushort)num,
                 transfer.Total, transfer.Key, r.Msg.MsgSrc, chunk, (uint)transfer.Data.Length);
+        }
+
+        void EndDownloads(IPEndPoint to)
+        {
+            foreach (var old in _downloads.Where(d => d.Value.To.Equals(to)).ToList())
+                _downloads.Remove(old.Key);
         }
 
         /// <summary>

@@ -266,8 +266,7 @@ namespace Ixdenex.StandIn
             user.IsOnLine = 1;
             _sessions[r.From] = new Session { User = user, Socket = r.Socket, LastHeard = DateTime.Now };
             // A new login ends the downloads of the program's earlier one.
-            foreach (var old in _downloads.Where(d => d.Value.To.Equals(r.From)).ToList())
-                _downloads.Remove(old.Key);
+            EndDownloads(r.From);
             Log(r.From, "login of " + user.Name + " (" + user.UserType + ")");
             Reply(r, (byte)EDataRes.TcpconnSuccess, DataPack.ToBytes(user));
         }
