@@ -8,7 +8,7 @@ namespace Ixdenex.StandIn
 {
     /// <summary>
     /// What the device is and holds when it starts: identity, network settings, channel counts,
-    /// feature bits, topology, users, presets and serial ports.
+    /// feature bits, topology, users, presets, serial ports and voice tracking.
     /// </summary>
     public class DeviceConfig
     {
@@ -51,6 +51,13 @@ namespace Ixdenex.StandIn
 
         [XmlArrayItem("Port")]
         public List<Protocal.SerialInfo> SerialPorts = new List<Protocal.SerialInfo>();
+
+        /// <summary>
+        /// The voice tracking record each input channel starts with, within the ranges of the
+        /// program's camera page: act time 0.1 s, back to the default microphone (none) after
+        /// 10 s, threshold -32 dBFS.
+        /// </summary>
+        public Protocal.MeterCustomCmd Trace = new Protocal.MeterCustomCmd(0) { defaultChan = 0xFF, threshold = -32, TurnDefaultMicTime = 100, delaytime = 1 };
     }
 
     /// <summary>

@@ -200,7 +200,10 @@ namespace Ixdenex.StandIn
                 case EInfoType.MsgGetTraceReq:
                     MeterCustomCmd trace;
                     if (!_traces.TryGetValue(r.Msg.MsgTag, out trace))
-                        trace = new MeterCustomCmd(r.Msg.MsgTag);
+                    {
+                        trace = _config.Trace;
+                        trace.chann = r.Msg.MsgTag;
+                    }
                     Reply(r, 0, DataPack.ToBytes(trace));
                     break;
             }

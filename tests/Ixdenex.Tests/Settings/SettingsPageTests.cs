@@ -240,16 +240,10 @@ namespace Ixdenex.Tests.Settings
         [Fact]
         public void CameraTrackingSwitchedOnThePageReadsBack()
         {
-            // The device holds the first microphone's record with its times in the page's ranges
-            // (the stand-in starts with every field zero).
-            Run(() =>
-            {
-                var record = new MeterCustomCmd(0) { delaytime = 5, TurnDefaultMicTime = 50 };
-                DevManager.VoiceParam.SetVoiceTraceInfo(ref record);
-            });
-            Assert.True(WaitFor(() => DevManager.VoiceParam.CustomCmd.delaytime == 5));
+            // The page is filled from the device's record of the first microphone: the default
+            // microphone is set after the sliders, which take only values within their ranges.
             var page = Ui.Page<VoiceForm>("VoiceForm");
-            Assert.True(WaitFor(() => Ui.Get<TrackBar>(page, "trackBar_cbActTime").Value == 5));
+            Assert.True(WaitFor(() => Ui.Get<MyDropDownList>(page, "cmbDefaultMic").SelectedIndex >= 0));
             bool tracking = false;
             Run(() =>
             {
