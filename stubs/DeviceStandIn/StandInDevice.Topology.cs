@@ -117,6 +117,8 @@ namespace Ixdenex.StandIn
                         _currentPreset = preset;
                     }
                     Reply(r, Result(ok), null);
+                    if (ok)
+                        SendTopologyChanged();
                     break;
                 case EInfoType.MsgPcTopoSaveReq:
                     if (!ok)
@@ -130,10 +132,13 @@ namespace Ixdenex.StandIn
                     if (ok && preset == _currentPreset)
                         _current = Parse(stored.Topology);
                     Reply(r, Result(ok), null);
+                    if (ok && preset == _currentPreset)
+                        SendTopologyChanged();
                     break;
                 case EInfoType.MsgPcTopoRecoverAllReq:
                     _current = Parse(FindPreset(_currentPreset)?.Topology ?? _defaultTopology);
                     Reply(r, Result(true), null);
+                    SendTopologyChanged();
                     break;
                 case EInfoType.MsgPcTopoUpReq:
                     Upload(r);
@@ -143,6 +148,15 @@ namespace Ixdenex.StandIn
                     Download(r);
                     break;
             }
+        }
+
+        /// <summary>
+        /// The device's notice that its topology changed, to every logged-in program: a program
+        /// takes its parameters again from the device by downloading the topology afresh.
+        /// </summary>
+        void SendTopologyChanged()
+        {
+            SendToSessions(EInfoType.MsgDspTopoRes, (byte)EDataRes.Success, (ushort)_currentPreset, 0, 0, 0, OwnSrc, null);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;
+using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
@@ -185,6 +186,51 @@ namespace Ixdenex.Tests.Settings
                 ((Button)dialog.AcceptButton).PerformClick();
             });
             Assert.True(WaitFor(() => list.Items.Count > 1 && list.Items[1].SubItems[2].Text == name));
+        }
+
+        [Fact]
+        public void SceneLoadedOnTheScenePageShowsItsValuesInTheStrips()
+        {
+            // The second input's strip, with its channel's data as the main window gives it.
+            var strip = ViewCollection.GetView<InputView>("InputView1");
+            Run(() =>
+            {
+                IntPtr handle = strip.Handle;
+                strip.ViewData = ViewDataService.GetViewData(typeof(InputViewData), 1);
+            });
+            var mute = Ui.Get<CheckedButton>(strip, "radioCheckButton_M");
+            var page = Ui.Page<SceneForm>("SceneForm");
+            var list = Ui.Get<CustListView>(page, "listView_Scenes");
+            Assert.True(WaitFor(() => list.Items.Count > 1));
+            bool scene = false;
+            StrCode? saved = null;
+            EventHandler<NetEventArgs> onSaved = (s, e) => saved = e.Result;
+            DevManager.TopoSaved += onSaved;
+            try
+            {
+                // The second scene is saved with the strip's mute changed.
+                Run(() =>
+                {
+                    scene = !mute.Checked;
+                    mute.Checked = scene;
+                    list.Items[1].Focused = true;
+                    Ui.Click(page, "button_Save");
+                });
+                Assert.True(WaitFor(() => saved == StrCode.Success));
+            }
+            finally
+            {
+                DevManager.TopoSaved -= onSaved;
+            }
+            // Changed back and the scene loaded, the strip shows the scene's mute again.
+            Assert.True(WaitFor(() => list.Items.Count > 1));
+            Run(() =>
+            {
+                mute.Checked = !scene;
+                list.Items[1].Focused = true;
+                Ui.Click(page, "button_Load");
+            });
+            Assert.True(WaitFor(() => mute.Checked == scene));
         }
 
         [Fact]
