@@ -31,13 +31,13 @@ namespace Ixdenex.bas.Core
         private static readonly bool IsWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
 
         /// <summary>
-        /// The adapters with their IPv4 addresses, in the system's order; the loopback adapter is
-        /// left out, as Windows' adapter configuration list leaves it out.
+        /// The adapters with their IPv4 addresses, in the system's order; on Windows the loopback
+        /// adapter is left out, as Windows' adapter configuration list leaves it out.
         /// </summary>
         private static IEnumerable<NetworkInterface> IpAdapters()
         {
             return NetworkInterface.GetAllNetworkInterfaces()
-                .Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+                .Where(n => !IsWindows || n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         }
 
         private static IEnumerable<UnicastIPAddressInformation> Ipv4Addresses(NetworkInterface adapter)

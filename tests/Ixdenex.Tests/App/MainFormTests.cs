@@ -8,10 +8,12 @@ using Ixdenex.app;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.app.ThemeForm;
 using Ixdenex.app.UserControls;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
+using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
@@ -260,6 +262,58 @@ namespace Ixdenex.Tests.App
                 DevManager.LoginOn(device, DeviceStandInFixture.UserName, DeviceStandInFixture.Password);
             }
             return false;
+        }
+
+        /// <summary>
+        /// The stand-in's row in the device list.
+        /// </summary>
+        private static ListViewItem StandInRow(MainForm form)
+        {
+            return Field<DevListViewOem>(form, "_devListViewOem")._ListView.Items.Cast<ListViewItem>()
+                .FirstOrDefault(i => i.SubItems[1].Text.StartsWith(DeviceStandInFixture.Ip + "?@"));
+        }
+
+        /// <summary>
+        /// A double-click on the stand-in's row, posted: the dialog it opens holds the thread.
+        /// </summary>
+        private static void DoubleClickStandIn(MainForm form)
+        {
+            var list = Field<DevListViewOem>(form, "_devListViewOem")._ListView;
+            StandInRow(form).Selected = true;
+            var click = typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            form.BeginInvoke(new Action(() => click.Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) })));
+        }
+
+        /// <summary>
+        /// The dialog the double-click opened, if it is the login; another one is closed, so that
+        /// none is left open.
+        /// </summary>
+        private static IpLoginForm OpenedLogin()
+        {
+            var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+            if (dialog != null && !(dialog is IpLoginForm))
+                dialog.Close();
+            return dialog as IpLoginForm;
+        }
+
+        [Fact]
+        public void DoubleClickOnTheFoundDeviceLogsInAndAgainLogsOff()
+        {
+            // Once a search has listed it free (state 2 is a connected row).
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null && StandInRow(form)?.StateImageIndex < 2));
+            _program.Run(DoubleClickStandIn);
+            Assert.True(_program.WaitFor(form => OpenedLogin() != null));
+            _program.Run(form =>
+            {
+                var login = OpenedLogin();
+                login.UserTextBox.Text = DeviceStandInFixture.UserName;
+                login.PwdTextBox.Text = DeviceStandInFixture.Password;
+                ((Button)login.AcceptButton).PerformClick();
+            });
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice != null && DevManager.IsOnlineTopoLoaded));
+            // Values the other tests changed would first ask whether to save them.
+            _program.Run(form => { ParmControl.ParamModified = false; DoubleClickStandIn(form); });
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null));
         }
 
         [Fact]
