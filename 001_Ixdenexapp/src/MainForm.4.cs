@@ -319,10 +319,10 @@ namespace Ixdenex.app
                 // The UI culture is set before ChangeLanguage so resources resolve in the new
                 // language. Only the current thread's UI culture changes.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(DeviceConfig.SysConfig.Language);
+                DeviceConfig.SysConfig.ChangeLanuage();
                 ChangeLanguage();
                 foreach (BaseView view in ViewCollection.Views)
                     view.ChangeLanguage();
-                DeviceConfig.SysConfig.ChangeLanuage();
 
                 if (DeviceConfig.SysConfig.IsOem || _isNewTitleMenu)
                     _devListViewOem.ChangeLanuage();

@@ -174,7 +174,9 @@ namespace Ixdenex.Tests.App
                     Assert.Equal("zh-CN", DeviceConfig.SysConfig.Language);
                     Assert.Equal("zh-CN", Thread.CurrentThread.CurrentUICulture.Name);
                     Assert.True(cn.Checked);
-                    Assert.Equal(Resources.MainForm_File, file.Text);
+                    Assert.Equal("文件(&F)", file.Text);
+                    // Kept where the next start reads it.
+                    Assert.Contains("<Language>zh-CN</Language>", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "SysConfig.xml")));
                     Assert.Equal(Resources.EQView_Text, ViewCollection.Views.OfType<EqView>().First().Title);
                     click.Invoke(form, new object[] { Field<ToolStripMenuItem>(form, "ToolStripMenuItem_EN"), EventArgs.Empty });
                 });
