@@ -86,7 +86,7 @@ namespace Ixdenex.bas.Configuration
         {
             get
             {
-                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"config\mod.xml");
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\mod.xml");
             }
         }
 

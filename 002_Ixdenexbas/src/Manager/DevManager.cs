@@ -1383,7 +1383,7 @@ namespace Ixdenex.bas.Manager
         #endregion
         /// <summary>
         /// The address used for device search and network configuration: the multicast group
-        /// 230.0.0.11 unless config\mod.xml names another (ModuleConfig.MultIp).
+        /// 230.0.0.11 unless Config\mod.xml names another (ModuleConfig.MultIp).
         /// </summary>
         private static string MultIp => BasicConfig.ModuleConfig.MultIp;
 

@@ -20,7 +20,7 @@ namespace Ixdenex.Tests.Device
     {
         public const string Collection = "Device stand-in";
         /// <summary>
-        /// What stubs/DeviceStandIn/device.xml gives the stand-in; the program's config/mod.xml
+        /// What stubs/DeviceStandIn/device.xml gives the stand-in; the program's Config/mod.xml
         /// points its search at the same address.
         /// </summary>
         public static readonly IPAddress Ip = IPAddress.Parse("127.0.0.2");
