@@ -198,7 +198,9 @@ namespace Ixdenex.app.SettingForm
                     }
                     else
                     {
-                        dv.Rows[newRow].Cells[i].Value = dr[i];
+                        // A check box cell shows a bool: Mono draws the file's text "True" as
+                        // unchecked.
+                        dv.Rows[newRow].Cells[i].Value = Convert.ToBoolean(dr[i]);
                     }
 
                     i++;
@@ -246,7 +248,7 @@ namespace Ixdenex.app.SettingForm
                     }
                     else
                     {
-                        dv.Rows[newRow].Cells[i].Value = dr[i];
+                        dv.Rows[newRow].Cells[i].Value = Convert.ToBoolean(dr[i]);
                     }
 
                     i++;

@@ -179,9 +179,9 @@ namespace Ixdenex.app.SettingForm
             {
                 return;
             }
-            // A successful message closes the dialog unless it is a Dante sub-message other than
-            // Resetsystem; a MsgSub of any other type also closes it.
-            if (e.MsgSub is EMsgDante && (EMsgDante)e.MsgSub != EMsgDante.Resetsystem) return;
+            // Of the successful Dante replies only Resetsystem, the answer to a reboot of the
+            // card, closes the dialog.
+            if ((EMsgDante)e.MsgSub != EMsgDante.Resetsystem) return;
             Close();
         }
         private void DevManager_DeviceLogoff(object sender, NetEventArgs e)
@@ -387,12 +387,15 @@ namespace Ixdenex.app.SettingForm
         /// <param name="inHeight"></param>
         private void AutoLayout(int inWidth, int inHeight)
         {
-            // Everything is sized around the page. A 557-wide page gives a 561-wide uPanel2, a
-            // 780-wide form, a 750-wide uPanel1 and a 559-wide title.
+            // Everything is sized around the page. A 557x391 page gives a 561x395 uPanel2, a
+            // 780-wide form with a 495-high client area, a 750x446 uPanel1 and a 559-wide title;
+            // the close button, anchored to the bottom, stays below uPanel1.
             uPanel2.Size = new System.Drawing.Size(inWidth + 4, inHeight + 4);
             uPanel2.Location = new System.Drawing.Point(176, 36);
             this.Width = inWidth + 223;
+            this.ClientSize = new System.Drawing.Size(ClientSize.Width, inHeight + 104);
             uPanel1.Width = Width - 30;
+            uPanel1.Height = inHeight + 55;
             uPanel1.Location = new System.Drawing.Point(10, 12);
 
             configName.Width = inWidth + 2;

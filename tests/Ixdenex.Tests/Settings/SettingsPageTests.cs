@@ -217,6 +217,8 @@ namespace Ixdenex.Tests.Settings
             Run(() =>
             {
                 var grid = Ui.Get<DataGridView>(page, "dataGridView_Input");
+                // The file holds True: the box shows checked.
+                Assert.Equal(true, grid.Rows[1].Cells["IsVisible"].FormattedValue);
                 grid.Rows[1].Cells["Color"].Value = Color.Red;
                 grid.Rows[1].Cells["IsVisible"].Value = false;
                 Ui.Click(page, "btnApply_Output");
@@ -324,6 +326,40 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
+        public void UsbPageApplyLiesInsideTheDialog()
+        {
+            SettingsWith(dante: false, usb: true);
+            var page = Ui.Select<UsbCfgForm>("UsbForm");
+            Run(() =>
+            {
+                // Each parent clips what it holds: a click reaches the button only where every
+                // parent shows it.
+                var apply = Ui.Get<Button>(page, "btnApply");
+                for (Control parent = apply.Parent; parent != null; parent = parent.Parent)
+                    Assert.True(parent.ClientRectangle.Contains(parent.RectangleToClient(apply.RectangleToScreen(apply.ClientRectangle))), parent.Name);
+            });
+        }
+
+        /// <summary>
+        /// The settings dialog as it opens for a device with a Dante card or USB, which the
+        /// stand-in lacks: DevsetForm builds its tree from the module's flags when it is made.
+        /// </summary>
+        private static DevsetForm SettingsWith(bool dante, bool usb)
+        {
+            var module = BasicConfig.ModuleInfo;
+            bool hadDante = module.IsHaveDante, hadUsb = module.IsHaveUSB;
+            Run(() => { module.IsHaveDante = dante; module.IsHaveUSB = usb; });
+            try
+            {
+                return Ui.Settings();
+            }
+            finally
+            {
+                Run(() => { module.IsHaveDante = hadDante; module.IsHaveUSB = hadUsb; });
+            }
+        }
+
+        [Fact]
         public void UsbAutoPlaySetOnItsPageReadsBack()
         {
             var page = Ui.Page(() => new UsbCfgForm());
@@ -338,10 +374,12 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
-        public void DanteStatusPageShowsTheCardsAnswer()
+        public void DanteStatusPageShowsTheCardsAnswerInTheOpenDialog()
         {
-            var page = Ui.Page(() => new DanteStatus());
+            var dialog = SettingsWith(dante: true, usb: false);
+            var page = Ui.Select<DanteStatus>("DanteStatus");
             Assert.True(WaitFor(() => Ui.Get<Label>(page, "labelIpAddrV").Text != ""));
+            Run(() => Assert.True(dialog.Visible));
         }
 
         [Fact]
