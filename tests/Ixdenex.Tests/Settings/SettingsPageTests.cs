@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
@@ -102,6 +104,37 @@ namespace Ixdenex.Tests.Settings
             });
             var again = Ui.Page<SetserialForm>("SetserialForm");
             Assert.True(WaitFor(() => again.SerialInfo != null && Ui.Get<MyDropDownList>(again, "cmbBit").Text == baud));
+        }
+
+        [Fact]
+        public void UserTypeListShowsEachTypeByItsName()
+        {
+            var page = Ui.Page<UserForm>("UserForm");
+            Run(() =>
+            {
+                // The list draws its items itself: each type looks as its name does in a list of
+                // names.
+                var types = Ui.Get<MyDropDownList>(page, "comboBox_UserType");
+                using (var names = new MyDropDownList { Font = types.Font, Size = types.Size, Enabled = types.Enabled })
+                {
+                    names.Items.AddRange(new object[] { Resources.UserForm_Admin, Resources.UserForm_CommonUser });
+                    for (int i = 0; i < names.Items.Count; i++)
+                        Assert.Equal(Drawn(names, i), Drawn(types, i));
+                }
+            });
+        }
+
+        private static byte[] Drawn(MyDropDownList list, int index)
+        {
+            using (var image = new Bitmap(list.Width, list.Height))
+            using (var graphics = Graphics.FromImage(image))
+            using (var png = new MemoryStream())
+            {
+                typeof(MyDropDownList).GetMethod("OnDrawItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list,
+                    new object[] { new DrawItemEventArgs(graphics, list.Font, new Rectangle(Point.Empty, image.Size), index, DrawItemState.None) });
+                image.Save(png, ImageFormat.Png);
+                return png.ToArray();
+            }
         }
 
         [Fact]

@@ -678,11 +678,12 @@ namespace Ixdenex.gui.Controls.MyDropDownList
                     }
                 }
                 // Items that are not strings are drawn from the text of their display member, so
-                // any object can carry markup.
+                // any object can carry markup. The member is named, as Mono's one-argument
+                // FilterItemOnProperty ignores DisplayMember.
                 if (Items[e.Index] is string)
                     Render(e, (string)Items[e.Index], foreColor, out _mHtmlLinkRegions);
                 else
-                    Render(e, Convert.ToString(FilterItemOnProperty(Items[e.Index])), foreColor, out _mHtmlLinkRegions);
+                    Render(e, Convert.ToString(FilterItemOnProperty(Items[e.Index], DisplayMember)), foreColor, out _mHtmlLinkRegions);
             }
             else
             {
