@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Ixdenex.app.Configuration;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.ThemeForm;
@@ -147,6 +148,23 @@ namespace Ixdenex.Tests.Dialogs
                 unlock.PwdTextBox.Text = Password;
                 ((Button)unlock.AcceptButton).PerformClick();
                 Assert.Equal(DialogResult.OK, unlock.DialogResult);
+            });
+        }
+
+        [Fact]
+        public void AboutBoxShowsTheCompanyFileAndTheDeviceNameAfterOneColon()
+        {
+            Ui.LogIn();
+            Run(() =>
+            {
+                using (var about = new FormAboutOem())
+                {
+                    about.Show();
+                    Assert.Equal(DeviceConfig.CompanyInfo?.WebSites, Ui.Get<LinkLabel>(about, "Label_Website").Text);
+                    string device = Ui.Get<Label>(about, "label_DevName").Text;
+                    Assert.EndsWith(DevManager.CurrentDevice.DeviceName, device);
+                    Assert.Single(device, c => c == ':' || c == '：');
+                }
             });
         }
 
