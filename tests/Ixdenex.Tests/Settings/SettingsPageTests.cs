@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
@@ -103,6 +105,37 @@ namespace Ixdenex.Tests.Settings
             });
             var again = Ui.Page<SetserialForm>("SetserialForm");
             Assert.True(WaitFor(() => again.SerialInfo != null && Ui.Get<MyDropDownList>(again, "cmbBit").Text == baud));
+        }
+
+        [Fact]
+        public void UserTypeListShowsEachTypeByItsName()
+        {
+            var page = Ui.Page<UserForm>("UserForm");
+            Run(() =>
+            {
+                // The list draws its items itself: each type looks as its name does in a list of
+                // names.
+                var types = Ui.Get<MyDropDownList>(page, "comboBox_UserType");
+                using (var names = new MyDropDownList { Font = types.Font, Size = types.Size, Enabled = types.Enabled })
+                {
+                    names.Items.AddRange(new object[] { Resources.UserForm_Admin, Resources.UserForm_CommonUser });
+                    for (int i = 0; i < names.Items.Count; i++)
+                        Assert.Equal(Drawn(names, i), Drawn(types, i));
+                }
+            });
+        }
+
+        private static byte[] Drawn(MyDropDownList list, int index)
+        {
+            using (var image = new Bitmap(list.Width, list.Height))
+            using (var graphics = Graphics.FromImage(image))
+            using (var png = new MemoryStream())
+            {
+                typeof(MyDropDownList).GetMethod("OnDrawItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list,
+                    new object[] { new DrawItemEventArgs(graphics, list.Font, new Rectangle(Point.Empty, image.Size), index, DrawItemState.None) });
+                image.Save(png, ImageFormat.Png);
+                return png.ToArray();
+            }
         }
 
         [Fact]
@@ -263,6 +296,8 @@ namespace Ixdenex.Tests.Settings
             Run(() =>
             {
                 var grid = Ui.Get<DataGridView>(page, "dataGridView_Input");
+                // The file holds True: the box shows checked.
+                Assert.Equal(true, grid.Rows[1].Cells["IsVisible"].FormattedValue);
                 grid.Rows[1].Cells["Color"].Value = Color.Red;
                 grid.Rows[1].Cells["IsVisible"].Value = false;
                 Ui.Click(page, "btnApply_Output");
@@ -364,6 +399,40 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
+        public void UsbPageApplyLiesInsideTheDialog()
+        {
+            SettingsWith(dante: false, usb: true);
+            var page = Ui.Select<UsbCfgForm>("UsbForm");
+            Run(() =>
+            {
+                // Each parent clips what it holds: a click reaches the button only where every
+                // parent shows it.
+                var apply = Ui.Get<Button>(page, "btnApply");
+                for (Control parent = apply.Parent; parent != null; parent = parent.Parent)
+                    Assert.True(parent.ClientRectangle.Contains(parent.RectangleToClient(apply.RectangleToScreen(apply.ClientRectangle))), parent.Name);
+            });
+        }
+
+        /// <summary>
+        /// The settings dialog as it opens for a device with a Dante card or USB, which the
+        /// stand-in lacks: DevsetForm builds its tree from the module's flags when it is made.
+        /// </summary>
+        private static DevsetForm SettingsWith(bool dante, bool usb)
+        {
+            var module = BasicConfig.ModuleInfo;
+            bool hadDante = module.IsHaveDante, hadUsb = module.IsHaveUSB;
+            Run(() => { module.IsHaveDante = dante; module.IsHaveUSB = usb; });
+            try
+            {
+                return Ui.Settings();
+            }
+            finally
+            {
+                Run(() => { module.IsHaveDante = hadDante; module.IsHaveUSB = hadUsb; });
+            }
+        }
+
+        [Fact]
         public void UsbAutoPlaySetOnItsPageReadsBack()
         {
             var page = Ui.Page(() => new UsbCfgForm());
@@ -378,10 +447,12 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
-        public void DanteStatusPageShowsTheCardsAnswer()
+        public void DanteStatusPageShowsTheCardsAnswerInTheOpenDialog()
         {
-            var page = Ui.Page(() => new DanteStatus());
+            var dialog = SettingsWith(dante: true, usb: false);
+            var page = Ui.Select<DanteStatus>("DanteStatus");
             Assert.True(WaitFor(() => Ui.Get<Label>(page, "labelIpAddrV").Text != ""));
+            Run(() => Assert.True(dialog.Visible));
         }
 
         [Fact]
