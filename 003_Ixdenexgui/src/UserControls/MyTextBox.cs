@@ -278,9 +278,11 @@ namespace Ixdenex.gui.UserControls
                 return;
             }
             if (!_isNumberText) return;
+            // 选中的文字将被替换，不算在内
+            var kept = _textBox.Text.Remove(_textBox.SelectionStart, _textBox.SelectionLength);
             var ok = char.IsDigit(e.KeyChar)
-                     || (IsFloat && e.KeyChar == '.' && !_textBox.Text.Contains("."))
-                     || (IsNegative && e.KeyChar == '-' && _textBox.SelectionStart == 0 && !_textBox.Text.Contains("-"));
+                     || (IsFloat && e.KeyChar == '.' && !kept.Contains("."))
+                     || (IsNegative && e.KeyChar == '-' && _textBox.SelectionStart == 0 && !kept.Contains("-"));
             e.Handled = !ok;
         }
 

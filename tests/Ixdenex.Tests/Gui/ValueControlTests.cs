@@ -45,6 +45,24 @@ namespace Ixdenex.Tests.Gui
             Assert.Equal((ushort)1000, decay.Value);
         }
 
+        [Fact]
+        public void MyTextBoxTakesANegativeValueTypedOverTheWholeNegativeText()
+        {
+            var threshold = new NotifyValue<int>(-7200, 0, -30);
+            var box = new MyTextBox { DecimalOffset = 1, Value = threshold };
+            var inner = box.Controls.OfType<TextBox>().Single();
+            inner.SelectAll();
+            foreach (char c in "-40")
+            {
+                var key = new KeyPressEventArgs(c);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(inner, new object[] { key });
+                if (!key.Handled)
+                    inner.SelectedText = c.ToString();
+            }
+            Assert.Equal("-40.0", Enter(box, inner.Text));
+            Assert.Equal(-4000, threshold.Value);
+        }
+
         private class Fader : LevelTrackBar
         {
             public void Press(int x, int y) => OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
