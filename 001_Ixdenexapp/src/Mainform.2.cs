@@ -147,6 +147,9 @@ namespace Ixdenex.app
                     playView.Dock = DockStyle.Fill;
                     panelPlay.Size = new Size(playView.Width, playView.Height);
                 }
+                // InputCollectionView.Init put it on the input strips' panel: taken off there, or
+                // that panel's mouse-down takes the focus from its gain box.
+                inputFlow.RemoveControl(playView);
                 panelPlay.Controls.Add(playView);
             }
             if (!BasicConfig.ModuleConfig.ModuleInfo.IsDante64)

@@ -245,6 +245,22 @@ namespace Ixdenex.Tests.App
             });
         }
 
+        [Fact]
+        public void UsbPlayGainBoxKeepsTheFocusOfAClick()
+        {
+            _program.Run(form =>
+            {
+                // Shown as for a device with USB (the stand-in has none).
+                form.panelPlay.Parent.Visible = form.panelPlay.Visible = true;
+                var box = form.panelPlay.Controls.Find("myTextBox_Gain", true)[0].Controls.OfType<TextBox>().Single();
+                Assert.True(box.Focus());
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.True(box.Focused);
+                form.panelPlay.Parent.Visible = form.panelPlay.Visible = false;
+                SelectedBinding.ClearSelected();
+            });
+        }
+
         /// <summary>
         /// Logs in to the stand-in from the program's device list once it is listed.
         /// </summary>
