@@ -2000,6 +2000,12 @@ namespace Ixdenex.app.Properties {
             }
         }
         
+        public static string InputSourceView_Sensitivity {
+            get {
+                return ResourceManager.GetString("InputSourceView_Sensitivity", resourceCulture);
+            }
+        }
+        
         public static string InputSourceView_Text {
             get {
                 return ResourceManager.GetString("InputSourceView_Text", resourceCulture);

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
+using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
@@ -147,6 +148,28 @@ namespace Ixdenex.Tests.Views
             int threshold = compress.CThresHold.Value == -2000 ? -2400 : -2000;
             Sent(() => Bound(view, compress.CThresHold).SetValue(threshold));
             Assert.Equal(threshold, compress.CThresHold.Value);
+        }
+
+        [Fact]
+        public void InputSourceAndCrossoverBoxesShowTheirValues()
+        {
+            var source = Open<InputSourceView>("InputSourceView", typeof(InputSourceViewData), 2);
+            var eq = Open<EqView>("EqView", typeof(EqViewData), 2);
+            var input = Param<Inputter>("Input", 2);
+            var xover = Param<XOVER>("InXover", 2);
+            DeviceStandInFixture.Run(() =>
+            {
+                source.ChangeLanguage();
+                Assert.Equal(Resources.InputSourceView_Sensitivity, source.Controls.OfType<Label>().First().Text);
+                foreach (var value in new INotifyValue[] { input.DisSensitivity, xover.HighCorner.Freq, xover.LowCorner.Freq })
+                {
+                    var box = (MyTextBox)Bound(value == input.DisSensitivity ? (Control)source : eq, value);
+                    var text = box.Controls.OfType<TextBox>().Single();
+                    Assert.Equal(Convert.ToString(value.Value), box.MyText);
+                    // Light text on a dark box, as the other views' boxes have it.
+                    Assert.True(text.ForeColor.GetBrightness() - text.BackColor.GetBrightness() > 0.3f);
+                }
+            });
         }
 
         [Fact]
