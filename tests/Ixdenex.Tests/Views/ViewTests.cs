@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -170,6 +171,17 @@ namespace Ixdenex.Tests.Views
                     Assert.True(text.ForeColor.GetBrightness() - text.BackColor.GetBrightness() > 0.3f);
                 }
             });
+        }
+
+        [Fact]
+        public void GeqViewShowsEachBandsGainInDecibels()
+        {
+            var view = Open<GeqView>("GeqView", typeof(GeqViewData), 2);
+            var gain = Param<Equalizer_G>("OutGEQ", 2).GEQGain[4];
+            int value = gain.Value == -650 ? -1200 : -650;
+            Sent(() => Bound(view, gain).SetValue(value));
+            Assert.Equal(value, gain.Value);
+            Assert.Equal((value / 100.0).ToString("F1", CultureInfo.InvariantCulture), view.Controls.OfType<MyTextBox>().Single(b => b.Value == gain).MyText);
         }
 
         [Fact]
