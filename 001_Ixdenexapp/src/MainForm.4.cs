@@ -580,9 +580,9 @@ namespace Ixdenex.app
                 else width = this.Width - 2;
             }
 
-            // In OEM mode with the device list shown, the list's width is taken out of the usable
-            // width.
-            width = DeviceConfig.SysConfig.IsOem ? _devListViewOem.ShowList ? width - _devListViewOem.Width : width : width;
+            // In OEM mode and in the new title menu layout, with the device list shown, the list's
+            // width is taken out of the usable width.
+            width = DeviceConfig.SysConfig.IsOem || _isNewTitleMenu ? _devListViewOem.ShowList ? width - _devListViewOem.Width : width : width;
 
             // Before _panelDetail exists, nothing can be placed, so layout is resumed and the
             // method returns.

@@ -274,5 +274,19 @@ namespace Ixdenex.Tests.App
             });
             Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null));
         }
+
+        [Fact]
+        public void PanelsEndInsideTheWindowBesideTheDeviceList()
+        {
+            _program.Run(form =>
+            {
+                // The new title menu's device list stands at the left, and what stands right of
+                // it ends inside the window.
+                var devList = Field<DevListViewOem>(form, "_devListViewOem");
+                Assert.True(devList.Visible && devList.ShowList);
+                Assert.InRange(Field<MainView>(form, "_panelDetail").Right, devList.Right, form.ClientSize.Width);
+                Assert.InRange(form.panelOutput.Right, form.panelInput.Right, form.ClientSize.Width);
+            });
+        }
     }
 }
