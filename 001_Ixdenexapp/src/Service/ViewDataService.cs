@@ -14,13 +14,16 @@ namespace Ixdenex.app.Service
     /// GetViewData(type, args) builds the data with the constructor of that type that takes the
     /// most leading arguments, so (typeof(AgcViewData), chn, EViewType.InView, 0) uses
     /// AgcViewData(int). A view type stands for its data type (the name with "Data"). Data built
-    /// from plain arguments is kept until the vertex's parameter objects are rebuilt.
+    /// from plain arguments is kept until the vertex's parameter objects are rebuilt or another
+    /// module (channel counts and features, as a login or log-off sets them) is current.
     /// </summary>
     public static class ViewDataService
     {
         private static readonly Dictionary<string, IViewData> Cache = new Dictionary<string, IViewData>();
 
         private static object _generation;
+
+        private static object _moduleInfo;
 
         public static IViewData GetViewData(Type type, params object[] args)
         {
@@ -31,10 +34,12 @@ namespace Ixdenex.app.Service
 
             var vertex = DevManager.CurrentVertex;
             var generation = vertex == null ? null : vertex.DspParamList.FirstOrDefault();
-            if (!ReferenceEquals(generation, _generation))
+            var moduleInfo = Ixdenex.bas.Configuration.BasicConfig.ModuleInfo;
+            if (!ReferenceEquals(generation, _generation) || !ReferenceEquals(moduleInfo, _moduleInfo))
             {
                 Cache.Clear();
                 _generation = generation;
+                _moduleInfo = moduleInfo;
             }
 
             bool cacheable = args.All(a => a == null || a is string || a.GetType().IsPrimitive || a is Enum);

@@ -1,13 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Ixdenex.app;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.app.ThemeForm;
 using Ixdenex.app.UserControls;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
@@ -15,7 +18,9 @@ using Ixdenex.bas.Configuration;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
+using Ixdenex.gui.UserControls;
 using Ixdenex.Tests.Device;
+using Ixdenex.Tests.Settings;
 using Xunit;
 
 namespace Ixdenex.Tests.App
@@ -91,8 +96,36 @@ namespace Ixdenex.Tests.App
         }
     }
 
+    /// <summary>
+    /// A second device stand-in, with USB, the telephone and Dante (8x8) on, at 127.0.0.3: the
+    /// shipped device.xml with these changed, in a file beside it. Nothing searches that address,
+    /// so the other tests' device lists stay as they were; the program finds it by its address.
+    /// </summary>
+    public sealed class FeaturedStandIn : IDisposable
+    {
+        public static readonly IPAddress Ip = IPAddress.Parse("127.0.0.3");
+        private readonly string _file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device-features.xml");
+        private readonly DeviceStandInFixture _standIn;
+
+        public FeaturedStandIn()
+        {
+            var xml = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.xml"));
+            xml.Root.Element("Ip").Value = Ip.ToString();
+            xml.Root.Element("Features").Value = (65 | 1 << 16 | 1 << 18 | 1 << 19).ToString();
+            xml.Root.Element("DanteInputs").Value = xml.Root.Element("DanteOutputs").Value = "8";
+            xml.Save(_file);
+            _standIn = new DeviceStandInFixture(_file);
+        }
+
+        public void Dispose()
+        {
+            _standIn.Dispose();
+            File.Delete(_file);
+        }
+    }
+
     [Collection(DeviceStandInFixture.Collection)]
-    public class MainFormTests : IClassFixture<RunningProgram>
+    public class MainFormTests : IClassFixture<RunningProgram>, IClassFixture<FeaturedStandIn>
     {
         private readonly RunningProgram _program;
         private static bool _loginSent;
@@ -287,6 +320,48 @@ namespace Ixdenex.Tests.App
                 Assert.InRange(Field<MainView>(form, "_panelDetail").Right, devList.Right, form.ClientSize.Width);
                 Assert.InRange(form.panelOutput.Right, form.panelInput.Right, form.ClientSize.Width);
             });
+        }
+
+        /// <summary>
+        /// Logs in to the stand-in with features as the user does: the device list's login
+        /// button, then its address and the user in the login box.
+        /// </summary>
+        private void LogInWithFeatures()
+        {
+            _program.Run(form => form.BeginInvoke(new Action(() => Field<DevListViewOem>(form, "_devListViewOem").BtAddDev_Click(null, null))));
+            Assert.True(_program.WaitFor(form => Application.OpenForms.OfType<IpLoginForm>().Any()));
+            _program.Run(form =>
+            {
+                var login = Application.OpenForms.OfType<IpLoginForm>().Single();
+                Ui.Get<IpTextBox>(login, "_ipTextBox").text = FeaturedStandIn.Ip.ToString();
+                login.UserTextBox.Text = DeviceStandInFixture.UserName;
+                login.PwdTextBox.Text = DeviceStandInFixture.Password;
+                ((Button)login.AcceptButton).PerformClick();
+            });
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice != null && DevManager.IsOnlineTopoLoaded));
+        }
+
+        private void LogOff()
+        {
+            _program.Run(form => DevManager.LoginOff());
+            Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null));
+        }
+
+        [Fact]
+        public void UsbStripsShowAfterEveryLoginOfADeviceWithUsb()
+        {
+            for (int login = 0; login < 2; login++)
+            {
+                try
+                {
+                    LogInWithFeatures();
+                    _program.Run(form => Assert.True(Field<Panel>(form, "uPanel_UsbPlay").Visible && form.panelPlay.Visible && form.panel_USB.Visible));
+                }
+                finally
+                {
+                    LogOff();
+                }
+            }
         }
     }
 }

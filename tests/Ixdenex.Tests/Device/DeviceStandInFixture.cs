@@ -30,17 +30,29 @@ namespace Ixdenex.Tests.Device
         private static Form _form;
         private readonly Process _standIn;
         private readonly List<string> _output = new List<string>();
+        private readonly bool _started;
 
-        public DeviceStandInFixture()
+        public DeviceStandInFixture() : this(null)
+        {
+            StartProgram();
+            _started = true;
+        }
+
+        /// <summary>
+        /// Starts a stand-in from another starting-state file, in device.xml's form (for a device
+        /// with other features, at another address), without the program's DevManager.
+        /// </summary>
+        internal DeviceStandInFixture(string file)
         {
             string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Parent.Name;
             var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(root.FullName, "Ixdenex.sln")))
                 root = root.Parent;
             string exe = Path.Combine(root.FullName, "stubs", "DeviceStandIn", "bin", config, "net48", "DeviceStandIn.exe");
+            string args = file == null ? "" : "\"" + file + "\"";
             var info = Environment.OSVersion.Platform == PlatformID.Win32NT
-                ? new ProcessStartInfo(exe)
-                : new ProcessStartInfo("mono", "\"" + exe + "\"");
+                ? new ProcessStartInfo(exe, args)
+                : new ProcessStartInfo("mono", "\"" + exe + "\" " + args);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             info.RedirectStandardError = true;
@@ -60,7 +72,6 @@ namespace Ixdenex.Tests.Device
                 Dispose();
                 throw new InvalidOperationException("The device stand-in did not start: " + Output);
             }
-            StartProgram();
         }
 
         /// <summary>
@@ -117,7 +128,7 @@ namespace Ixdenex.Tests.Device
         /// </summary>
         public void Dispose()
         {
-            if (_form != null && !_standIn.HasExited)
+            if (_started && !_standIn.HasExited)
             {
                 Run(() => DevManager.LoginOff());
                 WaitFor(() => DevManager.CurrentDevice == null, 5000);
