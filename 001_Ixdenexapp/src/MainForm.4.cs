@@ -678,6 +678,11 @@ namespace Ixdenex.app
             // Output sits 1 pixel over the USB panel's right edge, or, with no USB panel, after
             // the input panel plus a gap of 2 × IOSpace.
             panelOutput.Left = uPanel_UsbPlay.Visible ? uPanel_UsbPlay.Right - 1 : panelInput.Right + (uPanel_UsbPlay.Visible ? 0 : IOSpace * 2);
+            // With TEL, panelTel takes the width reserved for it where the output panel would
+            // start, as high as the USB panel, and the output panel follows it.
+            panelTel.Location = new Point(panelOutput.Left, panelInput.Top);
+            panelTel.Height = uPanel_UsbPlay.Height;
+            panelOutput.Left += ttelPanelHeight;
             if (hvScrollBar_out.Visible)
             {
                 hvScrollBar_out.Size = new Size(panelOutput.Width, 17);

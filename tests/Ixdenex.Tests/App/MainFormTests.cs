@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -345,6 +346,30 @@ namespace Ixdenex.Tests.App
         {
             _program.Run(form => DevManager.LoginOff());
             Assert.True(_program.WaitFor(form => DevManager.CurrentDevice == null));
+        }
+
+        [Fact]
+        public void TelephonePanelStandsBetweenInputsAndOutputsAndOpensTheDialView()
+        {
+            try
+            {
+                LogInWithFeatures();
+                _program.Run(form =>
+                {
+                    var tel = form.panelTel;
+                    Assert.True(tel.Visible);
+                    Assert.InRange(tel.Left, form.panelInput.Right, form.panelOutput.Left - tel.Width);
+                    // A click on it reaches it, and opens the dial view.
+                    Assert.Same(tel, form.GetChildAtPoint(new Point(tel.Left + tel.Width / 2, tel.Top + tel.Height / 2), GetChildAtPointSkip.Invisible));
+                    var quick = (TelQicView)tel.Controls[0];
+                    quick.OnControlAndChild_MouseDown(quick, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Assert.True(ViewCollection.Views.OfType<TelView>().Single().Visible);
+                });
+            }
+            finally
+            {
+                LogOff();
+            }
         }
 
         [Fact]
