@@ -23,6 +23,7 @@ using Ixdenex.gui.UserControls;
 using Ixdenex.Tests.Device;
 using Ixdenex.Tests.Settings;
 using Xunit;
+using static Ixdenex.bas.Core.Protocal;
 
 namespace Ixdenex.Tests.App
 {
@@ -386,6 +387,49 @@ namespace Ixdenex.Tests.App
                 {
                     LogOff();
                 }
+            }
+        }
+
+        private static StrCode? _uploaded;
+
+        private static void Uploaded(object sender, NetEventArgs e)
+        {
+            _uploaded = e.Result;
+        }
+
+        private static string SavedFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "ixdenex-opened" + extension);
+        }
+
+        [Fact]
+        public void DatSavedAfterOpeningAnXmlUploadsAsAScene()
+        {
+            _program.Run(form =>
+            {
+                // File > Open of a saved .xml, then File > Save as .dat.
+                var vertex = DevManager.CurrentVertex;
+                vertex.SaveToXmlFile(SavedFile(".xml"));
+                vertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile(".xml"), false);
+                vertex.Save(SavedFile(".dat"));
+            });
+            try
+            {
+                LogInWithFeatures();
+                // File > Open of the .dat while logged in uploads it as a scene.
+                _program.Run(form =>
+                {
+                    DevManager.TopoUpLoaded += Uploaded;
+                    DevManager.CurrentPresetInfo.UpLoad(1, SavedFile(".dat"), BasicConfig.ModuleInfo.TopoKey);
+                });
+                Assert.True(_program.WaitFor(form => _uploaded == StrCode.Complete));
+            }
+            finally
+            {
+                _program.Run(form => DevManager.TopoUpLoaded -= Uploaded);
+                LogOff();
+                File.Delete(SavedFile(".xml"));
+                File.Delete(SavedFile(".dat"));
             }
         }
     }
