@@ -22,8 +22,8 @@ namespace Ixdenex.app.View.SimpleView
         public GeqView()
             : base(EViewType.Out, true)
         {
-            // Room for the 31 bands (32 px each) of the shipped configs.
-            Size = new Size(1010, 365);
+            // Room for the 31 bands (27 px each) of the shipped configs.
+            Size = new Size(850, 365);
             IsShowTitle = true;
             Controls.Add(_fastChannels);
             Controls.Add(_byPass);
@@ -48,9 +48,9 @@ namespace Ixdenex.app.View.SimpleView
             var bands = _geqViewData.GeqParam.GEQGain;
             while (_gains.Count < bands.Count)
             {
-                int x = 8 + _gains.Count * 32;
-                var gain = new LevelTrackBar { Location = new Point(x, 50), Size = new Size(30, 260), ValueDecimalOffset = 1 };
-                var text = new MyTextBox { Location = new Point(x, 314), Size = new Size(30, 18), DecimalOffset = 1, TextBackColor = Color.FromArgb(74, 75, 79) };
+                int x = 8 + _gains.Count * 27;
+                var gain = new LevelTrackBar { Location = new Point(x, 50), Size = new Size(26, 260), ValueDecimalOffset = 1 };
+                var text = new MyTextBox { Location = new Point(x, 314), Size = new Size(26, 18), DecimalOffset = 1, TextBackColor = Color.FromArgb(74, 75, 79) };
                 _gains.Add(gain);
                 _gainTexts.Add(text);
                 Controls.Add(gain);
