@@ -1,7 +1,9 @@
 // Stands in for the DSP processor that the program controls: the USB player and recorder, the
 // telephone line and the Dante card of the device stand-in. No USB drive is mounted, no phone
-// line is connected and no other device is on the Dante network; settings are kept.
+// line is connected (no call is made, so the call log stays empty) and no other device is on the
+// Dante network; settings and the phone book are kept.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Ixdenex.bas.Core;
@@ -21,9 +23,15 @@ namespace Ixdenex.StandIn
         /// Dante receive channels go to the program eight to a message.
         /// </summary>
         const int DanteChannelsPerPage = 8;
+        /// <summary>
+        /// The phone book's entries have the ids 0 to 254; 255 in a removal stands for all of them.
+        /// </summary>
+        const int AllEntries = 255;
+        const int EntriesPerPage = 8;
 
         UsbConfDef _usbConf = Zero<UsbConfDef>();
         TelConf _telConf;
+        readonly List<AddrElement> _phoneBook = new List<AddrElement>();
         byte[] _danteName;
         DanteRxChannel[] _danteRx;
         DanteTxChannel[] _danteTx;
@@ -69,6 +77,7 @@ namespace Ixdenex.StandIn
         {
             var sub = (EMsgTel)r.Msg.MsgSub;
             byte[] data = null;
+            ushort num = 0, total = 0;
             var ack = ETelAckType.MsgSubSuccess;
             switch (sub)
             {
@@ -79,12 +88,66 @@ namespace Ixdenex.StandIn
                 case EMsgTel.MsgTelConfGetReq:
                     data = DataPack.ToBytes(_telConf);
                     break;
-                // One idle line and no calls logged.
+                // One idle line.
                 case EMsgTel.MsgTelStatusReq:
                     data = DataPack.ToBytes(new[] { Zero<CallInfo>() });
                     break;
+                // The book is read a page at a time; the reply's number is the page.
+                case EMsgTel.MsgTelPbGetReq:
+                    data = Page(_phoneBook.ToArray(), r.Msg.MsgNum, out total, EntriesPerPage);
+                    num = r.Msg.MsgNum;
+                    break;
+                // A new entry takes the lowest free id; a number stands in the book once.
+                case EMsgTel.MsgTelPbSetReq:
+                    var added = DataPack.ToStruct<AddrElement>(r.Msg.msg_data);
+                    if (_phoneBook.Count == AllEntries)
+                        ack = ETelAckType.MsgTelPbFulled;
+                    else if (_phoneBook.Any(e => e.number.SequenceEqual(added.number)))
+                        ack = ETelAckType.MsgTelPbExisted;
+                    else
+                    {
+                        added.uniqueId = Enumerable.Range(0, AllEntries).First(id => _phoneBook.All(e => e.uniqueId != id));
+                        _phoneBook.Add(added);
+                        data = DataPack.ToBytes(added);
+                    }
+                    break;
+                case EMsgTel.MsgTelPbModifyReq:
+                    var changed = DataPack.ToStruct<AddrElement>(r.Msg.msg_data);
+                    int at = _phoneBook.FindIndex(e => e.uniqueId == changed.uniqueId);
+                    if (at < 0)
+                        ack = ETelAckType.MsgSubFail;
+                    else if (_phoneBook.Any(e => e.uniqueId != changed.uniqueId && e.number.SequenceEqual(changed.number)))
+                        ack = ETelAckType.MsgTelPbExisted;
+                    else
+                    {
+                        _phoneBook[at] = changed;
+                        data = DataPack.ToBytes(changed);
+                    }
+                    break;
+                // The id to remove is the request's data, and the reply's number: 255 for all,
+                // else the removed entry comes back.
+                case EMsgTel.MsgTelPbCleanReq:
+                    int removed = BitConverter.ToInt32(r.Msg.msg_data, 0);
+                    num = (ushort)removed;
+                    at = _phoneBook.FindIndex(e => e.uniqueId == removed);
+                    if (removed == AllEntries)
+                        _phoneBook.Clear();
+                    else if (at < 0)
+                        ack = ETelAckType.MsgSubFail;
+                    else
+                    {
+                        data = DataPack.ToBytes(_phoneBook[at]);
+                        _phoneBook.RemoveAt(at);
+                    }
+                    break;
+                // No call is made, so the log is empty: it has no pages, all of it (255) is
+                // cleared, no single record is found.
                 case EMsgTel.MsgTelLogGetReq:
+                    break;
                 case EMsgTel.MsgTelLogCleanReq:
+                    num = (ushort)BitConverter.ToInt32(r.Msg.msg_data, 0);
+                    if (num != AllEntries)
+                        ack = ETelAckType.MsgSubFail;
                     break;
                 // Without a line no call is placed, taken or held.
                 case EMsgTel.MsgTelDialReq:
@@ -103,7 +166,7 @@ namespace Ixdenex.StandIn
                     ack = ETelAckType.MsgSubFail;
                     break;
             }
-            Reply(r, (byte)(sub + 1), data, ack: (uint)ack);
+            Reply(r, (byte)(sub + 1), data, num, total, (uint)ack);
         }
 
         void InitDante()
@@ -237,12 +300,13 @@ namespace Ixdenex.StandIn
         }
 
         /// <summary>
-        /// Page n of a channel list, with the page count; no channels give no pages.
+        /// Page n of a channel list (or of the phone book), with the page count; no channels give
+        /// no pages.
         /// </summary>
-        static byte[] Page<T>(T[] channels, int page, out ushort pages)
+        static byte[] Page<T>(T[] channels, int page, out ushort pages, int perPage = DanteChannelsPerPage)
         {
-            pages = (ushort)((channels.Length + DanteChannelsPerPage - 1) / DanteChannelsPerPage);
-            return DataPack.ToBytes(channels.Skip(page * DanteChannelsPerPage).Take(DanteChannelsPerPage).ToArray());
+            pages = (ushort)((channels.Length + perPage - 1) / perPage);
+            return DataPack.ToBytes(channels.Skip(page * perPage).Take(perPage).ToArray());
         }
     }
 }
