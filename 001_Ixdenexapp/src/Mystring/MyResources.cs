@@ -16,7 +16,7 @@ namespace Ixdenex.app.Mystring
             "No such contact",
             "Failed to add the contact",
             "Failed to read the call log",
-            "The phone book is full",
+            "The number is already in the phone book",
             "Delete this contact?"
         };
     }

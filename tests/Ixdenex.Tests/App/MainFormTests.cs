@@ -444,6 +444,72 @@ namespace Ixdenex.Tests.App
             }
         }
 
+        /// <summary>
+        /// Opens the telephone view's contacts page as the user does: a click on the telephone
+        /// panel, then on the page's tab.
+        /// </summary>
+        private static void OpenContacts(MainForm form)
+        {
+            var quick = (TelQicView)form.panelTel.Controls[0];
+            quick.OnControlAndChild_MouseDown(quick, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            var tab = Ui.Get<CheckedButton[]>(ViewCollection.Views.OfType<TelView>().Single(), "_tabs")[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The contact the test adds is on the contacts page.
+        /// </summary>
+        private static bool ContactListed(MainForm form)
+        {
+            return ContactView.Mytablel.Rows.Cast<System.Data.DataRow>().Any(r => r[0].ToString().TrimEnd('\0') == "Alice" && r[1].ToString().TrimEnd('\0') == "1001");
+        }
+
+        /// <summary>
+        /// The contacts tab alone is lit, and the rows' buttons (dial, edit, remove) show whole.
+        /// </summary>
+        private static bool ContactsPageShownWhole(MainForm form)
+        {
+            var tel = ViewCollection.Views.OfType<TelView>().Single();
+            var grid = Ui.Get<DataGridView>(tel.Controls.OfType<ContactView>().Single(), "dataGridView12");
+            return Ui.Get<CheckedButton[]>(tel, "_tabs").Select(t => t.Checked).SequenceEqual(new[] { true, false, false })
+                && grid.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) <= grid.ClientSize.Width;
+        }
+
+        [Fact]
+        public void ContactAddedOnTheContactsPageIsListedAgainAfterTheNextLogin()
+        {
+            try
+            {
+                LogInWithFeatures();
+                // The add button's contact form holds the thread: the click is posted.
+                _program.Run(form =>
+                {
+                    OpenContacts(form);
+                    var add = ViewCollection.Views.OfType<TelView>().Single().Controls.OfType<ContactView>().Single().Controls.Find("checkedButton1", true)[0];
+                    form.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(add, new object[] { EventArgs.Empty })));
+                });
+                Assert.True(_program.WaitFor(form => Application.OpenForms.OfType<ContactForm>().Any(f => f.Visible)));
+                _program.Run(form =>
+                {
+                    var contact = Application.OpenForms.OfType<ContactForm>().Single();
+                    Ui.Get<TextBox>(contact, "textBox1").Text = "Alice";
+                    Ui.Get<TextBox>(contact, "textBox2").Text = "1001";
+                    Ui.Get<Button>(contact, "button2").PerformClick();
+                });
+                Assert.True(_program.WaitFor(ContactListed));
+                Assert.True(_program.WaitFor(ContactsPageShownWhole, 1000));
+                // Logging off empties the page; the device's phone book fills it again.
+                LogOff();
+                LogInWithFeatures();
+                _program.Run(OpenContacts);
+                Assert.True(_program.WaitFor(ContactListed));
+            }
+            finally
+            {
+                LogOff();
+            }
+        }
+
         [Fact]
         public void UsbStripsShowAfterEveryLoginOfADeviceWithUsb()
         {

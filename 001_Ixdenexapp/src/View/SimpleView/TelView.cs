@@ -88,14 +88,15 @@ namespace Ixdenex.app.View.SimpleView
         public TelView()
             : base(EViewType.NULL, true)
         {
-            Size = new Size(300, 365);
+            // The pages keep their designed 358 x 311, or the grids' last buttons fall outside them.
+            Size = new Size(362, 359);
             IsShowTitle = true;
             isUsbPlayTelView = true;
             // Page i sits under tab i: 0 phone book, 1 dial pad, 2 call log.
             for (int i = 0; i < _pages.Length; i++)
             {
                 int page = i;
-                _tabs[i] = new CheckedButton { Location = new Point(4 + i * 98, 20), Size = new Size(96, 24) };
+                _tabs[i] = new CheckedButton { Location = new Point(4 + i * 118, 20), Size = new Size(116, 24), ShowMytext = true };
                 _tabs[i].Click += (s, e) => ShowPage(page);
                 _pages[i].Location = new Point(2, 46);
                 _pages[i].Size = new Size(Width - 4, Height - 48);
@@ -116,7 +117,10 @@ namespace Ixdenex.app.View.SimpleView
         private void ShowPage(int index)
         {
             for (int i = 0; i < _pages.Length; i++)
+            {
                 _pages[i].Visible = i == index;
+                _tabs[i].Checked = i == index;
+            }
             // The phone book and the call log are read from the first page on when shown.
             if (index == 0)
                 Send(0, EMsgTel.MsgTelPbGetReq, 0);
