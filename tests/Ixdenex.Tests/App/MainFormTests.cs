@@ -465,13 +465,16 @@ namespace Ixdenex.Tests.App
         }
 
         /// <summary>
-        /// The contacts tab alone is lit, and the rows' buttons (dial, edit, remove) show whole.
+        /// The contacts tab, labelled, alone is lit, and the rows' buttons (dial, edit, remove) show
+        /// whole.
         /// </summary>
         private static bool ContactsPageShownWhole(MainForm form)
         {
             var tel = ViewCollection.Views.OfType<TelView>().Single();
+            var tabs = Ui.Get<CheckedButton[]>(tel, "_tabs");
             var grid = Ui.Get<DataGridView>(tel.Controls.OfType<ContactView>().Single(), "dataGridView12");
-            return Ui.Get<CheckedButton[]>(tel, "_tabs").Select(t => t.Checked).SequenceEqual(new[] { true, false, false })
+            return tabs[0].ShowMytext && tabs[0].MyText == Resources.TEL_Contact
+                && tabs.Select(t => t.Checked).SequenceEqual(new[] { true, false, false })
                 && grid.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) <= grid.ClientSize.Width;
         }
 

@@ -628,6 +628,7 @@ namespace Ixdenex.app.View.SimpleView
                 p.Height = baseView.Height;
                 p.Width = baseView.Width;
                 p.Controls.Add(baseView);
+                baseView.ChangeLanguage();
               
                 p.Name = _usbViewDtStgs[i];
                 p.Visible = false;
