@@ -188,22 +188,7 @@ namespace Ixdenex.Tests.Settings
             var page = Ui.Page<SceneForm>("SceneForm");
             var list = Ui.Get<CustListView>(page, "listView_Scenes");
             Assert.True(WaitFor(() => list.Items.Count > 1));
-            StrCode? saved = null;
-            EventHandler<NetEventArgs> onSaved = (s, e) => saved = e.Result;
-            DevManager.TopoSaved += onSaved;
-            try
-            {
-                Run(() =>
-                {
-                    list.Items[1].Focused = true;
-                    Ui.Click(page, "button_Save");
-                });
-                Assert.True(WaitFor(() => saved == StrCode.Success));
-            }
-            finally
-            {
-                DevManager.TopoSaved -= onSaved;
-            }
+            SaveSecondScene(page, list, () => { });
             // The list is read again after saving. Renaming asks for the name in a modal dialog.
             Assert.True(WaitFor(() => list.Items.Count > 1));
             Ui.Post(() =>
@@ -221,6 +206,31 @@ namespace Ixdenex.Tests.Settings
             Assert.True(WaitFor(() => list.Items.Count > 1 && list.Items[1].SubItems[2].Text == name));
         }
 
+        /// <summary>
+        /// Saves the scene page's second scene with its Save button, after a change made on the
+        /// program's thread, and waits for the device's answer.
+        /// </summary>
+        private static void SaveSecondScene(SceneForm page, CustListView list, Action change)
+        {
+            StrCode? saved = null;
+            EventHandler<NetEventArgs> onSaved = (s, e) => saved = e.Result;
+            DevManager.TopoSaved += onSaved;
+            try
+            {
+                Run(() =>
+                {
+                    change();
+                    list.Items[1].Focused = true;
+                    Ui.Click(page, "button_Save");
+                });
+                Assert.True(WaitFor(() => saved == StrCode.Success));
+            }
+            finally
+            {
+                DevManager.TopoSaved -= onSaved;
+            }
+        }
+
         [Fact]
         public void SceneLoadedOnTheScenePageShowsItsValuesInTheStrips()
         {
@@ -236,25 +246,12 @@ namespace Ixdenex.Tests.Settings
             var list = Ui.Get<CustListView>(page, "listView_Scenes");
             Assert.True(WaitFor(() => list.Items.Count > 1));
             bool scene = false;
-            StrCode? saved = null;
-            EventHandler<NetEventArgs> onSaved = (s, e) => saved = e.Result;
-            DevManager.TopoSaved += onSaved;
-            try
+            // The second scene is saved with the strip's mute changed.
+            SaveSecondScene(page, list, () =>
             {
-                // The second scene is saved with the strip's mute changed.
-                Run(() =>
-                {
-                    scene = !mute.Checked;
-                    mute.Checked = scene;
-                    list.Items[1].Focused = true;
-                    Ui.Click(page, "button_Save");
-                });
-                Assert.True(WaitFor(() => saved == StrCode.Success));
-            }
-            finally
-            {
-                DevManager.TopoSaved -= onSaved;
-            }
+                scene = !mute.Checked;
+                mute.Checked = scene;
+            });
             // Changed back and the scene loaded, the strip shows the scene's mute again.
             Assert.True(WaitFor(() => list.Items.Count > 1));
             Run(() =>
