@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using static Ixdenex.bas.Core.Topo_S;
 
@@ -16,7 +17,19 @@ namespace Ixdenex.bas.Core
             var s = obj as IStruct;
             if (s != null)
                 return s.ToBytes();
-            // Marshalled straight into a zeroed buffer, so a fixed array left null goes out as zeros.
+            // Marshalled straight into a zeroed buffer, so a fixed array left null goes out as zeros,
+            // and one shorter than its declared length as its items followed by zeros (the marshaller
+            // would read past its end, or refuse it).
+            foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                var array = field.GetValue(obj) as Array;
+                int length = field.GetCustomAttribute<MarshalAsAttribute>()?.SizeConst ?? 0;
+                if (array == null || array.Length >= length)
+                    continue;
+                var whole = Array.CreateInstance(array.GetType().GetElementType(), length);
+                Array.Copy(array, whole, array.Length);
+                field.SetValue(obj, whole);
+            }
             var bytes = new byte[Marshal.SizeOf(obj)];
             GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
             try

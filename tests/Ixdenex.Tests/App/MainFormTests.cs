@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -540,6 +541,31 @@ namespace Ixdenex.Tests.App
         private static string SavedFile(string extension)
         {
             return Path.Combine(Path.GetTempPath(), "ixdenex-opened" + extension);
+        }
+
+        [Fact]
+        public void DatsSavedAfterOpeningAnXmlAreEqualAndZeroAfterEachRecord()
+        {
+            _program.Run(form =>
+            {
+                // File > Open of a saved .xml, then File > Save as .dat twice.
+                var vertex = DevManager.CurrentVertex;
+                vertex.SaveToXmlFile(SavedFile(".xml"));
+                vertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile(".xml"), false);
+                vertex.Save(SavedFile(".dat"));
+                vertex.Save(SavedFile("2.dat"));
+                try
+                {
+                    Assert.Equal(File.ReadAllBytes(SavedFile(".dat")), File.ReadAllBytes(SavedFile("2.dat")));
+                    foreach (var v in FileTopoConvert.FiletoTopomatStruct(SavedFile(".dat")).TopoFileData.VertexArray.Where(v => VertexCollection.TypeDic.ContainsKey(v.PType)))
+                        Assert.All(v.ProcrAttr.Skip(Marshal.SizeOf(VertexCollection.TypeDic[v.PType])), b => Assert.Equal(0, b));
+                }
+                finally
+                {
+                    foreach (string file in new[] { ".xml", ".dat", "2.dat" })
+                        File.Delete(SavedFile(file));
+                }
+            });
         }
 
         [Fact]
