@@ -98,7 +98,8 @@ namespace Ixdenex.StandIn
             switch ((EInfoType)r.Msg.MsgType)
             {
                 case EInfoType.MsgGetPresetReq:
-                    Reply(r, 0, DataPack.ToBytes(BuildGroup(r.Msg.MsgTag)));
+                    // The current preset in the tag's low byte, where the program takes it from.
+                    Reply(r, 0, DataPack.ToBytes(BuildGroup(r.Msg.MsgTag)), tag: (ushort)_currentPreset);
                     break;
                 case EInfoType.MsgSetPresetNameReq:
                     var named = DataPack.ToStruct<PresetInfoT>(r.Msg.msg_data);
@@ -192,12 +193,13 @@ namespace Ixdenex.StandIn
             var action = (EDSPTopoAction)r.Msg.MsgSub;
             if (action == EDSPTopoAction.DSP_TOPO_GET)
             {
-                // 32 records a page; the page asked for is the message number.
+                // 32 records a page; the page asked for is the message number, the current preset
+                // the tag.
                 const int perPage = 1024 / 32;
                 var all = _config.Presets.OrderBy(p => p.Index).Select(p => BuildPresetInfo(p.Index)).ToArray();
                 ushort pages = (ushort)Math.Max(1, (all.Length + perPage - 1) / perPage);
                 var page = all.Skip(r.Msg.MsgNum * perPage).Take(perPage).ToArray();
-                Reply(r, r.Msg.MsgSub, DataPack.ToBytes(page), r.Msg.MsgNum, pages);
+                Reply(r, r.Msg.MsgSub, DataPack.ToBytes(page), r.Msg.MsgNum, pages, tag: (ushort)_currentPreset);
                 return;
             }
             if (action == EDSPTopoAction.DSP_TOPO_DEFAULT_START_PRESET_GET)
