@@ -79,7 +79,7 @@ namespace Ixdenex.gui.UserControls
         public string Language { get; set; }
 
         /// <summary>
-        /// 分隔点的颜色
+        /// 分隔点与四段数字的颜色（设计器按 TbackColor 配好）
         /// </summary>
         public Color SprColor
         {
@@ -87,6 +87,7 @@ namespace Ixdenex.gui.UserControls
             set
             {
                 foreach (var dot in _dots) dot.ForeColor = value;
+                foreach (var box in _boxes) box.ForeColor = value;
             }
         }
 
@@ -147,12 +148,6 @@ namespace Ixdenex.gui.UserControls
                     x += dotWidth;
                 }
             }
-        }
-
-        protected override void OnForeColorChanged(EventArgs e)
-        {
-            base.OnForeColorChanged(e);
-            foreach (var box in _boxes) box.ForeColor = ForeColor;
         }
 
         protected override void OnEnabledChanged(EventArgs e)

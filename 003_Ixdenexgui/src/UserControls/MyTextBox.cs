@@ -9,8 +9,9 @@ using Ixdenex.gui.Lib;
 namespace Ixdenex.gui.UserControls
 {
     /// <summary>
-    /// 显示并编辑绑定值的文本框。IsNumberText 时按 DecimalOffset 显示：0 为原值，n &gt; 0 为原值 / 100 保留 n 位小数
-    /// （-2000 在 DecimalOffset 1 时显示 -20.0）；回车或离开时把输入换回原值写入 Value，超出 Min..Max 的取边界值。
+    /// 显示并编辑绑定值的文本框。IsNumberText 时按 DecimalOffset 显示：0 为原值，n 为 1、2 时为原值 / 100，n &gt; 2 时为
+    /// 原值 / 10^n，保留 n 位小数（-2000 在 DecimalOffset 1 时显示 -20.0，34000 在 4 时显示 3.4000）；
+    /// 回车或离开时把输入换回原值写入 Value，超出 Min..Max 的取边界值。文字背景默认为视图的深灰色。
     /// 否则文字即 Value 的字符串值。
     /// </summary>
     [DefaultEvent("TextChanged")]
@@ -28,6 +29,7 @@ namespace Ixdenex.gui.UserControls
         {
             _textBox.BorderStyle = BorderStyle.None;
             _textBox.TextAlign = HorizontalAlignment.Center;
+            _textBox.BackColor = Color.FromArgb(74, 75, 79);
             _textBox.KeyPress += TextBox_KeyPress;
             _textBox.KeyDown += TextBox_KeyDown;
             _textBox.Enter += (s, e) => Invalidate();
@@ -175,6 +177,8 @@ namespace Ixdenex.gui.UserControls
 
         private bool IsScaled => IsDisRealValue && _decimalOffset > 0;
 
+        private double Divisor => Math.Pow(10, Math.Max(2, _decimalOffset));
+
         /// <summary>
         /// 原值换成显示的文字
         /// </summary>
@@ -186,7 +190,7 @@ namespace Ixdenex.gui.UserControls
             var d = Convert.ToDouble(value, CultureInfo.InvariantCulture);
             if (ShowInvert) d = -d;
             return IsScaled
-                ? (d / 100).ToString("F" + _decimalOffset, CultureInfo.InvariantCulture)
+                ? (d / Divisor).ToString("F" + _decimalOffset, CultureInfo.InvariantCulture)
                 : Math.Round(d).ToString(CultureInfo.InvariantCulture);
         }
 
@@ -200,7 +204,7 @@ namespace Ixdenex.gui.UserControls
             if (IsLimiter && MaxVal > MinVal)
                 d = Math.Max(MinVal, Math.Min(MaxVal, d));
             if (ShowInvert) d = -d;
-            if (IsScaled) d *= 100;
+            if (IsScaled) d *= Divisor;
             d = Math.Round(d);
             if (Value != null && Value.Max is IConvertible && Value.Min is IConvertible)
                 d = Math.Max(Convert.ToDouble(Value.Min), Math.Min(Convert.ToDouble(Value.Max), d));

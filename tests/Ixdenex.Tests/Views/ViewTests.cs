@@ -185,6 +185,24 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void OutputViewShowsTheDelayAsDistance()
+        {
+            var view = Open<OutputSensitivityView>("OutputSensitivityView", typeof(OutputSensitivityViewData), 3);
+            var delay = Param<Delay>("OutDelay", 3);
+            Action<string, string> type = (name, text) =>
+            {
+                var inner = view.Controls.Find(name, true)[0].Controls.OfType<TextBox>().Single();
+                inner.Text = text;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new KeyEventArgs(Keys.Enter) });
+            };
+            // 10 ms is 1000 steps of 10 µs, 34000 tenths of a millimetre.
+            DeviceStandInFixture.Run(() => type("myTextBox_USec", "10"));
+            Assert.Equal("3.4000", ((MyTextBox)view.Controls.Find("myTextBox_Meter", true)[0]).MyText);
+            Sent(() => type("myTextBox_Meter", "6.8"));
+            Assert.Equal(2000u, delay.TotalUSec.Value);
+        }
+
+        [Fact]
         public void MatrixMixerSetsACrosspoint()
         {
             var view = Open<MatrixMixerView>("MatrixMixerView", typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);

@@ -34,7 +34,6 @@ namespace Ixdenex.app.UserControls.Component
             label_Freq.SetBounds(10, 80, 60, 20);
             myTextBox_Freq.Name = "myTextBox_Freq";
             myTextBox_Freq.IsNumberText = true;
-            myTextBox_Freq.TextBackColor = Color.FromArgb(74, 75, 79);
             myTextBox_Freq.SetBounds(75, 80, 80, 20);
             comboFormBox_Type.SelectItemChanged += (s, e) => Type_PropertyChanging(s, null);
             Controls.AddRange(new Control[] { checkedButton_ByPass, comboFormBox_Type, comboFormBox_Order, label_Freq, myTextBox_Freq });

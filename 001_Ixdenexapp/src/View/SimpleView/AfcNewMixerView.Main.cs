@@ -279,7 +279,6 @@ namespace Ixdenex.app.View.SimpleView
                 box.Size = new Size(38, 15);
                 box.TabIndex = 153 + t.Item2 + 16 * t.Item3;
                 box.TextAlign = HorizontalAlignment.Center;
-                box.TextBackColor = Color.FromArgb(74, 75, 79);
             }
             // label5 to label13 number the slots 4 to 12; Part3 goes on with label13.
             var labels = new[] { label5, label6, label7, label8, label9, label10, label11, label12, label13 };

@@ -9,15 +9,14 @@ using Ixdenex.gui.UserControls;
 namespace Ixdenex.app.View.SimpleView
 {
     /// <summary>
-    /// 自动混音：直通、静音、输出增益，每个输入一条通道控制
+    /// 自动混音：直通、输出增益，每个输入一条通道控制
     /// </summary>
     [ToolboxItem(false)]
     public class AutoMixerView : BaseView
     {
         private AutoMixerViewData _amViewData;
         private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(6, 22), Size = new Size(60, 22), MyText = "Bypass" };
-        private readonly CheckedButton _mute = new CheckedButton { Location = new Point(70, 22), Size = new Size(60, 22), MyText = "M" };
-        private readonly MyTextBox _gainOut = new MyTextBox { Location = new Point(136, 22), Size = new Size(60, 22) };
+        private readonly MyTextBox _gainOut = new MyTextBox { Location = new Point(136, 22), Size = new Size(60, 22), DecimalOffset = 1, ForeColor = Color.White };
         private readonly List<ChanAutoMixerControl> _channels = new List<ChanAutoMixerControl>();
 
         public AutoMixerView()
@@ -26,7 +25,6 @@ namespace Ixdenex.app.View.SimpleView
             Size = new Size(400, 365);
             IsShowTitle = true;
             Controls.Add(_byPass);
-            Controls.Add(_mute);
             Controls.Add(_gainOut);
         }
 
@@ -45,7 +43,6 @@ namespace Ixdenex.app.View.SimpleView
             if (_amViewData == null) return;
             var param = _amViewData.AmParam;
             _byPass.Value = param.ByPass;
-            _mute.Value = param.Mute;
             _gainOut.Value = param.GainOut;
             while (_channels.Count < param.ChanList.Count)
             {

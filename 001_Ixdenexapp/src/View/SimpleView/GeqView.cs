@@ -50,7 +50,7 @@ namespace Ixdenex.app.View.SimpleView
             {
                 int x = 8 + _gains.Count * 27;
                 var gain = new LevelTrackBar { Location = new Point(x, 50), Size = new Size(26, 260), ValueDecimalOffset = 1 };
-                var text = new MyTextBox { Location = new Point(x, 314), Size = new Size(26, 18), DecimalOffset = 1, TextBackColor = Color.FromArgb(74, 75, 79) };
+                var text = new MyTextBox { Location = new Point(x, 314), Size = new Size(26, 18), DecimalOffset = 1, Font = new Font("微软雅黑", 6F) };
                 _gains.Add(gain);
                 _gainTexts.Add(text);
                 Controls.Add(gain);

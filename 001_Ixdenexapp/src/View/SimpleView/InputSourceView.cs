@@ -20,7 +20,7 @@ namespace Ixdenex.app.View.SimpleView
         private InputSourceViewData _sourceViewData;
         private readonly FastChannels _fastChannels = new FastChannels { InOrOut = EViewType.In, Location = new Point(4, 20), Size = new Size(120, 22) };
         private readonly Label _lblSensitivity = new Label { AutoSize = true, Location = new Point(8, 54) };
-        private readonly MyTextBox _sensitivity = new MyTextBox { Location = new Point(8, 74), Size = new Size(70, 22), TextBackColor = Color.FromArgb(74, 75, 79) };
+        private readonly MyTextBox _sensitivity = new MyTextBox { Location = new Point(8, 74), Size = new Size(70, 22) };
         private readonly CheckedButton _phant = new CheckedButton { Location = new Point(8, 106), Size = new Size(70, 24), MyText = "48V" };
         private readonly CheckedButton _invert = new CheckedButton { Location = new Point(8, 138), Size = new Size(70, 24) };
         private readonly Label _lblDante = new Label { AutoSize = true, Location = new Point(8, 54), Visible = false };
