@@ -216,6 +216,22 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void PlayGainLeavesTheTelephonesGain()
+        {
+            PlayView play = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                play = Show<PlayView>("PlayView");
+                play.UpdatePlayData();
+            });
+            var usbIn = Param<Inputter>("Input", 16).ChanGain;
+            var telIn = Param<Inputter>("Input", 17).ChanGain;
+            int tel = telIn.Value, gain = usbIn.Value == -800 ? -1200 : -800;
+            Sent(() => Bound(play, usbIn).SetValue(gain));
+            Assert.Equal(tel, telIn.Value);
+        }
+
+        [Fact]
         public void ChannelPastesIntoAnother()
         {
             var from = Open<CompressView>("CompressView", typeof(CompressViewData), 4);

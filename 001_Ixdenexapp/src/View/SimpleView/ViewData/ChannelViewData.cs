@@ -209,7 +209,8 @@ namespace Ixdenex.app.View.SimpleView
     }
 
     /// <summary>
-    /// USB 放音输入：播放控制在 USB 输出参数上，增益在 USB 输入（通道 16、17）上
+    /// USB 放音输入：播放控制在 USB 输出参数上，增益在 USB 输入（通道 16）上；通道 17 是电话，
+    /// 不随 PLAY 改变
     /// </summary>
     public class PlayViewData : ParamViewData
     {
@@ -230,7 +231,7 @@ namespace Ixdenex.app.View.SimpleView
             ChanNumber = 16;
             _usb = ViewDataService.Param<Outputter>(16, DspNames.Output);
             ChanGain = ViewDataService.Param<Inputter>(16, DspNames.Input).ChanGain;
-            Chan2Gain = ViewDataService.Param<Inputter>(17, DspNames.Input).ChanGain;
+            Chan2Gain = ChanGain;
             IsPlayListEmpty = _usb.IsPlayListEmpty;
             Playpau = _usb.playpu;
             Nextbtn = _usb.next;
