@@ -112,6 +112,15 @@ namespace Ixdenex.Tests.Views
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Presses the button of that name with the left mouse button, as the user does.
+        /// </summary>
+        private static void Press(Control parent, string name)
+        {
+            var button = parent.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+        }
+
         private void Toggle(Control view, NotifyValue<bool> value)
         {
             bool was = value.Value;
@@ -229,6 +238,22 @@ namespace Ixdenex.Tests.Views
             int tel = telIn.Value, gain = usbIn.Value == -800 ? -1200 : -800;
             Sent(() => Bound(play, usbIn).SetValue(gain));
             Assert.Equal(tel, telIn.Value);
+        }
+
+        [Fact]
+        public void AfcLocalInAndOutButtonsSetTheirValues()
+        {
+            var view = Open<InAfcMixerView>("InAfcMixerView", typeof(InAfcMixerViewData));
+            var all = Param<Mixer>("AllMixer", 0);
+            // Local IN 3 feeds the AFC through its input mixer (which enables Local OUT); Local OUT 4
+            // routes the AFC's row of the matrix to output 4.
+            foreach (var button in new[] { Tuple.Create("checkedButton_InAllMixer_2", Param<Mixer>("AFCInMixer", 0).MixMatrix[2, 0]),
+                                           Tuple.Create("checkedButton_OutAllMixer_3", all.MixMatrix[all.AlgIndexValue[0], 3]) })
+            {
+                Assert.False(button.Item2.Value);
+                Sent(() => Press(view, button.Item1));
+                Assert.True(button.Item2.Value);
+            }
         }
 
         [Fact]

@@ -19,6 +19,7 @@ namespace Ixdenex.app.View.SimpleView
         private readonly List<CheckedButton> _checkedButtonList = new List<CheckedButton>();
         private readonly List<CheckedButton> _checkedOutButtonList = new List<CheckedButton>();
         private readonly List<CheckedButton> _danteInBtnList = new List<CheckedButton>();
+        private readonly List<CheckedButton> _danteOutBtnList = new List<CheckedButton>();
         private readonly Dictionary<short, string> _levelDic = new Dictionary<short, string>();
         private string[] _levelName = new string[0];
         private readonly bool[] _saveStatus = new bool[32];
@@ -120,12 +121,16 @@ namespace Ixdenex.app.View.SimpleView
             InitializeComponent();
             // The visible picker sets the level through the hidden list bound to the parameter.
             coboxEx_level.ItemIndexChanged += (s, e) => _comboBoxLevel.SetValue(coboxEx_level.keyValuePairs_Value[coboxEx_level.ItemSelectedIndex]);
-            _checkedButtonList.AddRange(new[] { checkedButtonIn1, checkedButtonIn2, checkedButtonIn3, checkedButtonIn4, checkedButtonIn5, checkedButtonIn6, checkedButtonIn7, checkedButtonIn8,
-                checkedButtonIn9, checkedButtonIn10, checkedButtonIn11, checkedButtonIn12, checkedButtonIn13, checkedButtonIn14, checkedButtonIn15, checkedButtonIn16 });
-            _checkedOutButtonList.AddRange(new[] { checkedButtonOut1, checkedButtonOut2, checkedButtonOut3, checkedButtonOut4, checkedButtonOut5, checkedButtonOut6, checkedButtonOut7, checkedButtonOut8,
-                checkedButtonOut9, checkedButtonOut10, checkedButtonOut11, checkedButtonOut12, checkedButtonOut13, checkedButtonOut14, checkedButtonOut15, checkedButtonOut16 });
-            _danteInBtnList.AddRange(new[] { checkedButton_InAllMixer_0, checkedButton_InAllMixer_1, checkedButton_InAllMixer_2, checkedButton_InAllMixer_3, checkedButton_InAllMixer_4, checkedButton_InAllMixer_5, checkedButton_InAllMixer_6, checkedButton_InAllMixer_7,
+            // The designer's panels: Local IN holds the InAllMixer buttons, Local OUT the
+            // OutAllMixer ones (with USB and TEL), Dante IN the In buttons, Dante OUT the Out ones.
+            _checkedButtonList.AddRange(new[] { checkedButton_InAllMixer_0, checkedButton_InAllMixer_1, checkedButton_InAllMixer_2, checkedButton_InAllMixer_3, checkedButton_InAllMixer_4, checkedButton_InAllMixer_5, checkedButton_InAllMixer_6, checkedButton_InAllMixer_7,
                 checkedButton_InAllMixer_8, checkedButton_InAllMixer_9, checkedButton_InAllMixer_10, checkedButton_InAllMixer_11, checkedButton_InAllMixer_12, checkedButton_InAllMixer_13, checkedButton_InAllMixer_14, checkedButton_InAllMixer_15 });
+            _checkedOutButtonList.AddRange(new[] { checkedButton_OutAllMixer_0, checkedButton_OutAllMixer_1, checkedButton_OutAllMixer_2, checkedButton_OutAllMixer_3, checkedButton_OutAllMixer_4, checkedButton_OutAllMixer_5, checkedButton_OutAllMixer_6, checkedButton_OutAllMixer_7,
+                checkedButton_OutAllMixer_8, checkedButton_OutAllMixer_9, checkedButton_OutAllMixer_10, checkedButton_OutAllMixer_11, checkedButton_OutAllMixer_12, checkedButton_OutAllMixer_13, checkedButton_OutAllMixer_14, checkedButton_OutAllMixer_15 });
+            _danteInBtnList.AddRange(new[] { checkedButtonIn1, checkedButtonIn2, checkedButtonIn3, checkedButtonIn4, checkedButtonIn5, checkedButtonIn6, checkedButtonIn7, checkedButtonIn8,
+                checkedButtonIn9, checkedButtonIn10, checkedButtonIn11, checkedButtonIn12, checkedButtonIn13, checkedButtonIn14, checkedButtonIn15, checkedButtonIn16 });
+            _danteOutBtnList.AddRange(new[] { checkedButtonOut1, checkedButtonOut2, checkedButtonOut3, checkedButtonOut4, checkedButtonOut5, checkedButtonOut6, checkedButtonOut7, checkedButtonOut8,
+                checkedButtonOut9, checkedButtonOut10, checkedButtonOut11, checkedButtonOut12, checkedButtonOut13, checkedButtonOut14, checkedButtonOut15, checkedButtonOut16 });
             UpdateData();
         }
 
@@ -148,8 +153,20 @@ namespace Ixdenex.app.View.SimpleView
                     _danteInBtnList[i].Value = _afcMixerData.DanteMixerValues[i];
                     _danteInBtnList[i].Visible = i < BasicConfig.ModuleInfo.InDigitChnNum;
                 }
+                // Local OUT: the AFC's row of the routing matrix, to the outputs, USB (16) and TEL (17).
+                var all = (AllMixerViewData)Service.ViewDataService.GetViewData(typeof(AllMixerViewData));
+                var afcRow = all.MixerValues[all.AfcIndex.Value];
                 for (var i = 0; i < _checkedOutButtonList.Count; i++)
+                {
+                    _checkedOutButtonList[i].Value = afcRow[i];
                     _checkedOutButtonList[i].Visible = i < BasicConfig.ModuleInfo.OutChnnNum;
+                    _danteOutBtnList[i].Value = _afcMixerData.DanteOutMixerValues[i];
+                    _danteOutBtnList[i].Visible = i < BasicConfig.ModuleInfo.OutDigitChnNum;
+                }
+                checkedButton_USB.Value = afcRow[16];
+                checkedButton_USB.Visible = BasicConfig.ModuleInfo.IsHaveUSB;
+                checkedButton_TEL.Value = afcRow[17];
+                checkedButton_TEL.Visible = BasicConfig.ModuleInfo.IsHaveTEL;
                 checkedButton_Ducker.Value = _afcMixerData.DuckerMixerValues;
                 checkedButton_SPL.Value = _afcMixerData.SplMixerValues;
                 BindValue();
@@ -188,8 +205,13 @@ namespace Ixdenex.app.View.SimpleView
             var isEnabled = _afcMixerData.MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
                             || _afcMixerData.DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
                             || _afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value;
-            foreach (var button in _checkedOutButtonList)
+            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList))
                 button.Enabled = isEnabled;
+        }
+
+        private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            IsOutButtonEnabledd();
         }
 
         /// <summary>

@@ -67,6 +67,7 @@ namespace Ixdenex.app.View.SimpleView
                 
                 // Only as many names are subscribed as there are buttons.
                 for (var i = 0; i < _checkedButtonList.Count; i++) _afcMixerData.InputChanName[i].PropertyChanged += afcMixerView_PropertyChanged;
+                foreach (var v in _afcMixerData.MixerValues.Concat(_afcMixerData.DanteMixerValues)) v.PropertyChanged += MixerValues_PropertyChanged;
             }
         }
 
@@ -95,6 +96,7 @@ namespace Ixdenex.app.View.SimpleView
                 }
 
                 for (var i = 0; i < _checkedButtonList.Count; i++) _afcMixerData.InputChanName[i].PropertyChanged -= afcMixerView_PropertyChanged;
+                foreach (var v in _afcMixerData.MixerValues.Concat(_afcMixerData.DanteMixerValues)) v.PropertyChanged -= MixerValues_PropertyChanged;
             }
         }
 
@@ -240,6 +242,9 @@ namespace Ixdenex.app.View.SimpleView
         /// </summary>
         private void IscheckedButtonApEnable()
         {
+            // A disabled view (Mono disables the main window under a modal dialog) shows every
+            // button disabled, which would read as a claim and overwrite the mixer values.
+            if (!Enabled) return;
             #region 处理国际导播
 
             if (_afcMixerData != null && (_afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value))
