@@ -21,17 +21,19 @@ namespace Ixdenex.app.UserControls.Component
         }
 
         /// <summary>
-        /// Shows outNum buttons, one more for USB and one for TEL when the module has them; each
-        /// is bound to the entry of values at its place.
+        /// Shows outNum buttons, one more for USB and one for TEL when the module has them, in as
+        /// many columns as the control's width holds; each is bound to the entry of values at its
+        /// place.
         /// </summary>
         public void UpdateParam(NotifyValue<bool>[] values, int outNum, bool isHaveUsb, bool isHaveTel)
         {
             int count = outNum + (isHaveUsb ? 1 : 0) + (isHaveTel ? 1 : 0);
             if (values != null && count > values.Length) count = values.Length;
+            int columns = System.Math.Max(1, (Width - 2) / 36);
             while (_buttons.Count < count)
             {
                 int i = _buttons.Count;
-                var button = new CheckedButton { Size = new Size(34, 22), Location = new Point(2 + (i % 8) * 36, 20 + (i / 8) * 24) };
+                var button = new CheckedButton { Size = new Size(34, 22), Location = new Point(2 + (i % columns) * 36, 20 + (i / columns) * 24) };
                 _buttons.Add(button);
                 Controls.Add(button);
             }
