@@ -14,6 +14,13 @@ namespace Ixdenex.app.View.SimpleView.CollectionView
         public BaseCollectionView()
         {
             PageFlowLayoutPanel = new UFlowLayoutPanel { Dock = DockStyle.Fill };
+#if MONO
+            // Mono shows the panel's own scroll bars, which user32's ShowScrollBar hides on Windows:
+            // the panel reaches below the view by the bar's height, so the bar lies out of sight
+            // and the strips' foot (their gain boxes) stays above it.
+            PageFlowLayoutPanel.Dock = DockStyle.None;
+            Resize += (s, e) => PageFlowLayoutPanel.Size = new System.Drawing.Size(Width, Height + SystemInformation.HorizontalScrollBarHeight);
+#endif
             Controls.Add(PageFlowLayoutPanel);
         }
 
