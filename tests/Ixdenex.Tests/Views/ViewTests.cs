@@ -243,7 +243,12 @@ namespace Ixdenex.Tests.Views
         [Fact]
         public void AfcLocalInAndOutButtonsSetTheirValues()
         {
-            var view = Open<InAfcMixerView>("InAfcMixerView", typeof(InAfcMixerViewData));
+            BaseView view = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                ViewCollection.GetView<MainView>().UpdateAllData();
+                view = ViewCollection.BaseMainViewDic["InAfcMixerViewData"];
+            });
             var all = Param<Mixer>("AllMixer", 0);
             // Local IN 3 feeds the AFC through its input mixer (which enables Local OUT); Local OUT 4
             // routes the AFC's row of the matrix to output 4.
