@@ -215,6 +215,7 @@ namespace Ixdenex.app
             ConfigHelper.GetColor(DeviceConfig.SysConfig.OutViewColor);
             BackColor = ColorTranslator.FromHtml("#1f1f1f");
             SetGpioView(!BasicConfig.ModuleInfo.IsHavePower);
+            ToolStripMenuItem_FR.Visible = false;
             quickOutputPanel.Resize += QuickOutputPanel_Resize;
             quickInputPanel.Resize += QuickInputPanel_Resize;
             // The culture is set before ChangeLanuage so resources load in the configured
