@@ -164,6 +164,8 @@ namespace Ixdenex.app
                     usbView.Dock = DockStyle.Fill;
                     panel_USB.Size = new Size(usbView.Width, usbView.Height);
                 }
+                // Likewise OutputCollectionView.Init put it on the output strips' panel.
+                outputFlow.RemoveControl(usbView);
                 panel_USB.Controls.Add(usbView);
             }
             // TelQicView

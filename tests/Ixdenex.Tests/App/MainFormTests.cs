@@ -285,18 +285,21 @@ namespace Ixdenex.Tests.App
         }
 
         [Fact]
-        public void UsbPlayGainBoxKeepsTheFocusOfAClick()
+        public void UsbPlayAndRecGainBoxesKeepTheFocusOfAClick()
         {
             _program.Run(form =>
             {
-                // Shown as for a device with USB (the stand-in has none).
-                form.panelPlay.Parent.Visible = form.panelPlay.Visible = true;
-                var box = form.panelPlay.Controls.Find("myTextBox_Gain", true)[0].Controls.OfType<TextBox>().Single();
-                Assert.True(box.Focus());
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-                Assert.True(box.Focused);
-                form.panelPlay.Parent.Visible = form.panelPlay.Visible = false;
-                SelectedBinding.ClearSelected();
+                foreach (var panel in new Control[] { form.panelPlay, form.panel_USB })
+                {
+                    // Shown as for a device with USB (the stand-in has none).
+                    panel.Parent.Visible = panel.Visible = true;
+                    var box = panel.Controls.Find("myTextBox_Gain", true)[0].Controls.OfType<TextBox>().Single();
+                    Assert.True(box.Focus());
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    Assert.True(box.Focused);
+                    panel.Parent.Visible = panel.Visible = false;
+                    SelectedBinding.ClearSelected();
+                }
             });
         }
 

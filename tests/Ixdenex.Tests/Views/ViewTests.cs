@@ -243,19 +243,26 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
-        public void PlayGainLeavesTheTelephonesGain()
+        public void PlayAndRecGainsLeaveTheTelephonesGains()
         {
             PlayView play = null;
+            UsbView rec = null;
             DeviceStandInFixture.Run(() =>
             {
                 play = Show<PlayView>("PlayView");
                 play.UpdatePlayData();
+                rec = Show<UsbView>("USBView");
+                rec.UpdateUsbData();
             });
-            var usbIn = Param<Inputter>("Input", 16).ChanGain;
-            var telIn = Param<Inputter>("Input", 17).ChanGain;
-            int tel = telIn.Value, gain = usbIn.Value == -800 ? -1200 : -800;
-            Sent(() => Bound(play, usbIn).SetValue(gain));
-            Assert.Equal(tel, telIn.Value);
+            foreach (var strip in new[] { Tuple.Create((BaseView)play, Param<Inputter>("Input", 16).ChanGain, Param<Inputter>("Input", 17).ChanGain),
+                                          Tuple.Create((BaseView)rec, Param<Outputter>("Output", 16).ChanGain, Param<Outputter>("Output", 17).ChanGain) })
+            {
+                var usb = strip.Item2;
+                var telephone = strip.Item3;
+                int tel = telephone.Value, gain = usb.Value == -800 ? -1200 : -800;
+                Sent(() => Bound(strip.Item1, usb).SetValue(gain));
+                Assert.Equal(tel, telephone.Value);
+            }
         }
 
         [Fact]

@@ -161,8 +161,8 @@ namespace Ixdenex.app.View.SimpleView
             base.ChangeLanguage();
             Title = Resources.TEL_Title;
             _tabs[0].MyText = Resources.TEL_Contact;
-            _tabs[1].MyText = Resources.TEL_Num;
-            _tabs[2].MyText = Resources.TEL_CallIn;
+            _tabs[1].MyText = Resources.TEL_Dial;
+            _tabs[2].MyText = Resources.TEL_Log;
             foreach (var page in _pages)
                 page.ChangeLanguage();
         }

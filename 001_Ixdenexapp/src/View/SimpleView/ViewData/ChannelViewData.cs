@@ -127,7 +127,7 @@ namespace Ixdenex.app.View.SimpleView
     }
 
     /// <summary>
-    /// USB 输出：录音、放音状态在 USB 输出（通道 16）的参数上
+    /// USB 输出：录音、放音状态在 USB 输出（通道 16）的参数上；通道 17 是电话，不随 REC 改变
     /// </summary>
     public class UsbViewData : ParamViewData
     {
@@ -153,7 +153,7 @@ namespace Ixdenex.app.View.SimpleView
             ChanNumber = chn;
             _usb = ViewDataService.Param<Outputter>(chn, DspNames.Output);
             ChanGain = _usb.ChanGain;
-            Chan2Gain = ViewDataService.Param<Outputter>(chn + 1, DspNames.Output).ChanGain;
+            Chan2Gain = ChanGain;
             IsRecStart = _usb.IsRecStart;
             Rec = _usb.recstartpau;
             Stop = _usb.recstop;
