@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -56,6 +57,9 @@ namespace Ixdenex.app.View.SimpleView
                 _channels[i].CamParam = param.ChanList[i];
                 _channels[i].TitleText = i < _amViewData.InputChanName.Length ? _amViewData.InputChanName[i].Value : (i + 1).ToString();
             }
+            // As wide as the module's input channels, so the detail panel reaches the last one.
+            int shown = Math.Min(_channels.Count, (int)Ixdenex.bas.Configuration.BasicConfig.ModuleInfo.InChnnNum);
+            Width = shown > 0 ? Math.Max(400, _channels[shown - 1].Right + 6) : 400;
         }
 
         public override void ChangeLanguage()
