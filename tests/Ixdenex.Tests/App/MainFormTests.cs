@@ -546,17 +546,24 @@ namespace Ixdenex.Tests.App
             return Path.Combine(Path.GetTempPath(), "ixdenex-opened" + extension);
         }
 
+        /// <summary>
+        /// File > Open of a saved .xml, then File > Save as each .dat given.
+        /// </summary>
+        private static void SaveAfterOpeningAnXml(params string[] dats)
+        {
+            var vertex = DevManager.CurrentVertex;
+            vertex.SaveToXmlFile(SavedFile(".xml"));
+            vertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile(".xml"), false);
+            foreach (string dat in dats)
+                vertex.Save(SavedFile(dat));
+        }
+
         [Fact]
         public void DatsSavedAfterOpeningAnXmlAreEqualAndZeroAfterEachRecord()
         {
             _program.Run(form =>
             {
-                // File > Open of a saved .xml, then File > Save as .dat twice.
-                var vertex = DevManager.CurrentVertex;
-                vertex.SaveToXmlFile(SavedFile(".xml"));
-                vertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile(".xml"), false);
-                vertex.Save(SavedFile(".dat"));
-                vertex.Save(SavedFile("2.dat"));
+                SaveAfterOpeningAnXml(".dat", "2.dat");
                 try
                 {
                     Assert.Equal(File.ReadAllBytes(SavedFile(".dat")), File.ReadAllBytes(SavedFile("2.dat")));
@@ -574,14 +581,7 @@ namespace Ixdenex.Tests.App
         [Fact]
         public void DatSavedAfterOpeningAnXmlUploadsAsAScene()
         {
-            _program.Run(form =>
-            {
-                // File > Open of a saved .xml, then File > Save as .dat.
-                var vertex = DevManager.CurrentVertex;
-                vertex.SaveToXmlFile(SavedFile(".xml"));
-                vertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile(".xml"), false);
-                vertex.Save(SavedFile(".dat"));
-            });
+            _program.Run(form => SaveAfterOpeningAnXml(".dat"));
             try
             {
                 LogInWithFeatures();
