@@ -16,7 +16,7 @@ namespace Ixdenex.app.View.SimpleView
     public class AutoMixerView : BaseView
     {
         private AutoMixerViewData _amViewData;
-        private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(6, 22), Size = new Size(60, 22), MyText = "Bypass" };
+        private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(6, 22), Size = new Size(60, 22), ShowMytext = false };
         private readonly MyTextBox _gainOut = new MyTextBox { Location = new Point(136, 22), Size = new Size(60, 22), DecimalOffset = 1, ForeColor = Color.White };
         private readonly List<ChanAutoMixerControl> _channels = new List<ChanAutoMixerControl>();
 
@@ -66,6 +66,10 @@ namespace Ixdenex.app.View.SimpleView
         {
             base.ChangeLanguage();
             Title = Resources.MainView_AM;
+            _byPass.CheckText = Resources.DelayView_ByPass_Checked;
+            _byPass.UnCheckText = Resources.DelayView_ByPass_UnChecked;
+            foreach (var chn in _channels)
+                chn.ChangeLanguage();
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Ixdenex.app.View.SimpleView
     {
         private GeqViewData _geqViewData;
         private readonly FastChannels _fastChannels = new FastChannels { InOrOut = EViewType.Out, Location = new Point(4, 20), Size = new Size(120, 22) };
-        private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(130, 20), Size = new Size(60, 22), MyText = "Bypass" };
+        private readonly CheckedButton _byPass = new CheckedButton { Location = new Point(130, 20), Size = new Size(60, 22), ShowMytext = false };
         private readonly List<LevelTrackBar> _gains = new List<LevelTrackBar>();
         private readonly List<MyTextBox> _gainTexts = new List<MyTextBox>();
 
@@ -69,6 +69,8 @@ namespace Ixdenex.app.View.SimpleView
         {
             base.ChangeLanguage();
             Title = Resources.MainView_GEQ;
+            _byPass.CheckText = Resources.DelayView_ByPass_Checked;
+            _byPass.UnCheckText = Resources.DelayView_ByPass_UnChecked;
         }
     }
 }
