@@ -117,7 +117,11 @@ namespace Ixdenex.Tests.Views
         /// </summary>
         private static void Press(Control parent, string name)
         {
-            var button = parent.Controls.Find(name, true)[0];
+            Press(parent.Controls.Find(name, true)[0]);
+        }
+
+        private static void Press(Control button)
+        {
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
 
@@ -265,25 +269,65 @@ namespace Ixdenex.Tests.Views
             }
         }
 
-        [Fact]
-        public void AfcLocalInAndOutButtonsSetTheirValues()
+        /// <summary>
+        /// The stage view the main view built for that data.
+        /// </summary>
+        private static BaseView MainStage(string dataKey)
         {
             BaseView view = null;
             DeviceStandInFixture.Run(() =>
             {
                 ViewCollection.GetView<MainView>().UpdateAllData();
-                view = ViewCollection.BaseMainViewDic["InAfcMixerViewData"];
+                view = ViewCollection.BaseMainViewDic[dataKey];
             });
-            var all = Param<Mixer>("AllMixer", 0);
-            // Local IN 3 feeds the AFC through its input mixer (which enables Local OUT); Local OUT 4
-            // routes the AFC's row of the matrix to output 4.
-            foreach (var button in new[] { Tuple.Create("checkedButton_InAllMixer_2", Param<Mixer>("AFCInMixer", 0).MixMatrix[2, 0]),
-                                           Tuple.Create("checkedButton_OutAllMixer_3", all.MixMatrix[all.AlgIndexValue[0], 3]) })
+            return view;
+        }
+
+        /// <summary>
+        /// Presses each button in turn: its value, off before, is on after.
+        /// </summary>
+        private void PressOn(Control view, params Tuple<string, NotifyValue<bool>>[] buttons)
+        {
+            foreach (var button in buttons)
             {
                 Assert.False(button.Item2.Value);
                 Sent(() => Press(view, button.Item1));
                 Assert.True(button.Item2.Value);
             }
+        }
+
+        [Fact]
+        public void AfcLocalInAndOutButtonsSetTheirValues()
+        {
+            var all = Param<Mixer>("AllMixer", 0);
+            // Local IN 3 feeds the AFC through its input mixer (which enables Local OUT); Local OUT 4
+            // routes the AFC's row of the matrix to output 4.
+            PressOn(MainStage("InAfcMixerViewData"), Tuple.Create("checkedButton_InAllMixer_2", Param<Mixer>("AFCInMixer", 0).MixMatrix[2, 0]),
+                                                     Tuple.Create("checkedButton_OutAllMixer_3", all.MixMatrix[all.AlgIndexValue[0], 3]));
+        }
+
+        [Fact]
+        public void AnsLocalOutButtonRoutesTheAnsRow()
+        {
+            // Local IN 1 feeds the ANS (which enables Local OUT); Local OUT 1 routes the ANS row (17)
+            // of the matrix to output 1.
+            PressOn(MainStage("InAnsMixerViewData"), Tuple.Create("_myCheckButtonInAllMixer0", Param<Mixer>("ANSInMixer", 0).MixMatrix[0, 0]),
+                                                     Tuple.Create("_myCheckButtonOutAllMixer0", Param<Mixer>("AllMixer", 0).MixMatrix[17, 0]));
+        }
+
+        [Fact]
+        public void MatrixRouterCellSetsTheCrosspointOfItsCaptions()
+        {
+            var view = MainStage("MatrixMixerViewData");
+            // The cell under input 3's caption, in the row of output 2's caption.
+            var labels = view.Controls.OfType<MyLabel>().ToList();
+            var input = labels.First(l => l.Value == Param<Inputter>("Input", 2).Alias);
+            var output = labels.First(l => l.Value == Param<Outputter>("Output", 1).Alias);
+            var cell = view.Controls.OfType<CheckedButton>().Single(b => b.Left == input.Left && b.Top == output.Top);
+            var crosspoint = Param<Mixer>("AllMixer", 0).MixMatrix[2, 1];
+            bool was = crosspoint.Value;
+            Sent(() => Press(cell));
+            Assert.Equal(!was, crosspoint.Value);
         }
 
         [Fact]

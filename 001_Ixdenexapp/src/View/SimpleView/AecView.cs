@@ -206,6 +206,7 @@ namespace Ixdenex.app.View.SimpleView
                 _localAecMixerData.InDuckerrouter.PropertyChanged += InDuckerMixerView_PropertyChanged;
                 for (int i = 0; i < _localAecMixerData.InAutoMixerValues.Length; i++)
                     _localAecMixerData.InAutoMixerValues[i].PropertyChanged += InAutoMixerView_PropertyChanged;
+                foreach (var v in _localAecMixerData.LocalMixerValues.Concat(_localAecMixerData.DanteMixerValues)) v.PropertyChanged += MixerValues_PropertyChanged;
             }
         }
 
@@ -223,6 +224,7 @@ namespace Ixdenex.app.View.SimpleView
                 _localAecMixerData.InDuckerrouter.PropertyChanged -= InDuckerMixerView_PropertyChanged;
                 for (int i = 0; i < _localAecMixerData.InAutoMixerValues.Length; i++)
                     _localAecMixerData.InAutoMixerValues[i].PropertyChanged -= InAutoMixerView_PropertyChanged;
+                foreach (var v in _localAecMixerData.LocalMixerValues.Concat(_localAecMixerData.DanteMixerValues)) v.PropertyChanged -= MixerValues_PropertyChanged;
             }
         }
 

@@ -155,17 +155,17 @@ namespace Ixdenex.app.View.SimpleView
                 }
                 // Local OUT: the AFC's row of the routing matrix, to the outputs, USB (16) and TEL (17).
                 var all = (AllMixerViewData)Service.ViewDataService.GetViewData(typeof(AllMixerViewData));
-                var afcRow = all.MixerValues[all.AfcIndex.Value];
+                int afc = all.AfcIndex.Value;
                 for (var i = 0; i < _checkedOutButtonList.Count; i++)
                 {
-                    _checkedOutButtonList[i].Value = afcRow[i];
+                    _checkedOutButtonList[i].Value = all.MixerValues[i][afc];
                     _checkedOutButtonList[i].Visible = i < BasicConfig.ModuleInfo.OutChnnNum;
                     _danteOutBtnList[i].Value = _afcMixerData.DanteOutMixerValues[i];
                     _danteOutBtnList[i].Visible = i < BasicConfig.ModuleInfo.OutDigitChnNum;
                 }
-                checkedButton_USB.Value = afcRow[16];
+                checkedButton_USB.Value = all.MixerValues[16][afc];
                 checkedButton_USB.Visible = BasicConfig.ModuleInfo.IsHaveUSB;
-                checkedButton_TEL.Value = afcRow[17];
+                checkedButton_TEL.Value = all.MixerValues[17][afc];
                 checkedButton_TEL.Visible = BasicConfig.ModuleInfo.IsHaveTEL;
                 checkedButton_Ducker.Value = _afcMixerData.DuckerMixerValues;
                 checkedButton_SPL.Value = _afcMixerData.SplMixerValues;

@@ -105,6 +105,9 @@ namespace Ixdenex.app.View.SimpleView
         /// </summary>
         private void IsMyCheckButtonApEnable()
         {
+            // A disabled view (Mono disables the main window under a modal dialog) shows every
+            // button disabled, which would read as a claim and overwrite the mixer values.
+            if (!Enabled) return;
             // Claims only count while the ducker or SPL mixer is on. Otherwise every button is
             // released.
             if (_ansMixerViewData != null && (_ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value))

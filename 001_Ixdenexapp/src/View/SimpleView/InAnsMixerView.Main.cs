@@ -131,10 +131,12 @@ namespace Ixdenex.app.View.SimpleView
             _comboBoxLevel.DataSource = AecView.Levels(6, 12, 18);
             // The visible picker sets the level through the hidden list bound to the parameter.
             coboxEx_level.ItemIndexChanged += (s, e) => _comboBoxLevel.SetValue(coboxEx_level.keyValuePairs_Value[coboxEx_level.ItemSelectedIndex]);
-            _myCheckButtonList.AddRange(new[] { _checkedButtonIn1, _checkedButtonIn2, _checkedButtonIn3, _checkedButtonIn4, _checkedButtonIn5, _checkedButtonIn6, _checkedButtonIn7, _checkedButtonIn8, _checkedButtonIn9, _checkedButtonIn10, _checkedButtonIn11, _checkedButtonIn12, _checkedButtonIn13, _checkedButtonIn14, _checkedButtonIn15, _checkedButtonIn16 });
-            _checkedOutButtonList.AddRange(new[] { _checkedButtonOut1, _checkedButtonOut2, _checkedButtonOut3, _checkedButtonOut4, _checkedButtonOut5, _checkedButtonOut6, _checkedButtonOut7, _checkedButtonOut8, _checkedButtonOut9, _checkedButtonOut10, _checkedButtonOut11, _checkedButtonOut12, _checkedButtonOut13, _checkedButtonOut14, _checkedButtonOut15, _checkedButtonOut16 });
-            _danteInBtnList.AddRange(new[] { _myCheckButtonInAllMixer0, _myCheckButtonInAllMixer1, _myCheckButtonInAllMixer2, _myCheckButtonInAllMixer3, _myCheckButtonInAllMixer4, _myCheckButtonInAllMixer5, _myCheckButtonInAllMixer6, _myCheckButtonInAllMixer7, _myCheckButtonInAllMixer8, _myCheckButtonInAllMixer9, _myCheckButtonInAllMixer10, _myCheckButtonInAllMixer11, _myCheckButtonInAllMixer12, _myCheckButtonInAllMixer13, _myCheckButtonInAllMixer14, _myCheckButtonInAllMixer15 });
-            _danteOutBtnList.AddRange(new[] { _myCheckButtonOutAllMixer0, _myCheckButtonOutAllMixer1, _myCheckButtonOutAllMixer2, _myCheckButtonOutAllMixer3, _myCheckButtonOutAllMixer4, _myCheckButtonOutAllMixer5, _myCheckButtonOutAllMixer6, _myCheckButtonOutAllMixer7, _myCheckButtonOutAllMixer8, _myCheckButtonOutAllMixer9, _myCheckButtonOutAllMixer10, _myCheckButtonOutAllMixer11, _myCheckButtonOutAllMixer12, _myCheckButtonOutAllMixer13, _myCheckButtonOutAllMixer14, _myCheckButtonOutAllMixer15 });
+            // The designer's panels: Local IN holds the InAllMixer buttons, Local OUT the OutAllMixer
+            // ones (with USB and TEL), Dante IN the In buttons, Dante OUT the Out ones.
+            _myCheckButtonList.AddRange(new[] { _myCheckButtonInAllMixer0, _myCheckButtonInAllMixer1, _myCheckButtonInAllMixer2, _myCheckButtonInAllMixer3, _myCheckButtonInAllMixer4, _myCheckButtonInAllMixer5, _myCheckButtonInAllMixer6, _myCheckButtonInAllMixer7, _myCheckButtonInAllMixer8, _myCheckButtonInAllMixer9, _myCheckButtonInAllMixer10, _myCheckButtonInAllMixer11, _myCheckButtonInAllMixer12, _myCheckButtonInAllMixer13, _myCheckButtonInAllMixer14, _myCheckButtonInAllMixer15 });
+            _checkedOutButtonList.AddRange(new[] { _myCheckButtonOutAllMixer0, _myCheckButtonOutAllMixer1, _myCheckButtonOutAllMixer2, _myCheckButtonOutAllMixer3, _myCheckButtonOutAllMixer4, _myCheckButtonOutAllMixer5, _myCheckButtonOutAllMixer6, _myCheckButtonOutAllMixer7, _myCheckButtonOutAllMixer8, _myCheckButtonOutAllMixer9, _myCheckButtonOutAllMixer10, _myCheckButtonOutAllMixer11, _myCheckButtonOutAllMixer12, _myCheckButtonOutAllMixer13, _myCheckButtonOutAllMixer14, _myCheckButtonOutAllMixer15 });
+            _danteInBtnList.AddRange(new[] { _checkedButtonIn1, _checkedButtonIn2, _checkedButtonIn3, _checkedButtonIn4, _checkedButtonIn5, _checkedButtonIn6, _checkedButtonIn7, _checkedButtonIn8, _checkedButtonIn9, _checkedButtonIn10, _checkedButtonIn11, _checkedButtonIn12, _checkedButtonIn13, _checkedButtonIn14, _checkedButtonIn15, _checkedButtonIn16 });
+            _danteOutBtnList.AddRange(new[] { _checkedButtonOut1, _checkedButtonOut2, _checkedButtonOut3, _checkedButtonOut4, _checkedButtonOut5, _checkedButtonOut6, _checkedButtonOut7, _checkedButtonOut8, _checkedButtonOut9, _checkedButtonOut10, _checkedButtonOut11, _checkedButtonOut12, _checkedButtonOut13, _checkedButtonOut14, _checkedButtonOut15, _checkedButtonOut16 });
         }
 
         public override IViewData ViewData
@@ -179,6 +181,11 @@ namespace Ixdenex.app.View.SimpleView
                             || _ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value;
             foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList))
                 button.Enabled = isEnabled;
+        }
+
+        private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            IsOutButtonEnabledd();
         }
 
         private void AutoLayOut()

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Ixdenex.bas;
 using Ixdenex.gui.UserControls;
 using System.Windows.Forms;
@@ -127,6 +128,7 @@ namespace Ixdenex.app.View.SimpleView
                 // InputChanName needs at least as many entries as there are input buttons.
                 for (int i = 0; i < _myCheckButtonList.Count; i++)
                     _ansMixerViewData.InputChanName[i].PropertyChanged += ansMixerView_PropertyChanged;
+                foreach (var v in _ansMixerViewData.MixerValues.Concat(_ansMixerViewData.DanteMixerValues)) v.PropertyChanged += MixerValues_PropertyChanged;
             }
         }
 
@@ -153,6 +155,7 @@ namespace Ixdenex.app.View.SimpleView
 
                 for (int i = 0; i < _myCheckButtonList.Count; i++)
                     _ansMixerViewData.InputChanName[i].PropertyChanged -= ansMixerView_PropertyChanged;
+                foreach (var v in _ansMixerViewData.MixerValues.Concat(_ansMixerViewData.DanteMixerValues)) v.PropertyChanged -= MixerValues_PropertyChanged;
             }
         }
 

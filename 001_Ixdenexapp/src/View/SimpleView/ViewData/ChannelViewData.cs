@@ -275,7 +275,9 @@ namespace Ixdenex.app.View.SimpleView
             var matrix = ViewDataService.Mixer(eMixerType.AllMixer);
             int outs = matrix != null && matrix.MixMatrix != null ? matrix.MixMatrix.GetLength(1) : 32;
             int ins = matrix != null && matrix.MixMatrix != null ? matrix.MixMatrix.GetLength(0) : 32;
-            InMix = Enumerable.Range(0, outs).Select(j => ViewDataService.Column(matrix, j, 1, chn)[0]).ToArray();
+            // The telephone's input row (21) lies after the algorithm rows (16-19) and USB's (20);
+            // its output is column 17.
+            InMix = Enumerable.Range(0, outs).Select(j => ViewDataService.Column(matrix, j, 1, chn + 4)[0]).ToArray();
             OutMix = ViewDataService.Column(matrix, chn, ins);
         }
     }

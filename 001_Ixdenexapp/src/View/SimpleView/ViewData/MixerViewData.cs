@@ -20,9 +20,10 @@ namespace Ixdenex.app.View.SimpleView
 
     /// <summary>
     /// 总混音矩阵（AllMixer）：行为输入与四个算法模块的输出，列为输出。
-    /// MixerValues/Gain hold the crosspoints row by row, MixMatrixValues/MixMatrixGain are the
-    /// mixer's own arrays; ExtMixer holds the input mixers of AFC, ANS, AEC and AutoMixer, in
-    /// that order, and ExtBypass their bypass.
+    /// MixerValues/Gain hold the crosspoints output by output ([output][input row]), as the
+    /// matrix views read them; MixMatrixValues/MixMatrixGain are the mixer's own [input, output];
+    /// ExtMixer holds the input mixers of AFC, ANS, AEC and AutoMixer, in that order, and
+    /// ExtBypass their bypass.
     /// </summary>
     public class AllMixerViewData : ParamViewData
     {
@@ -59,8 +60,8 @@ namespace Ixdenex.app.View.SimpleView
                     MixMatrixValues[i, j] = i < real ? Matrix.MixMatrix[i, j] : new NotifyValue<bool>(false);
                     MixMatrixGain[i, j] = i < real ? Matrix.InputGain[i, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0);
                 }
-            MixerValues = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => MixMatrixValues[i, j]).ToArray()).ToArray();
-            Gain = Enumerable.Range(0, ins).Select(i => Enumerable.Range(0, outs).Select(j => MixMatrixGain[i, j]).ToArray()).ToArray();
+            MixerValues = Enumerable.Range(0, outs).Select(j => Enumerable.Range(0, ins).Select(i => MixMatrixValues[i, j]).ToArray()).ToArray();
+            Gain = Enumerable.Range(0, outs).Select(j => Enumerable.Range(0, ins).Select(i => MixMatrixGain[i, j]).ToArray()).ToArray();
             InputNum = new NotifyValue<int>(real);
             OutputNum = new NotifyValue<int>(outs);
             InputChanName = ViewDataService.InputNames(System.Math.Max(ins, 32));
@@ -133,11 +134,13 @@ namespace Ixdenex.app.View.SimpleView
             DanteInChanName = Enumerable.Range(0, 16).Select(i => ViewDataService.Param<Inputter>(16 + i, DspNames.Input).Alias).ToArray();
             VisiInIndexs = Enumerable.Range(0, System.Math.Max(ins, 40)).Select(i => new NotifyValue<string>((i + 1).ToString())).ToArray();
             VisiOutIndexs = Enumerable.Range(0, System.Math.Max(outs, 40)).Select(i => new NotifyValue<string>((i + 1).ToString())).ToArray();
-            int usb = Matrix.UsbIndexValue != null && Matrix.UsbIndexValue.Length > 0 ? Matrix.UsbIndexValue[0] : 16;
-            UsbInValues = ViewDataService.Column(Matrix, usb, 17);
-            UsbInGain = ViewDataService.GainColumn(Matrix, usb, 17);
-            UsbOutValues = Enumerable.Range(0, 17).Select(j => ViewDataService.Column(Matrix, j, 1, usb)[0]).ToArray();
-            UsbOutGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
+            // UsbIn: the USB (PLAY) input row, after the four algorithm rows, to the outputs and
+            // REC (16); UsbOut: the inputs to the REC column (16).
+            int usb = Matrix.UsbIndexValue != null && Matrix.UsbIndexValue.Length > 0 ? Matrix.UsbIndexValue[0] : 20;
+            UsbInValues = Enumerable.Range(0, 17).Select(j => ViewDataService.Column(Matrix, j, 1, usb)[0]).ToArray();
+            UsbInGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
+            UsbOutValues = ViewDataService.Column(Matrix, 16, 17);
+            UsbOutGain = ViewDataService.GainColumn(Matrix, 16, 17);
             if (parm != null)
             {
                 parm.TotalInNum = InputNum.Value;
@@ -262,7 +265,8 @@ namespace Ixdenex.app.View.SimpleView
         public NotifyValue<bool>[] RemoteMixerValues;
         public NotifyValue<bool>[] DanteRemoteMixerValues;
         /// <summary>
-        /// The AEC's row of the matrix: to the 16 outputs, then the 16 Dante outputs.
+        /// The AEC's row of the matrix: to the 16 outputs, USB/REC (16) and TEL (17), then the 16
+        /// Dante outputs (values of their own where the matrix has no such columns).
         /// </summary>
         public NotifyValue<bool>[] OutMixerValues;
 
@@ -281,7 +285,7 @@ namespace Ixdenex.app.View.SimpleView
             DanteRemoteMixerValues = DanteOutMixerValues;
             var matrix = ViewDataService.Mixer(eMixerType.AllMixer);
             int row = matrix != null && matrix.AlgIndexValue != null && matrix.AlgIndexValue.Length > 2 ? matrix.AlgIndexValue[2] : 18;
-            OutMixerValues = Enumerable.Range(0, 32).Select(j => ViewDataService.Column(matrix, j, 1, row)[0]).ToArray();
+            OutMixerValues = Enumerable.Range(0, 34).Select(j => ViewDataService.Column(matrix, j, 1, row)[0]).ToArray();
         }
     }
 
