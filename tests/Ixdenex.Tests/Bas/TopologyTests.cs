@@ -76,10 +76,11 @@ namespace Ixdenex.Tests.Bas
                 Assert.Equal(name == "AEC" ? 2 : 1, mixer.MixMatrix.GetLength(1));
                 Assert.True(vertex.NotifyValueDic.ContainsKey(mixer.MixMatrix[15, 0]));
             }
-            // The routing matrix has a row for each block's output, after the inputs.
+            // The routing matrix has a row for each block's output, after the 16 inputs and before
+            // USB and TEL.
             var matrix = (Mixer)vertex.DspParamDic["AllMixer"][0];
-            Assert.Equal(vertex.DspParamDic["Input"].Count, matrix.AlgIndexValue[0]);
-            Assert.Equal(matrix.MixMatrix.GetLength(0) - 1, matrix.AlgIndexValue[3]);
+            Assert.Equal(new[] { 16, 17, 18, 19 }, matrix.AlgIndexValue);
+            Assert.Equal(vertex.DspParamDic["Input"].Count + 4, matrix.MixMatrix.GetLength(0));
         }
 
         [Fact]
