@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.app.UserControls.Component;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
@@ -117,7 +118,11 @@ namespace Ixdenex.Tests.Views
         /// </summary>
         private static void Press(Control parent, string name)
         {
-            var button = parent.Controls.Find(name, true)[0];
+            Press(parent.Controls.Find(name, true)[0]);
+        }
+
+        private static void Press(Control button)
+        {
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
 
@@ -284,6 +289,24 @@ namespace Ixdenex.Tests.Views
                 Sent(() => Press(view, button.Item1));
                 Assert.True(button.Item2.Value);
             }
+        }
+
+        [Fact]
+        public void DuckerOutputButtonRoutesTheDuckerToItsOutput()
+        {
+            // The Ducker's Output button "3", as the main view builds its view.
+            Func<CheckedButton> output3 = () =>
+            {
+                DeviceStandInFixture.Run(() => ViewCollection.GetView<MainView>().UpdateAllData());
+                return ViewCollection.BaseMainViewDic["DuckerViewData"].Controls.OfType<MixerOutputControl>().Single()
+                    .Controls.OfType<CheckedButton>().Single(b => b.MyText == "3");
+            };
+            var button = output3();
+            Sent(() => Press(button));
+            // The Ducker's row of the output mixer reaches output 3, as the stand-in keeps it.
+            Ixdenex.Tests.Settings.Ui.LogIn();
+            Assert.True(Param<Mixer>("OutMixer", 0).MixMatrix[1, 2].Value);
+            Assert.True(output3().Checked);
         }
 
         [Fact]

@@ -188,7 +188,7 @@ namespace Ixdenex.app.View.SimpleView
             DuckerMixerValues = algRows[1];
             SplMixerValues = algRows[2];
             InAnCrouter = ViewDataService.RouterValue(ViewDataService.Router(eRouterType.InAGCRouter), 0);
-            InDuckerrouter = ViewDataService.RouterValue(ViewDataService.Router(eRouterType.InDuckerRouter), 0);
+            InDuckerrouter = ViewDataService.RouterValue(ViewDataService.Router(eRouterType.InAGCRouter), 1);
             ExtMixerValues = new[] { InAutoMixerValues, InDuckerMixerValues, InAncMixerValues };
             ExtBypass = new[] { am.ByPass, ducker.Bypass, anc.ByPass };
         }
@@ -308,6 +308,8 @@ namespace Ixdenex.app.View.SimpleView
 
     /// <summary>
     /// ANC/Ducker 共有：感测路由、输入混音（开关与增益）、输出混音
+    /// Each block has its own row (ANC 0, Ducker 1): its sense input is that output of the
+    /// InAGCRouter, its Output buttons that row of the OutMixer (outputs 1-16).
     /// </summary>
     public abstract class RouterMixerViewData : ParamViewData
     {
@@ -319,16 +321,16 @@ namespace Ixdenex.app.View.SimpleView
         public NotifyValue<bool> AfcValue;
         public NotifyValue<bool> AnsValue;
 
-        protected RouterMixerViewData(uint inMixerIndex, eRouterType routerType)
+        protected RouterMixerViewData(uint inMixerIndex, int row)
         {
             var mixer = ViewDataService.InMixer(inMixerIndex);
             int count = (int)BasicConfig.ModuleInfo.InChnnNum;
             MixerValues = ViewDataService.Column(mixer, 0, count);
             MixerGains = ViewDataService.GainColumn(mixer, 0, count);
             InputChanName = ViewDataService.InputNames(count);
-            RouterValue = ViewDataService.RouterValue(ViewDataService.Router(routerType), 0);
+            RouterValue = ViewDataService.RouterValue(ViewDataService.Router(eRouterType.InAGCRouter), row);
             var outMixer = ViewDataService.Mixer(eMixerType.OutMixer);
-            OutputMixerValues = ViewDataService.Column(outMixer, 0, 16);
+            OutputMixerValues = Enumerable.Range(0, 16).Select(j => ViewDataService.Column(outMixer, j, 1, row)[0]).ToArray();
             var algRows = ViewDataService.Column(mixer, 0, 2, count);
             AfcValue = algRows[0];
             AnsValue = algRows[1];
@@ -344,7 +346,7 @@ namespace Ixdenex.app.View.SimpleView
         {
         }
 
-        private AncViewData(ANC anc) : base(anc.InMixerIndex.Value, eRouterType.InAGCRouter)
+        private AncViewData(ANC anc) : base(anc.InMixerIndex.Value, 0)
         {
             AncParam = anc;
             AutoMixerSplRouter = ViewDataService.Router(eRouterType.InAllMixerRouter) ?? new Router();
@@ -360,7 +362,7 @@ namespace Ixdenex.app.View.SimpleView
         {
         }
 
-        private DuckerViewData(Ducker ducker) : base(ducker.InMixerIndex.Value, eRouterType.InDuckerRouter)
+        private DuckerViewData(Ducker ducker) : base(ducker.InMixerIndex.Value, 1)
         {
             DuckerParam = ducker;
             AutoMixerDuckerRouter = ViewDataService.Router(eRouterType.InDuckerRouter) ?? new Router();
