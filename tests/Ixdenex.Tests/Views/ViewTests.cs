@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.app.UserControls.Component;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
@@ -328,6 +329,20 @@ namespace Ixdenex.Tests.Views
             bool was = crosspoint.Value;
             Sent(() => Press(cell));
             Assert.Equal(!was, crosspoint.Value);
+        }
+
+        [Fact]
+        public void DuckerOutputButtonRoutesTheDuckerToItsOutput()
+        {
+            // The Ducker's Output button "3", as the main view builds its view.
+            Func<CheckedButton> output3 = () => MainStage("DuckerViewData").Controls.OfType<MixerOutputControl>().Single()
+                .Controls.OfType<CheckedButton>().Single(b => b.MyText == "3");
+            var button = output3();
+            Sent(() => Press(button));
+            // The Ducker's row of the output mixer reaches output 3, as the stand-in keeps it.
+            Ixdenex.Tests.Settings.Ui.LogIn();
+            Assert.True(Param<Mixer>("OutMixer", 0).MixMatrix[1, 2].Value);
+            Assert.True(output3().Checked);
         }
 
         [Fact]
