@@ -7,8 +7,8 @@ namespace Ixdenex.bas.Core
 {
     /// <summary>
     /// Turns the wire structs into bytes and back. Plain structs go through the marshaller in
-    /// their declared layout; an IStruct writes and reads itself. A buffer shorter than the struct
-    /// leaves the missing tail zero.
+    /// their declared layout; an IStruct writes and reads itself. Reading past the end of the data
+    /// throws.
     /// </summary>
     public static class DataPack
     {
@@ -105,8 +105,10 @@ namespace Ixdenex.bas.Core
                 return s;
             }
             int size = Marshal.SizeOf(type);
+            if (size > data.Length - position)
+                throw new ArgumentOutOfRangeException("data");
             var buffer = new byte[size];
-            Array.Copy(data, Math.Min(position, data.Length), buffer, 0, Math.Max(0, Math.Min(size, data.Length - position)));
+            Array.Copy(data, position, buffer, 0, size);
             position += size;
             GCHandle handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
             try

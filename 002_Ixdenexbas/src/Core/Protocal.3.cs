@@ -203,9 +203,9 @@ namespace Ixdenex.bas.Core
         /// </summary>
         public static Topo_S.topomatStruct_t OpenLocalTopomatStruct(uint topoKey, string fileDir)
         {
-            SubDevice.DeleteDevFromList(IPAddress.Parse(@"127.0.0.1"));//删除之前存在的本地设备(地址换)
             // 更新设备拓扑结构
             var locaTopomatStruct = FileTopoConvert.FiletoTopomatStruct(fileDir);
+            SubDevice.DeleteDevFromList(IPAddress.Parse(@"127.0.0.1"));//删除之前存在的本地设备(地址换)
             // A key that does not match is not rejected; the file's topology is still loaded.
             if (topoKey != locaTopomatStruct.Topokey)
             {

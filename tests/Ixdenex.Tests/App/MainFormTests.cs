@@ -6,6 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Ixdenex.app;
@@ -575,6 +576,21 @@ namespace Ixdenex.Tests.App
                     foreach (string file in new[] { ".xml", ".dat", "2.dat" })
                         File.Delete(SavedFile(file));
                 }
+            });
+        }
+
+        [Fact]
+        public void OpeningADatOfRandomBytesFailsQuickly()
+        {
+            _program.Run(form =>
+            {
+                var bytes = new byte[300];
+                new Random(4).NextBytes(bytes); // its header counts 289460059 devices
+                File.WriteAllBytes(SavedFile("-random.dat"), bytes);
+                // File > Open of a .dat with no device logged in; the open handler shows Error_Data for what Load throws.
+                var open = Task.Run(() => Assert.ThrowsAny<Exception>(() => DevManager.CurrentVertex.Load(BasicConfig.ModuleInfo.TopoKey, SavedFile("-random.dat"), false)));
+                Assert.True(open.Wait(10000));
+                File.Delete(SavedFile("-random.dat"));
             });
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -32,7 +31,7 @@ namespace Ixdenex.Tests.Bas
         }
 
         [Fact]
-        public void LoginRecordRoundTripsAndAShortReplyLeavesTheRestZero()
+        public void LoginRecordRoundTrips()
         {
             var user = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_ADMIN, Encoding.UTF8.GetBytes("admin"), Encoding.UTF8.GetBytes("123"), 7);
             byte[] bytes = DataPack.ToBytes(user);
@@ -43,10 +42,6 @@ namespace Ixdenex.Tests.Bas
             Assert.Equal(user.UserName, back.UserName);
             Assert.Equal(user.Password, back.Password);
             Assert.Equal(7u, back.ClientAddr);
-
-            var part = (SubDevice.tagUserInfo)DataPack.ToStruct(bytes.Take(20).ToArray(), typeof(SubDevice.tagUserInfo));
-            Assert.Equal(user.UserName, part.UserName);
-            Assert.All(part.Password, b => Assert.Equal(0, b));
         }
     }
 }
