@@ -536,7 +536,7 @@ namespace Ixdenex.bas.Core
 
             // Older names of the same types, used by the forms and views.
             Admin = USER_ADMIN, Administrator = USER_ADMIN, UserTypeAdministrator = USER_ADMIN, admin = USER_ADMIN,
-            Operator = USER_OPERATOR, Nouser = USER_INVALID, Demoer = USER_DESIGNER, Engineer = USER_DESIGNER,
+            Operator = USER_OPERATOR, Nouser = USER_DESIGNER, Demoer = USER_DESIGNER, Engineer = USER_DESIGNER,
             InspectOperator = USER_VIEWER
         }
 
