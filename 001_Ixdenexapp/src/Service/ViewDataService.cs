@@ -132,6 +132,17 @@ namespace Ixdenex.app.Service
             return values;
         }
 
+        /// <summary>
+        /// Row row of a mixer's matrix, count entries, as Column gives them.
+        /// </summary>
+        internal static NotifyValue<bool>[] Row(Mixer mixer, int row, int count)
+        {
+            var values = new NotifyValue<bool>[count];
+            for (int j = 0; j < count; j++)
+                values[j] = Column(mixer, j, 1, row)[0];
+            return values;
+        }
+
         internal static NotifyValue<short>[] GainColumn(Mixer mixer, int col, int count)
         {
             var values = new NotifyValue<short>[count];

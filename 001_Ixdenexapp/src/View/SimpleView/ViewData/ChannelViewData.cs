@@ -277,7 +277,7 @@ namespace Ixdenex.app.View.SimpleView
             int ins = matrix != null && matrix.MixMatrix != null ? matrix.MixMatrix.GetLength(0) : 32;
             // The telephone's input row (21) lies after the algorithm rows (16-19) and USB's (20);
             // its output is column 17.
-            InMix = Enumerable.Range(0, outs).Select(j => ViewDataService.Column(matrix, j, 1, chn + 4)[0]).ToArray();
+            InMix = ViewDataService.Row(matrix, chn + 4, outs);
             OutMix = ViewDataService.Column(matrix, chn, ins);
         }
     }

@@ -137,7 +137,7 @@ namespace Ixdenex.app.View.SimpleView
             // UsbIn: the USB (PLAY) input row, after the four algorithm rows, to the outputs and
             // REC (16); UsbOut: the inputs to the REC column (16).
             int usb = Matrix.UsbIndexValue != null && Matrix.UsbIndexValue.Length > 0 ? Matrix.UsbIndexValue[0] : 20;
-            UsbInValues = Enumerable.Range(0, 17).Select(j => ViewDataService.Column(Matrix, j, 1, usb)[0]).ToArray();
+            UsbInValues = ViewDataService.Row(Matrix, usb, 17);
             UsbInGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
             UsbOutValues = ViewDataService.Column(Matrix, 16, 17);
             UsbOutGain = ViewDataService.GainColumn(Matrix, 16, 17);
@@ -285,7 +285,7 @@ namespace Ixdenex.app.View.SimpleView
             DanteRemoteMixerValues = DanteOutMixerValues;
             var matrix = ViewDataService.Mixer(eMixerType.AllMixer);
             int row = matrix != null && matrix.AlgIndexValue != null && matrix.AlgIndexValue.Length > 2 ? matrix.AlgIndexValue[2] : 18;
-            OutMixerValues = Enumerable.Range(0, 34).Select(j => ViewDataService.Column(matrix, j, 1, row)[0]).ToArray();
+            OutMixerValues = ViewDataService.Row(matrix, row, 34);
         }
     }
 
@@ -334,7 +334,7 @@ namespace Ixdenex.app.View.SimpleView
             InputChanName = ViewDataService.InputNames(count);
             RouterValue = ViewDataService.RouterValue(ViewDataService.Router(eRouterType.InAGCRouter), row);
             var outMixer = ViewDataService.Mixer(eMixerType.OutMixer);
-            OutputMixerValues = Enumerable.Range(0, 16).Select(j => ViewDataService.Column(outMixer, j, 1, row)[0]).ToArray();
+            OutputMixerValues = ViewDataService.Row(outMixer, row, 16);
             var algRows = ViewDataService.Column(mixer, 0, 2, count);
             AfcValue = algRows[0];
             AnsValue = algRows[1];
