@@ -229,12 +229,12 @@ namespace Ixdenex.bas.Core
         /// <param name="fileDir">拓扑文件路径</param>
         public static Topo_S.topomatStruct_t OpenLocalTopomatStructXml(uint topoKey, string fileDir)
         {
-            // The old local device is removed before the newly parsed topology is added, as in
-            // OpenLocalTopomatStruct.
-            SubDevice.DeleteDevFromList(IPAddress.Parse(@"127.0.0.1"));//删除之前存在的本地设备(地址换)
             // 更新设备拓扑结构
             Topo_S.topomatStruct_t locaTopomatStruct = new Topo_S.topomatStruct_t(0, new byte[0], 0, 0);
             AnalysisXmlFile(ref locaTopomatStruct, fileDir);
+            // The old local device is removed once the file is read, before the newly parsed
+            // topology is added, as in OpenLocalTopomatStruct.
+            SubDevice.DeleteDevFromList(IPAddress.Parse(@"127.0.0.1"));//删除之前存在的本地设备(地址换)
             // The file holds the topology alone: the header takes its key and size, with no preset
             // name and no matrix, as opening a .dat gives them for saving and uploading.
             locaTopomatStruct.Topokey = locaTopomatStruct.TopoFileData.Topokey;

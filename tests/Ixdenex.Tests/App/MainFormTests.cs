@@ -595,6 +595,28 @@ namespace Ixdenex.Tests.App
         }
 
         [Fact]
+        public void SavingAfterOpeningAJunkXmlWritesTheFileOpenBefore()
+        {
+            _program.Run(form =>
+            {
+                SaveAfterOpeningAnXml(".dat");
+                File.WriteAllText(SavedFile("-junk.xml"), "not xml");
+                try
+                {
+                    // File > Open of a text file named .xml with no device logged in; LoadXml throws to the error dialog.
+                    Assert.ThrowsAny<Exception>(() => DevManager.CurrentVertex.LoadXml(BasicConfig.ModuleInfo.TopoKey, SavedFile("-junk.xml"), false));
+                    DevManager.CurrentVertex.Save(SavedFile("2.dat"));
+                    Assert.Equal(File.ReadAllBytes(SavedFile(".dat")), File.ReadAllBytes(SavedFile("2.dat")));
+                }
+                finally
+                {
+                    foreach (string file in new[] { ".xml", ".dat", "2.dat", "-junk.xml" })
+                        File.Delete(SavedFile(file));
+                }
+            });
+        }
+
+        [Fact]
         public void DatSavedAfterOpeningAnXmlUploadsAsAScene()
         {
             _program.Run(form => SaveAfterOpeningAnXml(".dat"));
