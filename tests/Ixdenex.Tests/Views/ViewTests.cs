@@ -397,5 +397,20 @@ namespace Ixdenex.Tests.Views
             Sent(() => Click(ViewCollection.GetView<UsbRecView>("UsbRecView"), "checkedButton1"), "SUBMSG_PLAYMUSIC_LIST");
             Sent(() => Click(ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single(), "checkedButton13"), "SUBMSG_SIP_TEL");
         }
+
+        [Fact]
+        public void AnsLastInputRemovedClearsItsOutputAndRec()
+        {
+            // Local IN 1 feeds the ANS and Local OUT 1 routes its row (17); taking IN 1 away again
+            // leaves nothing feeding the ANS.
+            var view = MainStage("InAnsMixerViewData");
+            var input = Param<Mixer>("ANSInMixer", 0).MixMatrix[0, 0];
+            var output = Param<Mixer>("AllMixer", 0).MixMatrix[17, 0];
+            if (!input.Value) Sent(() => Press(view, "_myCheckButtonInAllMixer0"));
+            if (!output.Value) Sent(() => Press(view, "_myCheckButtonOutAllMixer0"));
+            Sent(() => Press(view, "_myCheckButtonInAllMixer0"));
+            Assert.False(output.Value);
+            Assert.False(view.Controls.Find("_checkedButtonUsb", true)[0].Enabled);
+        }
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Ixdenex.bas.Configuration;
+using Ixdenex.bas.Manager;
 using Ixdenex.gui;
 using Ixdenex.gui.UserControls;
 
@@ -171,7 +172,8 @@ namespace Ixdenex.app.View.SimpleView
         }
 
         /// <summary>
-        /// The output selection is usable only while some input feeds the ANS.
+        /// The output, Dante output, USB and TEL buttons are usable only while some input feeds
+        /// the ANS. When none does, the first OutChnnNum output routes are cleared.
         /// </summary>
         private void IsOutButtonEnabledd()
         {
@@ -179,8 +181,15 @@ namespace Ixdenex.app.View.SimpleView
             var isEnabled = _ansMixerViewData.MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
                             || _ansMixerViewData.DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
                             || _ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value;
-            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList))
+            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { _checkedButtonUsb, _checkedButtonTel }))
                 button.Enabled = isEnabled;
+            if (!isEnabled)
+            {
+                if (DevManager.CurrentVertex != null)
+                    DevManager.CurrentVertex.IsSendToDevice = true;
+                for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
+                    _checkedOutButtonList[i].Value.Value = false;
+            }
         }
 
         private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
