@@ -397,5 +397,21 @@ namespace Ixdenex.Tests.Views
             Sent(() => Click(ViewCollection.GetView<UsbRecView>("UsbRecView"), "checkedButton1"), "SUBMSG_PLAYMUSIC_LIST");
             Sent(() => Click(ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single(), "checkedButton13"), "SUBMSG_SIP_TEL");
         }
+
+        [Fact]
+        public void AfcLastInputRemovedClearsItsOutputAndRec()
+        {
+            var view = MainStage("InAfcMixerViewData");
+            var all = Param<Mixer>("AllMixer", 0);
+            var input = Param<Mixer>("AFCInMixer", 0).MixMatrix[2, 0];
+            var output = all.MixMatrix[all.AlgIndexValue[0], 3];
+            // Local IN 3 feeds the AFC and Local OUT 4 routes it (unless an earlier test left them on).
+            if (!input.Value)
+                PressOn(view, Tuple.Create("checkedButton_InAllMixer_2", input), Tuple.Create("checkedButton_OutAllMixer_3", output));
+            // IN 3 off again: no input feeds the AFC, so its route is cleared and REC is disabled.
+            Sent(() => Press(view, "checkedButton_InAllMixer_2"));
+            Assert.False(output.Value);
+            Assert.False(view.Controls.Find("checkedButton_USB", true)[0].Enabled);
+        }
     }
 }

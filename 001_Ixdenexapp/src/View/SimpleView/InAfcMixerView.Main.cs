@@ -197,7 +197,8 @@ namespace Ixdenex.app.View.SimpleView
         }
 
         /// <summary>
-        /// The output selection is usable only while some input feeds the AFC.
+        /// The output, Dante output, REC and TEL buttons are usable only while some input feeds the
+        /// AFC. When none does, the AFC's routes to the first OutChnnNum outputs are cleared.
         /// </summary>
         private void IsOutButtonEnabledd()
         {
@@ -207,6 +208,16 @@ namespace Ixdenex.app.View.SimpleView
                             || _afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value;
             foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList))
                 button.Enabled = isEnabled;
+            if (!isEnabled)
+            {
+                // The flag is raised before the routes are cleared, as in AecView.
+                if (DevManager.CurrentVertex != null)
+                    DevManager.CurrentVertex.IsSendToDevice = true;
+                for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
+                    _checkedOutButtonList[i].Value.Value = false;
+            }
+            checkedButton_USB.Enabled = isEnabled;
+            checkedButton_TEL.Enabled = isEnabled;
         }
 
         private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
