@@ -397,5 +397,27 @@ namespace Ixdenex.Tests.Views
             Sent(() => Click(ViewCollection.GetView<UsbRecView>("UsbRecView"), "checkedButton1"), "SUBMSG_PLAYMUSIC_LIST");
             Sent(() => Click(ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single(), "checkedButton13"), "SUBMSG_SIP_TEL");
         }
+
+        [Fact]
+        public void AncInputStaysOnWhileTheMainWindowIsDisabled()
+        {
+            var view = MainStage("AncViewData");
+            var input5 = ((AncViewData)view.ViewData).MixerValues[4];
+            var main = ViewCollection.GetView<MainView>();
+            var window = new System.Windows.Forms.Form { ShowInTaskbar = false };
+            DeviceStandInFixture.Run(() =>
+            {
+                window.Controls.Add(main);
+                window.Show();
+                // The Auto mixer tab, as the user opens it, with the ANC view shown as on a device with ANC.
+                view.Visible = true;
+                var tab = main.Controls.Find(view.Parent.Name, true).OfType<UPanel>().Single();
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, new object[] { EventArgs.Empty });
+            });
+            PressOn(view.Controls.Find("ancInputGainControl5", true)[0], Tuple.Create("checkedButton_MixMatrix", input5));
+            // Under Mono a modal dialog (log-off's "Save them?") disables the main window while it shows.
+            DeviceStandInFixture.Run(() => { window.Enabled = false; window.Enabled = true; window.Controls.Remove(main); window.Close(); });
+            Assert.True(input5.Value);
+        }
     }
 }

@@ -209,7 +209,9 @@ namespace Ixdenex.app.UserControls.Component
                     // The detection channel is disabled and its mix flag is forced off, so it
                     // never feeds the controller mix.
                     ancInputGainControl.Enabled = (checkButtonIndex != index);
-                    if (!ancInputGainControl.Enabled && _mixerValues != null)
+                    // Decided on the index: Enabled reads false for every column while a parent is
+                    // disabled (Mono disables the main window under a modal dialog).
+                    if (checkButtonIndex == index && _mixerValues != null)
                     {
                         _mixerValues[checkButtonIndex].Value = false;
                     }
