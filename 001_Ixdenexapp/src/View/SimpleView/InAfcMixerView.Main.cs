@@ -206,18 +206,15 @@ namespace Ixdenex.app.View.SimpleView
             var isEnabled = _afcMixerData.MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
                             || _afcMixerData.DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
                             || _afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value;
-            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList))
+            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { checkedButton_USB, checkedButton_TEL }))
                 button.Enabled = isEnabled;
             if (!isEnabled)
             {
-                // The flag is raised before the routes are cleared, as in AecView.
                 if (DevManager.CurrentVertex != null)
                     DevManager.CurrentVertex.IsSendToDevice = true;
                 for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
                     _checkedOutButtonList[i].Value.Value = false;
             }
-            checkedButton_USB.Enabled = isEnabled;
-            checkedButton_TEL.Enabled = isEnabled;
         }
 
         private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
