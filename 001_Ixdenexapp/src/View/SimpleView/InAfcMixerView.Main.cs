@@ -203,9 +203,7 @@ namespace Ixdenex.app.View.SimpleView
         private void IsOutButtonEnabledd()
         {
             if (_afcMixerData == null) return;
-            var isEnabled = _afcMixerData.MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
-                            || _afcMixerData.DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
-                            || _afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value;
+            var isEnabled = _afcMixerData.IsFed;
             foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { checkedButton_USB, checkedButton_TEL }))
                 button.Enabled = isEnabled;
             if (!isEnabled)

@@ -178,9 +178,7 @@ namespace Ixdenex.app.View.SimpleView
         private void IsOutButtonEnabledd()
         {
             if (_ansMixerViewData == null) return;
-            var isEnabled = _ansMixerViewData.MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
-                            || _ansMixerViewData.DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
-                            || _ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value;
+            var isEnabled = _ansMixerViewData.IsFed;
             foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { _checkedButtonUsb, _checkedButtonTel }))
                 button.Enabled = isEnabled;
             if (!isEnabled)

@@ -195,6 +195,19 @@ namespace Ixdenex.app.View.SimpleView
             ExtMixerValues = new[] { InAutoMixerValues, InDuckerMixerValues, InAncMixerValues };
             ExtBypass = new[] { am.ByPass, ducker.Bypass, anc.ByPass };
         }
+
+        /// <summary>
+        /// Some input or Dante input within the configured counts, the ducker or SPL feeds the block.
+        /// </summary>
+        public bool IsFed
+        {
+            get
+            {
+                return MixerValues.Take((int)BasicConfig.ModuleInfo.InChnnNum).Any(d => d.Value)
+                       || DanteMixerValues.Take((int)BasicConfig.ModuleInfo.InDigitChnNum).Any(d => d.Value)
+                       || DuckerMixerValues.Value || SplMixerValues.Value;
+            }
+        }
     }
 
     /// <summary>
