@@ -720,6 +720,7 @@ namespace Ixdenex.app.SettingForm
                 };
                 Protocal.SetPresetName(pInfo);
             }
+            SetSceneName.Dispose();
         }
         /// <summary>
         /// 保存
