@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.app.Properties;
 using Ixdenex.app.Service;
+using Ixdenex.bas.Configuration;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
 using Ixdenex.gui;
@@ -768,6 +770,22 @@ namespace Ixdenex.app.View.SimpleView
         public string ViewDataString { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// An AFC/ANS block's output buttons and its other routes (Dante outputs, REC/USB, TEL) are
+        /// usable only while something feeds the block. When nothing does, the first OutChnnNum
+        /// output routes are cleared and the vertex is marked to be sent.
+        /// </summary>
+        protected static void EnableOutputsWhileFed(bool isFed, List<CheckedButton> outButtons, IEnumerable<CheckedButton> otherButtons)
+        {
+            foreach (var button in outButtons.Concat(otherButtons))
+                button.Enabled = isFed;
+            if (isFed) return;
+            if (DevManager.CurrentVertex != null)
+                DevManager.CurrentVertex.IsSendToDevice = true;
+            for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
+                outButtons[i].Value.Value = false;
+        }
     }
 
 }

@@ -203,16 +203,7 @@ namespace Ixdenex.app.View.SimpleView
         private void IsOutButtonEnabledd()
         {
             if (_afcMixerData == null) return;
-            var isEnabled = _afcMixerData.IsFed;
-            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { checkedButton_USB, checkedButton_TEL }))
-                button.Enabled = isEnabled;
-            if (!isEnabled)
-            {
-                if (DevManager.CurrentVertex != null)
-                    DevManager.CurrentVertex.IsSendToDevice = true;
-                for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
-                    _checkedOutButtonList[i].Value.Value = false;
-            }
+            EnableOutputsWhileFed(_afcMixerData.IsFed, _checkedOutButtonList, _danteOutBtnList.Concat(new[] { checkedButton_USB, checkedButton_TEL }));
         }
 
         private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)

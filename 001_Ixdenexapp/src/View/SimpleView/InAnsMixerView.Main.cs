@@ -178,16 +178,7 @@ namespace Ixdenex.app.View.SimpleView
         private void IsOutButtonEnabledd()
         {
             if (_ansMixerViewData == null) return;
-            var isEnabled = _ansMixerViewData.IsFed;
-            foreach (var button in _checkedOutButtonList.Concat(_danteOutBtnList).Concat(new[] { _checkedButtonUsb, _checkedButtonTel }))
-                button.Enabled = isEnabled;
-            if (!isEnabled)
-            {
-                if (DevManager.CurrentVertex != null)
-                    DevManager.CurrentVertex.IsSendToDevice = true;
-                for (var i = 0; i < BasicConfig.ModuleInfo.OutChnnNum; i++)
-                    _checkedOutButtonList[i].Value.Value = false;
-            }
+            EnableOutputsWhileFed(_ansMixerViewData.IsFed, _checkedOutButtonList, _danteOutBtnList.Concat(new[] { _checkedButtonUsb, _checkedButtonTel }));
         }
 
         private void MixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
