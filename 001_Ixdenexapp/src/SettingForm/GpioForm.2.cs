@@ -322,6 +322,7 @@ namespace Ixdenex.app.SettingForm
             }
             DevManager.GetGpioInfo();
 
+            DevManager.GetGpioed -= InitGpioStateUpdate;
             Dispose();
             Close();
         }
