@@ -59,8 +59,8 @@ namespace Ixdenex.bas.DspParams {
 
             this.Gain_Ratio.Max = 200;
             this.Gain_Ratio.Min = 50;
-            // The default of 1000 lies above the Max of 200 set just before it.
-            this.Gain_Ratio.Value = 1000;
+            // The default sits at the Max of 200 set just before it.
+            this.Gain_Ratio.Value = this.Gain_Ratio.max;
 
             this.Speed.Max = 60;
             this.Speed.Min = 1;

@@ -93,6 +93,9 @@ namespace Ixdenex.Tests.Bas
             {
                 var vertex = new VertexCollection();
                 vertex.Init();
+                // The ANC's gain ratio stays in its range, as made and as each topology loads it.
+                var anc = (ANC)vertex.DspParamDic["ANC"][0];
+                Assert.InRange(anc.Gain_Ratio.Value, anc.Gain_Ratio.min, anc.Gain_Ratio.max);
                 foreach (TopoConfig config in BasicConfig.TopoConfigs)
                 {
                     BasicConfig.ModuleInfo.TopoKey = (uint)config.TopoKey;
@@ -103,6 +106,8 @@ namespace Ixdenex.Tests.Bas
                     Assert.Equal(eq.SectionNum.Value, eq.EQFilter.Count);
                     Assert.Equal((ushort)2000, eq.EQFilter[0].Freq.Value);
                     Assert.Equal("18", ((Inputter)vertex.DspParamDic["Input"][17]).Alias.Value);
+                    anc = (ANC)vertex.DspParamDic["ANC"][0];
+                    Assert.InRange(anc.Gain_Ratio.Value, anc.Gain_Ratio.min, anc.Gain_Ratio.max);
                 }
 
                 // Levels come in hundredths of a dB at the positions the meters name.
