@@ -299,6 +299,7 @@ namespace Ixdenex.app.SettingForm
                     MessageBoxEx2.Show(Resources.GPIO_MessageBox_CmdSaveFail);
             }
             DevManager.GetGpioInfo();
+            DevManager.GetGpioed -= InitGpioStateUpdate;
             Dispose();
             this.Close();
         }
