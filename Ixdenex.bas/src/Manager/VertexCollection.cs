@@ -64,8 +64,8 @@ namespace Ixdenex.bas.Manager
 
 		public void Init()
 		{
-			int num = DevManager.TopoKeyList.IndexOf((uint)BasicConfig.CurTopoConfig.TopoKey);
-			topoGraph_t topoFileData = Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[num]).TopoFileData;
+			int topoIndex = DevManager.TopoKeyList.IndexOf((uint)BasicConfig.CurTopoConfig.TopoKey);
+			topoGraph_t topoFileData = Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex]).TopoFileData;
 			this.MeterLevelProcess = new MeterLevelReportProcess();
 			this.MeterLevelProcess.UpdateMeterLevelReportProcess(this.IndexToParamDic);
 		}
@@ -79,13 +79,13 @@ namespace Ixdenex.bas.Manager
 			VertexCollection currentVertex = DevManager.CurrentVertex;
 			if (currentVertex != null)
 			{
-				Cmd_data arg;
-				if (currentVertex.GetCommandDataByNotifyValue(value, out arg))
+				Cmd_data cmdData;
+				if (currentVertex.GetCommandDataByNotifyValue(value, out cmdData))
 				{
-					uint arg2;
-					if (SubDevice.GetTopoKey(currentVertex.Ip, out arg2))
+					uint topoKey;
+					if (SubDevice.GetTopoKey(currentVertex.Ip, out topoKey))
 					{
-						Protocal.SetVertex(currentVertex.Ip, arg2, arg);
+						Protocal.SetVertex(currentVertex.Ip, topoKey, cmdData);
 					}
 				}
 			}
@@ -97,8 +97,8 @@ namespace Ixdenex.bas.Manager
 		/// </summary>
 		public void LoadDefaultTopo()
 		{
-			int num = DevManager.TopoKeyList.IndexOf(BasicConfig.ModuleInfo.TopoKey);
-			this.Load(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[num], true);
+			int topoIndex = DevManager.TopoKeyList.IndexOf(BasicConfig.ModuleInfo.TopoKey);
+			this.Load(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex], true);
 		}
 
 		public void Load(uint topokey, string name, bool isDef)
@@ -249,8 +249,8 @@ namespace Ixdenex.bas.Manager
 			{
 				// The DspType in a configuration entry must name a class in this namespace. An
 				// unknown name aborts construction.
-				string text = "Ixdenex.bas.DspParams." + dspConfig.DspType;
-				Type type = executingAssembly.GetType(text, false);
+				string typeName = "Ixdenex.bas.DspParams." + dspConfig.DspType;
+				Type type = executingAssembly.GetType(typeName, false);
 				if (type != null)
 				{
 					if (!this.DspParamDic.ContainsKey(dspConfig.DspName))
@@ -263,7 +263,7 @@ namespace Ixdenex.bas.Manager
 					// only the first is reachable through the index maps.
 					foreach (int compileIndex in dspConfig.CompileIndex)
 					{
-						BaseParam baseParam = (BaseParam)executingAssembly.CreateInstance(text);
+						BaseParam baseParam = (BaseParam)executingAssembly.CreateInstance(typeName);
 						baseParam.CompileType = dspConfig.CompileType;
 						baseParam.CompileIndex = compileIndex;
 						baseParam.Name = dspConfig.DspName;
@@ -274,21 +274,21 @@ namespace Ixdenex.bas.Manager
 						baseParam.InitParam();
 						this.DspParamList.Add(baseParam);
 						this.DspParamDic[dspConfig.DspName].Add(baseParam);
-						BaseParam baseParam2 = (BaseParam)baseParam.Clone();
-						this.BackUpDspParamDic[dspConfig.DspName].Add(baseParam2);
+						BaseParam backupParam = (BaseParam)baseParam.Clone();
+						this.BackUpDspParamDic[dspConfig.DspName].Add(backupParam);
 						if (!this.IndexToParamDic.ContainsKey(baseParam.CompileIndex))
 						{
 							this.IndexToParamDic.Add(baseParam.CompileIndex, baseParam);
 						}
-						if (!this.BackUpIndexToParamDic.ContainsKey(baseParam2.CompileIndex))
+						if (!this.BackUpIndexToParamDic.ContainsKey(backupParam.CompileIndex))
 						{
-							this.BackUpIndexToParamDic.Add(baseParam2.CompileIndex, baseParam2);
+							this.BackUpIndexToParamDic.Add(backupParam.CompileIndex, backupParam);
 						}
 					}
 				}
 				else
 				{
-					throw new Exception("配置文件错误: 未定义的类型" + text);
+					throw new Exception("配置文件错误: 未定义的类型" + typeName);
 				}
 			}
 		}
@@ -316,8 +316,8 @@ namespace Ixdenex.bas.Manager
 							}
 							else
 							{
-								object value2 = ((object)propertyValue.Value).ConvertTo(propertyInfo.PropertyType);
-								propertyInfo.SetValue(param, value2, null);
+								object value = ((object)propertyValue.Value).ConvertTo(propertyInfo.PropertyType);
+								propertyInfo.SetValue(param, value, null);
 							}
 						}
 						else if (member[0].MemberType == MemberTypes.Field)
@@ -325,14 +325,14 @@ namespace Ixdenex.bas.Manager
 							FieldInfo fieldInfo = member[0] as FieldInfo;
 							if (fieldInfo.FieldType.IsGenericType)
 							{
-								PropertyInfo property2 = fieldInfo.FieldType.GetProperty("Value");
-								object value3 = ((object)propertyValue.Value).ConvertTo(property2.PropertyType);
-								property2.SetValue(fieldInfo.GetValue(param), value3, null);
+								PropertyInfo property = fieldInfo.FieldType.GetProperty("Value");
+								object value = ((object)propertyValue.Value).ConvertTo(property.PropertyType);
+								property.SetValue(fieldInfo.GetValue(param), value, null);
 							}
 							else
 							{
-								object value4 = ((object)propertyValue.Value).ConvertTo(fieldInfo.FieldType);
-								fieldInfo.SetValue(param, value4);
+								object value = ((object)propertyValue.Value).ConvertTo(fieldInfo.FieldType);
+								fieldInfo.SetValue(param, value);
 							}
 						}
 					}
@@ -349,12 +349,12 @@ namespace Ixdenex.bas.Manager
 			this._dataFilterList.Clear();
 			string filterInterfaceName = typeof(IDataFilter).FullName;
 			Assembly executingAssembly = Assembly.GetExecutingAssembly();
-			IEnumerable<Type> enumerable = from type in executingAssembly.GetTypes()
+			IEnumerable<Type> filterTypes = from type in executingAssembly.GetTypes()
 			where type.GetInterface(filterInterfaceName) != null
 			select type;
-			foreach (Type type2 in enumerable)
+			foreach (Type filterType in filterTypes)
 			{
-				IDataFilter item = (IDataFilter)executingAssembly.CreateInstance(type2.FullName);
+				IDataFilter item = (IDataFilter)executingAssembly.CreateInstance(filterType.FullName);
 				this._dataFilterList.Add(item);
 			}
 		}
@@ -397,10 +397,10 @@ namespace Ixdenex.bas.Manager
 					// Any message that is neither a level report nor a system mute reply is cast
 					// to Cmd_data, so other message types must not reach this branch. Indexes with
 					// no local parameter are ignored.
-					Cmd_data cmd_data = (Cmd_data)codeData.ObjData;
-					if (this.IndexToParamDic.ContainsKey((int)cmd_data.Index))
+					Cmd_data cmdData = (Cmd_data)codeData.ObjData;
+					if (this.IndexToParamDic.ContainsKey((int)cmdData.Index))
 					{
-						this.SetCmdDataToParamValue(cmd_data);
+						this.SetCmdDataToParamValue(cmdData);
 					}
 				}
 				this.IsSendToDevice = true;
@@ -421,20 +421,20 @@ namespace Ixdenex.bas.Manager
 			{
 				return true;
 			}
-			NotifyValueInfo[] array = (from i in DevManager.CurrentVertex.IndexToParamDic[key].CompileFiledList
+			NotifyValueInfo[] matches = (from i in DevManager.CurrentVertex.IndexToParamDic[key].CompileFiledList
 			where i.FieldInfo.FieldIndex == cmdData.Item
 			select i).ToArray<NotifyValueInfo>();
 			NotifyValueInfo notifyValueInfo = null;
 			// Several fields can share one FieldIndex when they are elements of a collection. The
 			// first element of the reply's value array then selects the entry whose first
 			// ItemIndex matches. If none matches, nothing is set and false is returned.
-			if (array.Length > 1)
+			if (matches.Length > 1)
 			{
-				notifyValueInfo = array.FirstOrDefault((NotifyValueInfo i) => i.FieldInfo.ItemIndexs[0] == cmdData.value[0]);
+				notifyValueInfo = matches.FirstOrDefault((NotifyValueInfo i) => i.FieldInfo.ItemIndexs[0] == cmdData.value[0]);
 			}
-			else if (array.Length == 1)
+			else if (matches.Length == 1)
 			{
-				notifyValueInfo = array[0];
+				notifyValueInfo = matches[0];
 			}
 			if (notifyValueInfo != null)
 			{
@@ -449,45 +449,45 @@ namespace Ixdenex.bas.Manager
 
 		private object GetNotifyValueValue(NotifyValueInfo info, int[] data)
 		{
-			object obj = null;
+			object value = null;
 			if (info.Value.Value is string)
 			{
-				obj = data.IntArrayToStr();
+				value = data.IntArrayToStr();
 			}
 			else
 			{
 				// Only the last element of the reply is the value; the elements before it address
 				// the item. For example, a reply of {3, -12} written to an int field sets -12.
-				obj = ((object)data[data.Length - 1]).ConvertTo(info.Value.Value.GetType());
+				value = ((object)data[data.Length - 1]).ConvertTo(info.Value.Value.GetType());
 			}
-			return obj;
+			return value;
 		}
 
 		public void SendNotifyValueToDevice(INotifyValue value)
 		{
 			if (this.IsSendToDevice)
 			{
-				Cmd_data cmd_data;
-				if (this.GetCommandDataByNotifyValue(value, out cmd_data))
+				Cmd_data cmdData;
+				if (this.GetCommandDataByNotifyValue(value, out cmdData))
 				{
-					if (cmd_data.value.Length == 1)
+					if (cmdData.value.Length == 1)
 					{
-						System.Console.WriteLine(string.Format("cmdData index={0},item=={1}====value======{2}", cmd_data.Index, cmd_data.Item, cmd_data.value[0]));
+						System.Console.WriteLine(string.Format("cmdData index={0},item=={1}====value======{2}", cmdData.Index, cmdData.Item, cmdData.value[0]));
 					}
-					if (cmd_data.value.Length == 2)
+					if (cmdData.value.Length == 2)
 					{
 						System.Console.WriteLine(string.Format("cmdData  index={0},item=={1}====value======{2},{3}", new object[]
 						{
-							cmd_data.Index,
-							cmd_data.Item,
-							cmd_data.value[0],
-							cmd_data.value[1]
+							cmdData.Index,
+							cmdData.Item,
+							cmdData.value[0],
+							cmdData.value[1]
 						}));
 					}
 					uint topokey;
 					if (SubDevice.GetTopoKey(this.Ip, out topokey))
 					{
-						Protocal.SetVertex(this.Ip, topokey, cmd_data);
+						Protocal.SetVertex(this.Ip, topokey, cmdData);
 					}
 				}
 			}
@@ -516,27 +516,27 @@ namespace Ixdenex.bas.Manager
 					innerValue = Convert.ToInt32(notifyValueInfo.Value.Value) - Convert.ToInt32(notifyValueInfo.Value.OldValue);
 				}
 			}
-			int[] array = null;
+			int[] values = null;
 			// The loop only runs until the first filter that supplies an array, because Where
 			// evaluates filters lazily and the body breaks right away. If no filter claims the
 			// value, the array stays null and the default encoding below is used.
 			foreach (IDataFilter dataFilter in from filter in this._dataFilterList
-			where filter.PreFilterNotifyValue(nv, innerValue, out array)
+			where filter.PreFilterNotifyValue(nv, innerValue, out values)
 			select filter)
 			{
 				break;
 			}
-			if (array == null)
+			if (values == null)
 			{
-				array = this.GetCmdDataValue(notifyValueInfo, innerValue);
+				values = this.GetCmdDataValue(notifyValueInfo, innerValue);
 			}
-			cmdData = new Cmd_data((uint)notifyValueInfo.Param.CompileIndex, notifyValueInfo.FieldInfo.FieldIndex, array);
+			cmdData = new Cmd_data((uint)notifyValueInfo.Param.CompileIndex, notifyValueInfo.FieldInfo.FieldIndex, values);
 			// Each filter may rewrite the finished command. The first filter that reports a change
 			// ends the loop, so filter order follows the order in which the assembly lists the
 			// types.
-			foreach (IDataFilter dataFilter2 in this._dataFilterList)
+			foreach (IDataFilter dataFilter in this._dataFilterList)
 			{
-				if (dataFilter2.ChangeCmdData(ref cmdData))
+				if (dataFilter.ChangeCmdData(ref cmdData))
 				{
 					break;
 				}
@@ -550,26 +550,26 @@ namespace Ixdenex.bas.Manager
 			{
 				return value.ToString().StrTo4IntArray();
 			}
-			int[] array = null;
+			int[] values = null;
 			if (info.FieldInfo.Type == CompileFiledType.Simple)
 			{
-				array = new int[1];
+				values = new int[1];
 			}
 			else if (info.FieldInfo.Type == CompileFiledType.Collection)
 			{
 				// A collection field is encoded as its item indexes followed by the value. For
 				// example, ItemIndexs {2, 5} with value 10 gives {2, 5, 10}; a simple field gives
 				// just {10}.
-				array = new int[info.FieldInfo.ItemIndexs.Length + 1];
+				values = new int[info.FieldInfo.ItemIndexs.Length + 1];
 				for (int i = 0; i < info.FieldInfo.ItemIndexs.Length; i++)
 				{
-					array[i] = info.FieldInfo.ItemIndexs[i];
+					values[i] = info.FieldInfo.ItemIndexs[i];
 				}
 			}
 			// Types other than Simple or Collection leave the array null, and this line then
 			// throws.
-			array[array.Length - 1] = Convert.ToInt32(value);
-			return array;
+			values[values.Length - 1] = Convert.ToInt32(value);
+			return values;
 		}
 
 		public event EventHandler<NetEventArgs> ReBindDataEvent;
@@ -620,8 +620,8 @@ namespace Ixdenex.bas.Manager
 				AudProcr_t[] vertexArray = this.topobak.VertexArray;
 				for (int i = 0; i < vertexArray.Length; i++)
 				{
-					AudProcr_t audProcrT2 = vertexArray[i];
-					this.AnalysisBackUpVertex(audProcrT2);
+					AudProcr_t audProcrT = vertexArray[i];
+					this.AnalysisBackUpVertex(audProcrT);
 				}
 			}
 			ParamResetService.UpdateBackupParamDic(this.topobak.Topokey);
@@ -636,7 +636,7 @@ namespace Ixdenex.bas.Manager
 			if (TypeDic.ContainsKey(audProcrT.PType))
 			{
 				Type type = TypeDic[audProcrT.PType];
-				object obj = audProcrT.ProcrAttr.ToStruct(type);
+				object procrStruct = audProcrT.ProcrAttr.ToStruct(type);
 				if (BackUpIndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0 && this.BackUpIndexToParamDic[pIndex].StructType != null && this.BackUpIndexToParamDic[pIndex].StructType != type)
 				{
 					string message = string.Concat(new object[]
@@ -654,17 +654,17 @@ namespace Ixdenex.bas.Manager
 				// named by TargetId, which must exist or the indexer throws.
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
-					MixerAux_t mixerAux_t = (MixerAux_t)obj;
-					this.BackUpIndexToParamDic[(int)mixerAux_t.TargetId].FillParams(obj);
+					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
+					this.BackUpIndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
-					HugeMixerAux_t hugeMixerAux_t = (HugeMixerAux_t)obj;
-					this.BackUpIndexToParamDic[(int)hugeMixerAux_t.TargetId].FillParams(obj);
+					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
+					this.BackUpIndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (BackUpIndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
-					this.BackUpIndexToParamDic[pIndex].FillParams(obj);
+					this.BackUpIndexToParamDic[pIndex].FillParams(procrStruct);
 				}
 			}
 		}
@@ -675,7 +675,7 @@ namespace Ixdenex.bas.Manager
 			if (TypeDic.ContainsKey(audProcrT.PType))
 			{
 				Type type = TypeDic[audProcrT.PType];
-				object obj = audProcrT.ProcrAttr.ToStruct(type);
+				object procrStruct = audProcrT.ProcrAttr.ToStruct(type);
 				// A parameter whose StructType is already set to a different struct type means the
 				// file and the local configuration disagree, and loading stops with an exception.
 				if (this.IndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0 && this.IndexToParamDic[pIndex].StructType != null && this.IndexToParamDic[pIndex].StructType != type)
@@ -693,17 +693,17 @@ namespace Ixdenex.bas.Manager
 				}
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
-					MixerAux_t mixerAux_t = (MixerAux_t)obj;
-					this.IndexToParamDic[(int)mixerAux_t.TargetId].FillParams(obj);
+					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
+					this.IndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
-					HugeMixerAux_t hugeMixerAux_t = (HugeMixerAux_t)obj;
-					this.IndexToParamDic[(int)hugeMixerAux_t.TargetId].FillParams(obj);
+					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
+					this.IndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (this.IndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
-					this.IndexToParamDic[pIndex].FillParams(obj);
+					this.IndexToParamDic[pIndex].FillParams(procrStruct);
 				}
 			}
 		}
