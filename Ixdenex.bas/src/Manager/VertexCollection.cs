@@ -311,12 +311,12 @@ namespace Ixdenex.bas.Manager
 							if (propertyInfo.PropertyType.IsGenericType)
 							{
 								PropertyInfo property = propertyInfo.PropertyType.GetProperty("Value");
-								object value = ((object)propertyValue.Value).ConvertTo(property.PropertyType);
+								object value = propertyValue.Value.ConvertTo(property.PropertyType);
 								property.SetValue(propertyInfo.GetValue(param, null), value, null);
 							}
 							else
 							{
-								object value = ((object)propertyValue.Value).ConvertTo(propertyInfo.PropertyType);
+								object value = propertyValue.Value.ConvertTo(propertyInfo.PropertyType);
 								propertyInfo.SetValue(param, value, null);
 							}
 						}
@@ -326,12 +326,12 @@ namespace Ixdenex.bas.Manager
 							if (fieldInfo.FieldType.IsGenericType)
 							{
 								PropertyInfo property = fieldInfo.FieldType.GetProperty("Value");
-								object value = ((object)propertyValue.Value).ConvertTo(property.PropertyType);
+								object value = propertyValue.Value.ConvertTo(property.PropertyType);
 								property.SetValue(fieldInfo.GetValue(param), value, null);
 							}
 							else
 							{
-								object value = ((object)propertyValue.Value).ConvertTo(fieldInfo.FieldType);
+								object value = propertyValue.Value.ConvertTo(fieldInfo.FieldType);
 								fieldInfo.SetValue(param, value);
 							}
 						}
@@ -371,8 +371,7 @@ namespace Ixdenex.bas.Manager
 			{
 				if (DevManager.CurrentDevice != null)
 				{
-					bool flag2 = !codeData.Ip.Equals(DevManager.CurrentDevice.Ip);
-					if (flag2)
+					if (!codeData.Ip.Equals(DevManager.CurrentDevice.Ip))
 					{
 						return;
 					}
@@ -416,8 +415,7 @@ namespace Ixdenex.bas.Manager
 			// Filters get first claim on an incoming reply; the first filter that returns true
 			// consumes it and no field is updated. Any() stops at that filter, so later filters
 			// never see the data.
-			bool flag = this._dataFilterList.Any((IDataFilter filter) => filter.PreFilterCmdData(cmdData));
-			if (flag)
+			if (this._dataFilterList.Any((IDataFilter filter) => filter.PreFilterCmdData(cmdData)))
 			{
 				return true;
 			}
@@ -458,7 +456,7 @@ namespace Ixdenex.bas.Manager
 			{
 				// Only the last element of the reply is the value; the elements before it address
 				// the item. For example, a reply of {3, -12} written to an int field sets -12.
-				value = ((object)data[data.Length - 1]).ConvertTo(info.Value.Value.GetType());
+				value = data[data.Length - 1].ConvertTo(info.Value.Value.GetType());
 			}
 			return value;
 		}
@@ -583,9 +581,9 @@ namespace Ixdenex.bas.Manager
 			// every parameter, notify value and filter before any vertex is applied, so the
 			// vertices land on the matching parameter set. If no configuration has that key,
 			// CurTopoConfig becomes null and the IndexOf below throws.
-			if (BasicConfig.CurTopoConfig != null && (long)topo.Topokey != BasicConfig.CurTopoConfig.TopoKey)
+			if (BasicConfig.CurTopoConfig != null && topo.Topokey != BasicConfig.CurTopoConfig.TopoKey)
 			{
-				BasicConfig.CurTopoConfig = BasicConfig.TopoConfigs.Find((TopoConfig d) => (long)topo.Topokey == d.TopoKey);
+				BasicConfig.CurTopoConfig = BasicConfig.TopoConfigs.Find((TopoConfig d) => topo.Topokey == d.TopoKey);
 				if (BasicConfig.CurTopoConfig != null)
 				{
 					this.InitParam();
