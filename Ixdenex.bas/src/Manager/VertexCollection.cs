@@ -249,7 +249,7 @@ namespace Ixdenex.bas.Manager
 			{
 				// The DspType in a configuration entry must name a class in this namespace. An
 				// unknown name aborts construction.
-				string typeName = "Ixdenex.bas.DspParams." + dspConfig.DspType;
+				string typeName = DspParamNamespace + "." + dspConfig.DspType;
 				Type type = executingAssembly.GetType(typeName, false);
 				if (type != null)
 				{
@@ -310,7 +310,7 @@ namespace Ixdenex.bas.Manager
 							// rather than replacing it.
 							if (propertyInfo.PropertyType.IsGenericType)
 							{
-								PropertyInfo property = propertyInfo.PropertyType.GetProperty("Value");
+								PropertyInfo property = propertyInfo.PropertyType.GetProperty(NotifyValueValueFieldName);
 								object value = propertyValue.Value.ConvertTo(property.PropertyType);
 								property.SetValue(propertyInfo.GetValue(param, null), value, null);
 							}
@@ -325,7 +325,7 @@ namespace Ixdenex.bas.Manager
 							FieldInfo fieldInfo = member[0] as FieldInfo;
 							if (fieldInfo.FieldType.IsGenericType)
 							{
-								PropertyInfo property = fieldInfo.FieldType.GetProperty("Value");
+								PropertyInfo property = fieldInfo.FieldType.GetProperty(NotifyValueValueFieldName);
 								object value = propertyValue.Value.ConvertTo(property.PropertyType);
 								property.SetValue(fieldInfo.GetValue(param), value, null);
 							}
