@@ -49,9 +49,9 @@ namespace Ixdenex.bas.Core
              /// </summary>
              [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
              public Byte[] Verison;
-             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+             [MarshalAs(UnmanagedType.ByValArray, SizeConst = DtChannelsNum)]
              public DanteRxChannel[] Rxchannel;
-             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+             [MarshalAs(UnmanagedType.ByValArray, SizeConst = DtChannelsNum)]
              public DanteTxChannel[] Txchannel;
              [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
              public Byte[] DevName; 

@@ -965,7 +965,7 @@ namespace Ixdenex.bas.Core
             public byte[] Reserve;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
             public byte[] DevName;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = DtChannelsNum)]
             public DanteOtherTxChannel[] TxChannel;
         }
 
@@ -1047,7 +1047,7 @@ namespace Ixdenex.bas.Core
             public Int32 Port;
             public Int32 TransmitMethod;
 
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = MaxAudioChnNum)]
             public AudioChnMsg[] AudioChns;
         }
 

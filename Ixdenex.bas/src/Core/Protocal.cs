@@ -688,7 +688,7 @@ namespace Ixdenex.bas.Core
 
             byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
             int dataLen = data1.Length;
-            int packetLen = 1024;
+            int packetLen = MsgDataLen;
             // The chunk count rounds up. For example, 2500 bytes give 3 chunks and 2048 bytes give
             // 2. Zero bytes give 0 chunks.
             int totalNum = dataLen % packetLen == 0 ? dataLen / packetLen : dataLen / packetLen + 1;
@@ -766,7 +766,7 @@ namespace Ixdenex.bas.Core
             {
                 DataLen = 0,
                 DataType = msgResType,
-                PacketLen = (UInt32)1024,
+                PacketLen = (UInt32)MsgDataLen,
                 CurrNum = 0,
                 TargetIp = targetIp,
                 TotalNum = 0,
@@ -813,7 +813,7 @@ namespace Ixdenex.bas.Core
 
             byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
             int dataLen = data1.Length;
-            int packetLen = 1024;
+            int packetLen = MsgDataLen;
             int totalNum = dataLen % packetLen == 0 ? dataLen / packetLen : dataLen / packetLen + 1;
 
             SendReceiveRecord rcord = new SendReceiveRecord()
@@ -868,7 +868,7 @@ namespace Ixdenex.bas.Core
             {
                 DataLen = 0,
                 DataType = msgResType,
-                PacketLen = (UInt32)1024,
+                PacketLen = (UInt32)MsgDataLen,
                 CurrNum = 0,
                 TargetIp = targetIp,
                 TotalNum = 0,
