@@ -26,10 +26,10 @@ namespace Ixdenex.bas.Core
             // MsgDevRes EDEV_TYPE ＝ AUD_DEV 音频类型设备
             lock (_sendRecords)
             {
-                EInfoType type1 = (EInfoType)stNetMsg.MsgType;
+                EInfoType msgType = (EInfoType)stNetMsg.MsgType;
                 // Any pending discovery request to this address is closed before the device entry
                 // is added or updated.
-                var index = _sendRecords.FindIndex(d => ip.Equals(d.TargetIp) && d.DataType==type1);
+                var index = _sendRecords.FindIndex(d => ip.Equals(d.TargetIp) && d.DataType==msgType);
                 if (index >= 0)
                 {
                     _sendRecords[index].Timer.Enabled = false;
@@ -61,10 +61,10 @@ namespace Ixdenex.bas.Core
 
             lock (_sendRecords)
             {
-                EInfoType type1 = (EInfoType)stNetMsg.MsgType;
+                EInfoType msgType = (EInfoType)stNetMsg.MsgType;
                 // Only one pending login record per address and message type is cleared; the reply
                 // is processed even if none was found.
-                var rcd = _sendRecords.Find(d => ip.Equals(d.TargetIp) && d.DataType == type1);
+                var rcd = _sendRecords.Find(d => ip.Equals(d.TargetIp) && d.DataType == msgType);
                 if (rcd != null)
                 {
                     rcd.Timer.Enabled = false;

@@ -281,11 +281,11 @@ namespace Ixdenex.bas.Core
                     lock (_sendRecords)
                     {
                         _sendRecords.Remove(rec);
-                        CorePackData netmsg2 = new CorePackData();
-                        netmsg2.MessageType = rec.DataType;
-                        netmsg2.Result = StrCode.TimeOut;
+                        CorePackData timeoutData = new CorePackData();
+                        timeoutData.MessageType = rec.DataType;
+                        timeoutData.Result = StrCode.TimeOut;
 
-                        AddDataToList2(netmsg2);
+                        AddDataToList2(timeoutData);
                     }
                 }
                 else
@@ -686,8 +686,8 @@ namespace Ixdenex.bas.Core
             if (GetDevSendState(targetIp, dataType))
                 return false;
 
-            byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
-            int dataLen = data1.Length;
+            byte[] payload = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
+            int dataLen = payload.Length;
             int packetLen = MsgDataLen;
             // The chunk count rounds up. For example, 2500 bytes give 3 chunks and 2048 bytes give
             // 2. Zero bytes give 0 chunks.
@@ -698,7 +698,7 @@ namespace Ixdenex.bas.Core
                 DataLen = (uint)dataLen,
                 DataType = msgResType,
                 PacketLen = (uint)packetLen,
-                Data = data1,
+                Data = payload,
                 CurrNum = 0,
                 TargetIp = targetIp,
                 TotalNum = (UInt16)totalNum,
@@ -719,7 +719,7 @@ namespace Ixdenex.bas.Core
             if (isHaveHeader == true)
                 SetNetMsgHead(ref tmptagnetMsg, (uint)dataLen, (byte)msgReqType, 0, (UInt16)msgTag, 0, (UInt16)totalNum, msgAck);
             else
-                SetNetMsg(ref tmptagnetMsg, (uint)tmpPackLen, (uint)dataLen, (byte)msgReqType, 0, (UInt16)msgTag, 0, (UInt16)totalNum, msgAck, ref data1);
+                SetNetMsg(ref tmptagnetMsg, (uint)tmpPackLen, (uint)dataLen, (byte)msgReqType, 0, (UInt16)msgTag, 0, (UInt16)totalNum, msgAck, ref payload);
 
             int iTimeoutIndex = 1;
             rcord.Timer.SetParamObject(0, tmptagnetMsg);
@@ -731,11 +731,11 @@ namespace Ixdenex.bas.Core
             // find it.
             AddRecordtoSndlist(rcord);
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
             // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            UDP.UdpSend(targetIp, ref packet, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -811,8 +811,8 @@ namespace Ixdenex.bas.Core
             if (GetDevSendState(targetIp, dataType))
                 return false;
 
-            byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
-            int dataLen = data1.Length;
+            byte[] payload = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
+            int dataLen = payload.Length;
             int packetLen = MsgDataLen;
             int totalNum = dataLen % packetLen == 0 ? dataLen / packetLen : dataLen / packetLen + 1;
 
@@ -821,7 +821,7 @@ namespace Ixdenex.bas.Core
                 DataLen = (uint)dataLen,
                 DataType = msgResType,
                 PacketLen = (uint)packetLen,
-                Data = data1,
+                Data = payload,
                 CurrNum = 0,
                 TargetIp = targetIp,
                 TotalNum = (UInt16)totalNum,
@@ -834,7 +834,7 @@ namespace Ixdenex.bas.Core
             int tmpPackLen = dataLen > MsgDataLen ? MsgDataLen : dataLen;
             TagNetMsg tmptagnetMsg = new TagNetMsg();
 
-            SetNetMsg(ref tmptagnetMsg, (uint)tmpPackLen, (uint)dataLen, (byte)msgReqType, 0, 0, 0, (UInt16)totalNum, 0, ref data1);
+            SetNetMsg(ref tmptagnetMsg, (uint)tmpPackLen, (uint)dataLen, (byte)msgReqType, 0, 0, 0, (UInt16)totalNum, 0, ref payload);
 
             int iTimeoutIndex = 1;
             rcord.Timer.SetParamObject(0, tmptagnetMsg);
@@ -844,11 +844,11 @@ namespace Ixdenex.bas.Core
 
             AddRecordtoSndlist(rcord);
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
             // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            UDP.UdpSend(targetIp, ref packet, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -886,11 +886,11 @@ namespace Ixdenex.bas.Core
 
             AddRecordtoSndlist(rcord);
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
             // Started before the send, so that a fast reply's stop comes after it.
             rcord.Timer.Enabled = true;
             rcord.Timer.Start();
-            UDP.UdpSend(targetIp, ref data2, (int)tmptagnetMsg.MsgLen);
+            UDP.UdpSend(targetIp, ref packet, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -921,13 +921,13 @@ namespace Ixdenex.bas.Core
         static private bool SendData(IPAddress ip, object data, EInfoType msgType, byte subType, UInt16 msgTag, UInt16 msgNum)
         {
             //创建数据头
-            byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
+            byte[] payload = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
             TagNetMsg tmptagnetMsg = new TagNetMsg();
-            SetNetMsg(ref tmptagnetMsg, (uint)data1.Length, 0, (byte)msgType, subType, msgTag, msgNum, 0, 0, ref data1);
+            SetNetMsg(ref tmptagnetMsg, (uint)payload.Length, 0, (byte)msgType, subType, msgTag, msgNum, 0, 0, ref payload);
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
             //发送数据
-            return UDP.UdpSend(ip, ref data2, (int)tmptagnetMsg.MsgLen);
+            return UDP.UdpSend(ip, ref packet, (int)tmptagnetMsg.MsgLen);
         }
 
         /// <summary>
@@ -937,13 +937,13 @@ namespace Ixdenex.bas.Core
         public static bool SendData(IPAddress ip, object data, EInfoType msgType, byte subType, UInt16 msgTag, UInt16 msgNum, UInt16 msgTotalNum)
         {
             //创建数据头
-            byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
+            byte[] payload = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
             TagNetMsg tmptagnetMsg = new TagNetMsg();
-            SetNetMsg(ref tmptagnetMsg, (uint)data1.Length, 0, (byte)msgType, subType, msgTag, msgNum, msgTotalNum, 0, ref data1);
+            SetNetMsg(ref tmptagnetMsg, (uint)payload.Length, 0, (byte)msgType, subType, msgTag, msgNum, msgTotalNum, 0, ref payload);
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
             //发送数据
-            return UDP.UdpSend(ip, ref data2, (int)tmptagnetMsg.MsgLen);
+            return UDP.UdpSend(ip, ref packet, (int)tmptagnetMsg.MsgLen);
         }
 
         /// <summary>
@@ -953,13 +953,13 @@ namespace Ixdenex.bas.Core
         public static bool SendDataMutilCast(IPEndPoint multAddr, EInfoType msgType, object data)
         {
             //创建数据头
-            byte[] data1 = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
+            byte[] payload = data.GetType() == typeof(byte[]) ? (byte[])data : DataPack.ToBytes(data);
             TagNetMsg tmptagnetMsg = new TagNetMsg();
-            SetNetMsg(ref tmptagnetMsg, (uint)data1.Length, 0, (byte)msgType, 0, 0, 0, 1, 0, ref data1);
+            SetNetMsg(ref tmptagnetMsg, (uint)payload.Length, 0, (byte)msgType, 0, 0, 0, 1, 0, ref payload);
 
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
-            UDP.MutilCastSend(multAddr, data2, (int)tmptagnetMsg.MsgLen);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
+            UDP.MutilCastSend(multAddr, packet, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
@@ -973,8 +973,8 @@ namespace Ixdenex.bas.Core
             SetNetMsgHead(ref tmptagnetMsg, 0, (byte)msgType, 0, 0, 0, 0, 0);
 
 
-            byte[] data2 = DataPack.ToBytes(tmptagnetMsg);
-            UDP.MutilCastSend(multAddr, data2, (int)tmptagnetMsg.MsgLen);
+            byte[] packet = DataPack.ToBytes(tmptagnetMsg);
+            UDP.MutilCastSend(multAddr, packet, (int)tmptagnetMsg.MsgLen);
             return true;
         }
 
