@@ -43,7 +43,7 @@ namespace Ixdenex.bas.Core
             // Packed the same way as the download request: (desTopo << 4) + desPreset. The result
             // is cut to 16 bits when it is sent, so desTopo must stay below 4096.
             info = (uint)((desTopo << 4) + desPreset);
-            return SendData(targetIp, (EInfoType)0x82, (ushort)(info));
+            return SendData(targetIp, EInfoType.MsgPcTopoSaveReq, (ushort)(info));
         }
 
         /// <summary>
@@ -58,12 +58,12 @@ namespace Ixdenex.bas.Core
             uint info = 0;
             // Uses the same topology and preset packing as SaveTopoMat.
             info = (uint)((desTopo << 4) + desPreset);
-            return SendData(targetIp, (EInfoType)0x93, (ushort)info);
+            return SendData(targetIp, EInfoType.MsgPcTopoRecoverReq, (ushort)info);
         }
 
         public static bool RecoverAllTopo(IPAddress targetIp)
         {
-            return SendData(targetIp, (EInfoType)0x95, (ushort)0);
+            return SendData(targetIp, EInfoType.MsgPcTopoRecoverAllReq, (ushort)0);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Ixdenex.bas.Core
             if (rcvList != null)	_recvRecords.Remove(rcvList);
             // The keep-alive limit is changed for every device, not only for this one.
             SubDevice.MAX_KEEP_ALIVE_TIME = 10;
-            return SendData(targetIp, (EInfoType)0x80, (ushort)dt);
+            return SendData(targetIp, EInfoType.MsgPcTopoLoadReq, (ushort)dt);
         }
 
         /// <summary>
