@@ -784,7 +784,7 @@ namespace Ixdenex.bas.Manager
                         // Preset pages are zero-based. With a total of 4, pages 0 to 2 request the
                         // next page, and page 3 requests the start preset. A total of 0 or 1 goes
                         // straight to the start preset.
-                        case 0://获取预置信息
+                        case (byte)EDSPTopoAction.DSP_TOPO_GET://获取预置信息
                             EventHelper.RaiseNetEvent(PresetNewGeted, null, e);
                             if (packData.NetMsg.MsgNum + 1 < packData.NetMsg.MsgTotalnum)
                             {
@@ -795,22 +795,22 @@ namespace Ixdenex.bas.Manager
                                 Protocal.GetStartPreset(0);
                             }
                             break;
-                        case 1://新增预置
+                        case (byte)EDSPTopoAction.DSP_TOPO_ADD://新增预置
                             EventHelper.RaiseNetEvent(PresetNewAdded, null, e);
                             break;
-                        case 2://删除预置
+                        case (byte)EDSPTopoAction.DSP_TOPO_DELETE://删除预置
                             EventHelper.RaiseNetEvent(PresetNewDeleted, null, e);
                             break;
-                        case 3://设置预置名称
+                        case (byte)EDSPTopoAction.DSP_TOPO_SET_PRESET_NAME://设置预置名称
                             EventHelper.RaiseNetEvent(PresetSetName, null, e);
                             break;
-                        case 4://设置预置默认
+                        case (byte)EDSPTopoAction.DSP_TOPO_SET_DEF://设置预置默认
                             EventHelper.RaiseNetEvent(PresetSetDef, null, e);
                             break;
-                        case 5://设置开机预置
+                        case (byte)EDSPTopoAction.DSP_TOPO_SET_DEFAULT_PRESET://设置开机预置
                             EventHelper.RaiseNetEvent(PresetSetDefaultPreset, null, e);
                             break;
-                        case 6://获取开机预置
+                        case (byte)EDSPTopoAction.DSP_TOPO_DEFAULT_START_PRESET_GET://获取开机预置
                             EventHelper.RaiseNetEvent(PresetGetStartDefaultPreset, null, e);
                             break;
                     }
