@@ -329,11 +329,11 @@ namespace Ixdenex.bas.Core
                 UdpClient clientUDP = udpMulticast.udp;
                 try
                 {
-                    IPEndPoint ipep2 = null;
-                    byte[] buf2 = clientUDP.EndReceive(Result, ref ipep2);
+                    IPEndPoint ipep = null;
+                    byte[] buf = clientUDP.EndReceive(Result, ref ipep);
                     
                     clientUDP.BeginReceive(MutilCastRecvFunc, multicastInfo);
-                    Protocal.AddDataToList1(ipep2, ref buf2,udpMulticast.sourceIndex);
+                    Protocal.AddDataToList1(ipep, ref buf,udpMulticast.sourceIndex);
                 }
                 catch (Exception ex)
                 {
