@@ -345,10 +345,7 @@ namespace Ixdenex.bas.Core
         {
             // The same user is passed as both new and old record; only the DEL_USER action tells
             // the device what to do.
-            var old = user;
-            var new1 = user;
-
-            var us = new SubDevice.UserSet_t(SubDevice.UserSet_e.DEL_USER, new1, old);
+            var us = new SubDevice.UserSet_t(SubDevice.UserSet_e.DEL_USER, user, user);
 
             return SendData(targetIp, us, EInfoType.SUBMSG_USER_MOD);
         }
