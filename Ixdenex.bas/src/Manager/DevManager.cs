@@ -528,7 +528,7 @@ namespace Ixdenex.bas.Manager
                 case EInfoType.MsgGetGpioRes:
                     {
                         SubDevice.gpioinfo_t info = new SubDevice.gpioinfo_t();
-                        bool ret = SubDevice.GetDevGpioInfoFromList(Ip, ref info);
+                        SubDevice.GetDevGpioInfoFromList(Ip, ref info);
 
                         for (int i = 0; i < 16; i++)
                         {
