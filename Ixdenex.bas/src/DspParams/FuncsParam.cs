@@ -53,7 +53,7 @@ namespace Ixdenex.bas.DspParams
             TotalUSec.Value = (uint)(MSec.Value * 100u + USec.Value / 10u);
             TotalMeter.Min = 0;
             TotalMeter.Max = 6800000;
-            TotalMeter.Value = TotalUSec.Value * (float)34.0;
+            TotalMeter.Value = TotalUSec.Value * 34f;
 
             // Each handler is removed before it is added, so calling InitParam again does not
             // attach it twice.
@@ -111,7 +111,7 @@ namespace Ixdenex.bas.DspParams
             }
             else
             {
-                TotalMeter.Value = TotalUSec.Value * (float)34.0;
+                TotalMeter.Value = TotalUSec.Value * 34f;
 
             }
         }
