@@ -345,10 +345,7 @@ namespace Ixdenex.bas.Core
         {
             // The same user is passed as both new and old record; only the DEL_USER action tells
             // the device what to do.
-            var old = user;
-            var new1 = user;
-
-            var us = new SubDevice.UserSet_t(SubDevice.UserSet_e.DEL_USER, new1, old);
+            var us = new SubDevice.UserSet_t(SubDevice.UserSet_e.DEL_USER, user, user);
 
             return SendData(targetIp, us, EInfoType.SUBMSG_USER_MOD);
         }
@@ -965,7 +962,7 @@ namespace Ixdenex.bas.Core
             public byte[] Reserve;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
             public byte[] DevName;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = DtChannelsNum)]
             public DanteOtherTxChannel[] TxChannel;
         }
 
@@ -1047,7 +1044,7 @@ namespace Ixdenex.bas.Core
             public Int32 Port;
             public Int32 TransmitMethod;
 
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = MaxAudioChnNum)]
             public AudioChnMsg[] AudioChns;
         }
 
