@@ -260,7 +260,7 @@ namespace Ixdenex.gui.Lib
         {
             Bitmap grayImg = (Bitmap)img.Clone();
             Color colorTransparent = Color.Transparent;
-            Color colorTransparent2 = Color.FromArgb(0x00);
+            Color colorAllZero = Color.FromArgb(0x00);
 
             for (int i = 0; i < img.Width; i++)
             {
@@ -270,7 +270,7 @@ namespace Ixdenex.gui.Lib
                     // Pixels equal to Color.Transparent or to all-zero ARGB are left as cloned.
                     // Every other pixel is written fully opaque, so partial alpha is not kept.
                     if (color.ToArgb() != colorTransparent.ToArgb() &&
-                        color.ToArgb() != colorTransparent2.ToArgb())
+                        color.ToArgb() != colorAllZero.ToArgb())
                     {
                         int a = (color.R * 0x1c + color.G * 0x97 + color.B * 0x4d) >> 8;
                         a += offset;
@@ -380,8 +380,8 @@ namespace Ixdenex.gui.Lib
             int W = (int)(Math.Max(Math.Abs(w * cos - h * sin), Math.Abs(w * cos + h * sin)));
             int H = (int)(Math.Max(Math.Abs(w * sin - h * cos), Math.Abs(w * sin + h * cos)));
 
-            Bitmap rotibg = new Bitmap(W, H);
-            Graphics g = Graphics.FromImage(rotibg);
+            Bitmap rotated = new Bitmap(W, H);
+            Graphics g = Graphics.FromImage(rotated);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
 
@@ -407,16 +407,16 @@ namespace Ixdenex.gui.Lib
 
             // Only the central w by h part of the rotated canvas is copied back, so the result
             // keeps the source size and parts of the image that rotate past it are cut off.
-            Bitmap tbg = new Bitmap(w, h);
-            Graphics telG = Graphics.FromImage(tbg);
-            telG.DrawImage(rotibg, new Rectangle(0, 0, w, h), new Rectangle((W - w) / 2, (H - h) / 2, w, h), GraphicsUnit.Pixel);
-            telG.Save();
-            telG.Dispose();
+            Bitmap cropped = new Bitmap(w, h);
+            Graphics croppedGraphics = Graphics.FromImage(cropped);
+            croppedGraphics.DrawImage(rotated, new Rectangle(0, 0, w, h), new Rectangle((W - w) / 2, (H - h) / 2, w, h), GraphicsUnit.Pixel);
+            croppedGraphics.Save();
+            croppedGraphics.Dispose();
 
             g.Dispose();
-            rotibg.Dispose();
+            rotated.Dispose();
 
-            return tbg;
+            return cropped;
         }
 
         /// <summary>
@@ -667,14 +667,14 @@ namespace Ixdenex.gui.Lib
 
         public static void DrawString(Graphics graphics, string s, Font font, Brush brush, RectangleF layoutRectangle, StringFormat format, float angle)
         {
-            SizeF s1 = graphics.MeasureString(s, font);
-            SizeF s2 = ConvertSize(s1, angle);
-            PointF p = GetRotatePoint(s2, layoutRectangle, format);
+            SizeF textSize = graphics.MeasureString(s, font);
+            SizeF rotatedSize = ConvertSize(textSize, angle);
+            PointF p = GetRotatePoint(rotatedSize, layoutRectangle, format);
             // A copy is centred on both axes so the text is drawn centred on p and turns about it,
             // and the caller's format is left unchanged.
-            StringFormat format1 = new StringFormat(format); format1.Alignment = StringAlignment.Center; format1.LineAlignment = StringAlignment.Center;
-            DrawString(graphics, s, font, brush, p, format1 ,angle);
-            format1.Dispose();
+            StringFormat centredFormat = new StringFormat(format); centredFormat.Alignment = StringAlignment.Center; centredFormat.LineAlignment = StringAlignment.Center;
+            DrawString(graphics, s, font, brush, p, centredFormat ,angle);
+            centredFormat.Dispose();
         }
 
 

@@ -154,8 +154,8 @@ namespace Ixdenex.gui.Lib
             if(SelectedGroupDic.ContainsKey(groupName))
             {
                 // Copied because UnBinding removes items from the group's own list.
-                ISelectedable[] array = SelectedGroupDic[groupName].ToArray();
-                UnBinding(groupName, array);
+                ISelectedable[] items = SelectedGroupDic[groupName].ToArray();
+                UnBinding(groupName, items);
             }
         }
 

@@ -177,11 +177,11 @@ namespace Ixdenex.gui.UserControls
 
             if (DrowDownListSelectIndexChanged != null)
             {
-                var ee = new SelectedItemedEventArgs<string, object>
+                var args = new SelectedItemedEventArgs<string, object>
                 {
                     SelectedItem = _listBoxDataSource.SelectedItem as DorpDownPair<string, object>
                 };
-                DrowDownListSelectIndexChanged(sender, ee);
+                DrowDownListSelectIndexChanged(sender, args);
             }
         }
         #endregion Private Method          

@@ -76,19 +76,19 @@ namespace Ixdenex.gui.UserControls
 
                 // The text after the marker is drawn on top in MainFont and MainForeColor, and the
                 // text before it below. Cells without the marker are left undrawn.
-                var stringArray = e.SubItem.Text.IndexOf("?@");
-                if (stringArray < 0)
+                var markerIndex = e.SubItem.Text.IndexOf("?@");
+                if (markerIndex < 0)
                     return;
-                string a1 = e.SubItem.Text.Substring(stringArray + 2);
+                string mainText = e.SubItem.Text.Substring(markerIndex + 2);
 
-                string a0 = e.SubItem.Text.Substring(0, stringArray);
+                string subText = e.SubItem.Text.Substring(0, markerIndex);
 
   
                 if (_curIndex >= 0)
                     if (e.Item.Index == _curIndex)
                         g.FillRectangle(new SolidBrush(CurItemBackColor), bounds);
 
-                if (stringArray < 0)
+                if (markerIndex < 0)
                 {
 
                     bounds.X += 2;
@@ -100,8 +100,8 @@ namespace Ixdenex.gui.UserControls
                 else {
                     // Falls back to the control font when no MainFont was set.
                     MainFont = MainFont ?? Font;
-                    g.DrawString (a1,MainFont,new SolidBrush (MainForeColor ),bounds.Left, bounds.Top + 5 );
-                    g.DrawString (a0,Font,new SolidBrush (ForeColor ),bounds.Left, bounds.Top + 20 );
+                    g.DrawString (mainText,MainFont,new SolidBrush (MainForeColor ),bounds.Left, bounds.Top + 5 );
+                    g.DrawString (subText,Font,new SolidBrush (ForeColor ),bounds.Left, bounds.Top + 20 );
                 }
             }
             else

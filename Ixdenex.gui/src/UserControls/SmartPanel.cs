@@ -202,9 +202,9 @@ namespace Ixdenex.gui.UserControls
         /// <summary>
         /// 平滑滑动
         /// </summary>
-        public void SmoothSlide(object obj)
+        public void SmoothSlide(object state)
         {
-            SmoothSlideData data = obj as SmoothSlideData;
+            SmoothSlideData data = state as SmoothSlideData;
             int dSlideSpeed = Math.Abs((int)data.SildeSpeed);
             Point ePoint = data.EPoint;
             Point sPoint = data.SPoint;

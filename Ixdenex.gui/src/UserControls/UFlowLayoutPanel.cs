@@ -418,12 +418,12 @@ namespace Ixdenex.gui.UserControls
             // out. The saved index is restored at the end, which scrolls back to it.
             int unvisibleCount = _beginShowIndex;
             _beginShowIndex = 0;
-            for (int num = 0; num < Controls.Count; num++) {
-                if (!Controls[num].Visible) {
+            for (int i = 0; i < Controls.Count; i++) {
+                if (!Controls[i].Visible) {
                     continue;
                 }
 
-                _beginShowIndex = num;
+                _beginShowIndex = i;
                 break;
             }
             // AutoScroll is off while children move, so the computed locations are not shifted by

@@ -404,7 +404,7 @@ namespace Ixdenex.gui.UserControls.Diagram
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            var regzonege = e.Graphics.Clip;
+            var oldClip = e.Graphics.Clip;
             // Clip is widened to the whole client area for the labels outside GridRect, and it is
             // put back at the end.
             e.Graphics.Clip = new Region(ClientRectangle);
@@ -417,7 +417,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 Draw(e.Graphics);
 
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.Clip = regzonege;
+            e.Graphics.Clip = oldClip;
         }
         bool _blnBusi;
         /// <summary>
