@@ -371,9 +371,7 @@ namespace Ixdenex.gui.UserControls
                 }
             }
             int maxIndex = GetMaxBeginIndex();
-            int tempIndex = newIndex > maxIndex ? maxIndex : newIndex;
-            newIndex = tempIndex;
-            return tempIndex;
+            return newIndex > maxIndex ? maxIndex : newIndex;
         }
 
         /// <summary>

@@ -530,8 +530,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             // one throws before the string is stored, after earlier bands were already replaced.
             set
             {
-                var string_temps = value;
-                var sFilter = string_temps.Split(';');
+                var sFilter = value.Split(';');
 
                 for (var i = 0; i < sFilter.Length && i < _mFilterNum; i++)
                 {
@@ -561,10 +560,10 @@ namespace Ixdenex.gui.UserControls.Diagram
                 // Rebuilds the array at the new size and reparses the stored Filter string. Values
                 // survive a count change, and added bands start at defaults. A negative count
                 // throws when the array is created.
-                int num = (_mFilterNum = value);
-                _mBpFilter = new BiquadParam[num];
+                _mFilterNum = value;
+                _mBpFilter = new BiquadParam[value];
                 var sFilter = _mSFilter.Split(';');
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < value; i++)
                 {
                     _mBpFilter[i] = new BiquadParam();
                     if (i < sFilter.Length)

@@ -246,8 +246,7 @@ namespace Ixdenex.gui.UserControls.Diagram
         {
             // Returns the dB value of a low-pass shape with x = frep/cFrep, 0 dB at x = 0.
             // Butterworth equals −10·log10(1 + x^2n), which is −3.01 dB at the cutoff.
-            double num = 2;
-            double p = (1) / num;
+            double p = 1 / 2.0;
             double s = 2 * n;
             // Integer division rounds n down to even: n 4 → s 4, n 3 → s 2, n 1 → s 0. With s 0
             // the result is a flat −6.02 dB at every frequency.
@@ -316,8 +315,7 @@ namespace Ixdenex.gui.UserControls.Diagram
         {
             // Mirror of GetLy with x = cFrep/frep, which gives a high-pass shape. Bessel rounds x
             // to 4 places and reads _bhn.
-            double num = 2;
-            double p = (1) / num;
+            double p = 1 / 2.0;
             double s = 2 * n;
             if (ftype == FilterType.LinkwitzRiley)
                 s = (n / 2) * 2;
