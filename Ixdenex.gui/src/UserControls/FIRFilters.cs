@@ -281,8 +281,8 @@ namespace Ixdenex.gui.UserControls
             for (dwLen = 0; dwLen < fIRcurveStr.outLen; dwLen++)
             {
         
-                inter = (int)Math.Floor((double)fIRcurveStr.logFreq[dwLen] / deltaFreq);
-                coef = (double)fIRcurveStr.logFreq[dwLen] / deltaFreq - inter;
+                inter = (int)Math.Floor(fIRcurveStr.logFreq[dwLen] / deltaFreq);
+                coef = fIRcurveStr.logFreq[dwLen] / deltaFreq - inter;
                
                 temp1 = ((Math.Atan2(fIRcurveStr.imag[inter], fIRcurveStr.real[inter])) * RAD2DEG);
                

@@ -45,7 +45,7 @@ namespace Ixdenex.gui.UserControls
         private const int Magnification = 1;//设置放大倍数
         private const int SleepTime = 200;//线程执行时间
         private const int SlideIntervalTime = 15;
-        private const float SpeedThreshold = (float)0.5;
+        private const float SpeedThreshold = 0.5f;
         private Point _startPoint;
         private Point _endPoint;
         private Point _oldEndPoint = new Point(-1, -1);

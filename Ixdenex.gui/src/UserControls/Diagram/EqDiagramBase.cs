@@ -696,7 +696,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             g.DrawCurve(new Pen(Color.FromArgb(192, 0, 95, 130), 1.5f), _mPtCurve);
 
             for (var i = 0; i < _mBpFilter.Length; i++)
-                g.DrawEllipse(new Pen(_mBpFilter[i].ClrCircle, 2), (float)GetX(_mBpFilter[i].Freq) - 2, (float)GetY(_mBpFilter[i].Gain) - 2, 4f, 4f);
+                g.DrawEllipse(new Pen(_mBpFilter[i].ClrCircle, 2), GetX(_mBpFilter[i].Freq) - 2, GetY(_mBpFilter[i].Gain) - 2, 4f, 4f);
 
             //draw activeFilter
             var _fc = _mBpFilter[ActivedFilter].Freq * (1 + 1 / _mBpFilter[ActivedFilter].Q);
@@ -709,10 +709,10 @@ namespace Ixdenex.gui.UserControls.Diagram
             {
                 float t = GetX((_fc)) - 2;
                 if (t < Width - _bgMargin.Right - 4)
-                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, (float)_gain - 2, 4f, 4f);
+                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, _gain - 2, 4f, 4f);
                 t = 2 * GetX(_mBpFilter[ActivedFilter].Freq) - GetX((_fc)) - 2;
                 if (t > _bgMargin.Left)
-                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, (float)_gain - 2, 4f, 4f);
+                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, _gain - 2, 4f, 4f);
 
             }
 

@@ -496,22 +496,22 @@ namespace Ixdenex.gui.UserControls.Diagram
             switch (filter.filter_type)
             {
                 case FilterType.bessel:// order (1~8)
-                    section = bessels(n, (int)filter.freq, (int)filter.fs, filter.bandType, (double)filter.gain, sos);
+                    section = bessels(n, filter.freq, filter.fs, filter.bandType, filter.gain, sos);
                     break;
                 case FilterType.butterworth:
-                    section = butters(n, (int)filter.freq, (int)filter.fs, filter.bandType, filter.gain, sos);
+                    section = butters(n, filter.freq, filter.fs, filter.bandType, filter.gain, sos);
                     break;
                 case FilterType.linkwitz_riley:
                     // Odd Linkwitz-Riley orders return -1 without computing anything, so gain
                     // keeps whatever the caller passed in.
                     if ((n & 0x1) == 0)
                     {
-                        section = linkwitzs(n, (int)filter.freq, (int)filter.fs, filter.bandType, (double)filter.gain, sos);
+                        section = linkwitzs(n, filter.freq, filter.fs, filter.bandType, filter.gain, sos);
                     }
                     else return -1;
                     break;
                 default: // Equalizer
-                    section = eq(filter.filter_type, (int)filter.freq, (double)filter.gain, (double)filter.q, (int)filter.fs, sos);
+                    section = eq(filter.filter_type, filter.freq, filter.gain, filter.q, filter.fs, sos);
                     break;
             }
 

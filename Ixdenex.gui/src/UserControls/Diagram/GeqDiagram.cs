@@ -496,7 +496,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             // Only the band's centre point (Ismidnumber 0) sets gain; dragging uses the value from
             // GetD times 100, so it assumes two decimal places.
             if (MouseEq != null && MouseEq.Ismidnumber == 0)
-                geqParam.GEQGain[MouseEq.Band].Value = (int)(Convert.ToInt16(GetD(e.Location.Y) * 100));
+                geqParam.GEQGain[MouseEq.Band].Value = Convert.ToInt16(GetD(e.Location.Y) * 100);
             return true;
         }
         /// <summary>

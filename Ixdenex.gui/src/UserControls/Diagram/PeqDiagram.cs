@@ -91,7 +91,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 float gain = GetD(e.Y);
                 // Gain is written before frequency, so two change events and two redraws occur per
                 // move.
-                _peqParam.EQFilter[MouseEq.Band].Gain.Value = (int)(Convert.ToInt16(gain * GetMultiple(LevelDecimalOffset)));
+                _peqParam.EQFilter[MouseEq.Band].Gain.Value = Convert.ToInt16(gain * GetMultiple(LevelDecimalOffset));
                 // Frequency is capped at 20000; Convert.ToUInt16 throws on a negative value.
                 _peqParam.EQFilter[MouseEq.Band].Freq.Value = Convert.ToUInt16((freq > 20000) ? 20000 : freq);
             }

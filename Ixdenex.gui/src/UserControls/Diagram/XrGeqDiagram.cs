@@ -520,7 +520,7 @@ namespace Ixdenex.gui.UserControls.Diagram
         {
             ChangeAll = true;
             // The cast throws InvalidCastException for any sender that is not a NotifyValue<bool>.
-            BypassAll = (bool)((NotifyValue<bool>)sender).Value;
+            BypassAll = ((NotifyValue<bool>)sender).Value;
         } 
         #region DiagramEvent
         protected override void UpdateLinePoints()
@@ -644,7 +644,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             // the nearest integer, for example 3.456 → 346. Values outside −32768..32767 throw
             // OverflowException.
             if(MouseEq != null &&MouseEq.Ismidnumber == 0)
-                geqParam.GEQGain[MouseEq.Band].Value = (int)Convert.ToInt16((GetD(e.Location.Y) * 100));
+                geqParam.GEQGain[MouseEq.Band].Value = Convert.ToInt16((GetD(e.Location.Y) * 100));
             return true;
         }
         protected override void OnMouseDown( MouseEventArgs e)
