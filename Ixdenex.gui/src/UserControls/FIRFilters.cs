@@ -232,7 +232,7 @@ namespace Ixdenex.gui.UserControls
             
             double[] dp_result = fIRcurveStr.magnitudeLog;
             int dwLen;
-            double deltaFreq = 48000.0 / FFT_N;
+            double deltaFreq = FS / FFT_N;
             double RAD2DEG = 57.29577951308232;
             double temp1;
             double temp2;
@@ -271,7 +271,7 @@ namespace Ixdenex.gui.UserControls
             double[] dp_result;
             dp_result = fIRcurveStr.phaseWrapLog;
             int dwLen;
-            double deltaFreq = 48000.0 / FFT_N;
+            double deltaFreq = FS / FFT_N;
             double RAD2DEG = 57.29577951308232;
             double temp1;
             double temp2;

@@ -1136,7 +1136,7 @@ namespace Ixdenex.gui.UserControls
         }
         protected float GetD(double Y)
         {
-            return -(float)(((Y - _bgMargin.Top) / (_graphHeight)) * (MaxDb - MinDb) + -18);
+            return -(float)(((Y - _bgMargin.Top) / (_graphHeight)) * (MaxDb - MinDb) + MinDb);
         }
 
 

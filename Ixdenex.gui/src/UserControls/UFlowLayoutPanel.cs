@@ -183,9 +183,9 @@ namespace Ixdenex.gui.UserControls
 
         public event EventHandler IsShiftSelectedChange;
 
-        public int ScrollDenominator = 4;
+        public int ScrollDenominator = ScrollDenominatorConst;
 
-        public int ScrollMolecular = 5;
+        public int ScrollMolecular = ScrollMolecularConst;
 
         public bool IsAllowUpdate { get; set; } = true;
 

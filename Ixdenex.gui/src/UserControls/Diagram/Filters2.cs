@@ -547,7 +547,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             {
                 // w stores cos(2·pi·f/fs), not the angle itself, because iirfreqz expects the
                 // cosine.
-                w[i] = Math.Cos(2 * 3.14159265358979323846 * f[i] / fs);
+                w[i] = Math.Cos(2 * Math.PI * f[i] / fs);
             }
 
             b[0] = sos[0, 0];
