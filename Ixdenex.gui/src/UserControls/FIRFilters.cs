@@ -232,7 +232,7 @@ namespace Ixdenex.gui.UserControls
             
             double[] dp_result = fIRcurveStr.magnitudeLog;
             int dwLen;
-            double deltaFreq = 48000.0 / FFT_N;
+            double deltaFreq = FS / FFT_N;
             double RAD2DEG = 57.29577951308232;
             double temp1;
             double temp2;
@@ -271,7 +271,7 @@ namespace Ixdenex.gui.UserControls
             double[] dp_result;
             dp_result = fIRcurveStr.phaseWrapLog;
             int dwLen;
-            double deltaFreq = 48000.0 / FFT_N;
+            double deltaFreq = FS / FFT_N;
             double RAD2DEG = 57.29577951308232;
             double temp1;
             double temp2;
@@ -281,8 +281,8 @@ namespace Ixdenex.gui.UserControls
             for (dwLen = 0; dwLen < fIRcurveStr.outLen; dwLen++)
             {
         
-                inter = (int)Math.Floor((double)fIRcurveStr.logFreq[dwLen] / deltaFreq);
-                coef = (double)fIRcurveStr.logFreq[dwLen] / deltaFreq - inter;
+                inter = (int)Math.Floor(fIRcurveStr.logFreq[dwLen] / deltaFreq);
+                coef = fIRcurveStr.logFreq[dwLen] / deltaFreq - inter;
                
                 temp1 = ((Math.Atan2(fIRcurveStr.imag[inter], fIRcurveStr.real[inter])) * RAD2DEG);
                

@@ -45,7 +45,7 @@ namespace Ixdenex.gui.UserControls
         private const int Magnification = 1;//设置放大倍数
         private const int SleepTime = 200;//线程执行时间
         private const int SlideIntervalTime = 15;
-        private const float SpeedThreshold = (float)0.5;
+        private const float SpeedThreshold = 0.5f;
         private Point _startPoint;
         private Point _endPoint;
         private Point _oldEndPoint = new Point(-1, -1);
@@ -202,9 +202,9 @@ namespace Ixdenex.gui.UserControls
         /// <summary>
         /// 平滑滑动
         /// </summary>
-        public void SmoothSlide(object obj)
+        public void SmoothSlide(object state)
         {
-            SmoothSlideData data = obj as SmoothSlideData;
+            SmoothSlideData data = state as SmoothSlideData;
             int dSlideSpeed = Math.Abs((int)data.SildeSpeed);
             Point ePoint = data.EPoint;
             Point sPoint = data.SPoint;

@@ -183,9 +183,9 @@ namespace Ixdenex.gui.UserControls
 
         public event EventHandler IsShiftSelectedChange;
 
-        public int ScrollDenominator = 4;
+        public int ScrollDenominator = ScrollDenominatorConst;
 
-        public int ScrollMolecular = 5;
+        public int ScrollMolecular = ScrollMolecularConst;
 
         public bool IsAllowUpdate { get; set; } = true;
 
@@ -371,9 +371,7 @@ namespace Ixdenex.gui.UserControls
                 }
             }
             int maxIndex = GetMaxBeginIndex();
-            int tempIndex = newIndex > maxIndex ? maxIndex : newIndex;
-            newIndex = tempIndex;
-            return tempIndex;
+            return newIndex > maxIndex ? maxIndex : newIndex;
         }
 
         /// <summary>
@@ -418,12 +416,12 @@ namespace Ixdenex.gui.UserControls
             // out. The saved index is restored at the end, which scrolls back to it.
             int unvisibleCount = _beginShowIndex;
             _beginShowIndex = 0;
-            for (int num = 0; num < Controls.Count; num++) {
-                if (!Controls[num].Visible) {
+            for (int i = 0; i < Controls.Count; i++) {
+                if (!Controls[i].Visible) {
                     continue;
                 }
 
-                _beginShowIndex = num;
+                _beginShowIndex = i;
                 break;
             }
             // AutoScroll is off while children move, so the computed locations are not shifted by

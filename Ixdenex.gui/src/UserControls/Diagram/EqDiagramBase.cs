@@ -404,7 +404,7 @@ namespace Ixdenex.gui.UserControls.Diagram
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            var regzonege = e.Graphics.Clip;
+            var oldClip = e.Graphics.Clip;
             // Clip is widened to the whole client area for the labels outside GridRect, and it is
             // put back at the end.
             e.Graphics.Clip = new Region(ClientRectangle);
@@ -417,7 +417,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 Draw(e.Graphics);
 
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.Clip = regzonege;
+            e.Graphics.Clip = oldClip;
         }
         bool _blnBusi;
         /// <summary>
@@ -530,8 +530,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             // one throws before the string is stored, after earlier bands were already replaced.
             set
             {
-                var string_temps = value;
-                var sFilter = string_temps.Split(';');
+                var sFilter = value.Split(';');
 
                 for (var i = 0; i < sFilter.Length && i < _mFilterNum; i++)
                 {
@@ -561,10 +560,10 @@ namespace Ixdenex.gui.UserControls.Diagram
                 // Rebuilds the array at the new size and reparses the stored Filter string. Values
                 // survive a count change, and added bands start at defaults. A negative count
                 // throws when the array is created.
-                int num = (_mFilterNum = value);
-                _mBpFilter = new BiquadParam[num];
+                _mFilterNum = value;
+                _mBpFilter = new BiquadParam[value];
                 var sFilter = _mSFilter.Split(';');
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < value; i++)
                 {
                     _mBpFilter[i] = new BiquadParam();
                     if (i < sFilter.Length)
@@ -697,7 +696,7 @@ namespace Ixdenex.gui.UserControls.Diagram
             g.DrawCurve(new Pen(Color.FromArgb(192, 0, 95, 130), 1.5f), _mPtCurve);
 
             for (var i = 0; i < _mBpFilter.Length; i++)
-                g.DrawEllipse(new Pen(_mBpFilter[i].ClrCircle, 2), (float)GetX(_mBpFilter[i].Freq) - 2, (float)GetY(_mBpFilter[i].Gain) - 2, 4f, 4f);
+                g.DrawEllipse(new Pen(_mBpFilter[i].ClrCircle, 2), GetX(_mBpFilter[i].Freq) - 2, GetY(_mBpFilter[i].Gain) - 2, 4f, 4f);
 
             //draw activeFilter
             var _fc = _mBpFilter[ActivedFilter].Freq * (1 + 1 / _mBpFilter[ActivedFilter].Q);
@@ -710,10 +709,10 @@ namespace Ixdenex.gui.UserControls.Diagram
             {
                 float t = GetX((_fc)) - 2;
                 if (t < Width - _bgMargin.Right - 4)
-                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, (float)_gain - 2, 4f, 4f);
+                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, _gain - 2, 4f, 4f);
                 t = 2 * GetX(_mBpFilter[ActivedFilter].Freq) - GetX((_fc)) - 2;
                 if (t > _bgMargin.Left)
-                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, (float)_gain - 2, 4f, 4f);
+                    g.DrawEllipse(new Pen(Color.FromArgb(192, 255, 255, 0), 2), t, _gain - 2, 4f, 4f);
 
             }
 
