@@ -482,12 +482,12 @@ namespace Ixdenex.app.Forms
 			bool @checked = button_disablePanel.Checked;
 			foreach (RadioCheckButton item in _listButton)
 			{
-				((Control)item).Enabled = @checked;
+				item.Enabled = @checked;
 			}
 			// The key buttons and the command group follow the enable toggle, so nothing on a
 			// disabled panel can be edited.
 			pictureBox1.BackgroundImage = (@checked ? Resources.panel : Resources.paneddis);
-			((Control)groupBox1).Enabled = @checked;
+			groupBox1.Enabled = @checked;
 		}
 
 		private void UnRegistEvent()
@@ -548,7 +548,7 @@ namespace Ixdenex.app.Forms
 				_listButton[j].Checked = j == ctrlId;
 			}
 			string t = Resources.PanelForm_LableCmd;
-			((Control)label2).Text = t.Replace("{0}", (panelId + 1).ToString()).Replace("{1}", (ctrlId + 1).ToString());
+			label2.Text = t.Replace("{0}", (panelId + 1).ToString()).Replace("{1}", (ctrlId + 1).ToString());
 			// Only a panel change reloads the enable toggle from the stored type. Changing keys
 			// keeps the toggle as the user set it.
 			if (isfl)
@@ -609,7 +609,7 @@ namespace Ixdenex.app.Forms
 						// that value minus one.
 						string s = text.Substring(8, 2);
 						int selectedIndex = Convert.ToInt32(s, 16);
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex - 1;
 					}
 					else if (array3[1] == "exin")
@@ -624,7 +624,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Items.Add("AEC");
 						string s2 = text.Substring(8, 2);
 						int selectedIndex2 = Convert.ToInt32(s2, 16);
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex2 - 1;
 					}
 					else if (array3[1] == "out")
@@ -635,7 +635,7 @@ namespace Ixdenex.app.Forms
 						}
 						string s3 = text.Substring(8, 2);
 						int selectedIndex3 = Convert.ToInt32(s3, 16);
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex3 - 1;
 					}
 					else if (array3[1] == "seg")
@@ -648,7 +648,7 @@ namespace Ixdenex.app.Forms
 						// opcode.
 						string s4 = text.Substring(7, 1);
 						int selectedIndex4 = Convert.ToInt32(s4, 16);
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex4 - 1;
 					}
 					else if (array3[1] == "seg2")
@@ -662,12 +662,12 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel.Items.Add(num4 + 1 + _segLan);
 						}
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex5;
 					}
 					else
 					{
-						((Control)m_cbChannel).Enabled = false;
+						m_cbChannel.Enabled = false;
 					}
 				}
 				else if (array3[0] == "2")
@@ -688,7 +688,7 @@ namespace Ixdenex.app.Forms
 							item = text.Substring(10, 2);
 						}
 						int selectedIndex6 = Convert.ToInt32(item, 16);
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = selectedIndex6 - 1;
 					}
 					else if (array3[1] == "out")
@@ -707,7 +707,7 @@ namespace Ixdenex.app.Forms
 							item2 = text.Substring(10, 2);
 						}
 						int selectedIndex7 = Convert.ToInt32(item2, 16);
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = selectedIndex7 - 1;
 					}
 					else if (array3[1] == "scene")
@@ -718,7 +718,7 @@ namespace Ixdenex.app.Forms
 						}
 						string s5 = text.Substring(10, 2);
 						int selectedIndex8 = Convert.ToInt32(s5, 16);
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = selectedIndex8 - 1;
 					}
 					else if (array3[1] == "bypass")
@@ -727,7 +727,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_bypassSting[num8]);
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						// Any stored byte other than "01" shows as the first bypass entry.
 						string s6 = text.Substring(10, 2);
 						if (s6 == "01")
@@ -760,12 +760,12 @@ namespace Ixdenex.app.Forms
 						// Inverse of the crossover encoding. Types 1 and 2 step the slope byte by
 						// one and type 3 by two, so "03","06" maps back to (3-1)*8 + 6/2 - 1 = 18.
 						int selectedIndex9 = ((num12 < 3) ? ((num12 - 1) * 8 + num13 - 1) : ((num12 - 1) * 8 + num13 / 2 - 1));
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = selectedIndex9;
 					}
 					else
 					{
-						((Control)m_cbChannel2).Enabled = false;
+						m_cbChannel2.Enabled = false;
 					}
 				}
 				else if (array3[0] == "3")
@@ -858,19 +858,19 @@ namespace Ixdenex.app.Forms
 			{
 				comboBox_panel.Items.Add(j.ToString());
 			}
-			((Control)m_cblable1).Text = Resources.CCForm_Param1;
-			((Control)m_cblable).Text = Resources.CCForm_Param2;
-			((Control)label_command).Text = Resources.Panel_Command;
-			((Control)m_cbChannel).Text = Resources.CCForm_Param1;
-			((Control)m_cbChannel2).Text = Resources.CCForm_Param2;
-			((Control)label_param3).Text = Resources.CCForm_Param3;
-			((Control)label_intro1).Text = Resources.CCForm_Intro1;
-			((Control)label_introTitle).Text = Resources.CCForm_Intro;
-			((Control)label_intro2).Text = Resources.CCForm_Intro2;
-			((Control)label_intro3).Text = Resources.CCForm_Intro3;
-			((Control)label_intro4).Text = Resources.CCForm_Intro4;
-			((Control)label_button).Text = Resources.CCForm_Button;
-			((Control)label_panel).Text = Resources.CCForm_Panel;
+			m_cblable1.Text = Resources.CCForm_Param1;
+			m_cblable.Text = Resources.CCForm_Param2;
+			label_command.Text = Resources.Panel_Command;
+			m_cbChannel.Text = Resources.CCForm_Param1;
+			m_cbChannel2.Text = Resources.CCForm_Param2;
+			label_param3.Text = Resources.CCForm_Param3;
+			label_intro1.Text = Resources.CCForm_Intro1;
+			label_introTitle.Text = Resources.CCForm_Intro;
+			label_intro2.Text = Resources.CCForm_Intro2;
+			label_intro3.Text = Resources.CCForm_Intro3;
+			label_intro4.Text = Resources.CCForm_Intro4;
+			label_button.Text = Resources.CCForm_Button;
+			label_panel.Text = Resources.CCForm_Panel;
 			button_close.Text = Resources.CCForm_Close;
 			button1.Text = Resources.CCForm_Close;
 			button_disablePanel.CheckText = Resources.CCForm_DisablePanel;
@@ -881,7 +881,7 @@ namespace Ixdenex.app.Forms
 			comboBox_button.SelectedIndex = 0;
 			_listPanelButton.AddRange(new RadioCheckButton[4] { radioCheckButton1, radioCheckButton2, radioCheckButton3, radioCheckButton4 });
 			pictureBox1.BackgroundImage = (button_disablePanel.Checked ? Resources.panel : Resources.paneddis);
-			((Control)groupBox1).Enabled = button_disablePanel.Checked;
+			groupBox1.Enabled = button_disablePanel.Checked;
 			radioCheckButton1.DesiredValue = 1;
 			radioCheckButton2.DesiredValue = 2;
 			radioCheckButton3.DesiredValue = 3;
@@ -1418,14 +1418,14 @@ namespace Ixdenex.app.Forms
 			m_cbCommand2.Items.Clear();
 			if (index == 0)
 			{
-				((Control)m_cbCommand2).Enabled = false;
+				m_cbCommand2.Enabled = false;
 				m_cbParam.Enabled = false;
-				((Control)m_cbChannel).Enabled = false;
-				((Control)m_cbChannel2).Enabled = false;
+				m_cbChannel.Enabled = false;
+				m_cbChannel2.Enabled = false;
 			}
 			else
 			{
-				((Control)m_cbCommand2).Enabled = true;
+				m_cbCommand2.Enabled = true;
 				// The _cdisData row is one less than the group index, because item 0 is the no-op
 				// entry.
 				for (int i = 0; i < _cdisData[index - 1].Length; i++)
@@ -1461,7 +1461,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel.Items.Add(_inputLan + (j + 1));
 						}
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
 					else if (array3[1] == "exin")
@@ -1476,7 +1476,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Items.Add("AFC");
 						m_cbChannel.Items.Add("ANS");
 						m_cbChannel.Items.Add("AEC");
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
 					else if (array3[1] == "out")
@@ -1485,7 +1485,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel.Items.Add(_outputLan + (l + 1));
 						}
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
 					else if (array3[1] == "seg")
@@ -1494,7 +1494,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel.Items.Add(m + 1 + _segLan);
 						}
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
 					else if (array3[1] == "seg2")
@@ -1503,12 +1503,12 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel.Items.Add(n + 1 + _segLan);
 						}
-						((Control)m_cbChannel).Enabled = true;
+						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
 					else
 					{
-						((Control)m_cbChannel).Enabled = false;
+						m_cbChannel.Enabled = false;
 					}
 				}
 				else if (array3[0] == "2")
@@ -1519,7 +1519,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_inputLan + (num + 1));
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
 					else if (array3[1] == "out")
@@ -1528,7 +1528,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_outputLan + (num2 + 1));
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
 					else if (array3[1] == "scene")
@@ -1537,7 +1537,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_sceneLan + (num3 + 1));
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
 					else if (array3[1] == "bypass")
@@ -1546,7 +1546,7 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_bypassSting[num4]);
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
 					else if (array3[1] == "hex")
@@ -1563,12 +1563,12 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_divData[2] + (num7 + 1) * 12 + "dB");
 						}
-						((Control)m_cbChannel2).Enabled = true;
+						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
 					else
 					{
-						((Control)m_cbChannel2).Enabled = false;
+						m_cbChannel2.Enabled = false;
 					}
 				}
 				else if (array3[0] == "3")
