@@ -593,8 +593,7 @@ namespace Ixdenex.app.Forms
 			// PEQ commands carry the segment in opcode digit 7, so their channel byte sits at
 			// characters 8-9 instead of 10-11.
 			bool isSeg = array[1] == "1=seg" || array[1] == "1=seg2";
-			string[] array2 = array;
-			foreach (string text2 in array2)
+			foreach (string text2 in array)
 			{
 				string[] array3 = text2.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
 				if (array3[0] == "1")
@@ -753,10 +752,8 @@ namespace Ixdenex.app.Forms
 						{
 							m_cbChannel2.Items.Add(_divData[2] + (num11 + 1) * 12 + "dB");
 						}
-						string s7 = text.Substring(10, 2);
-						int num12 = Convert.ToInt32(s7, 16);
-						string s8 = text.Substring(12, 2);
-						int num13 = Convert.ToInt32(s8, 16);
+						int num12 = Convert.ToInt32(text.Substring(10, 2), 16);
+						int num13 = Convert.ToInt32(text.Substring(12, 2), 16);
 						// Inverse of the crossover encoding. Types 1 and 2 step the slope byte by
 						// one and type 3 by two, so "03","06" maps back to (3-1)*8 + 6/2 - 1 = 18.
 						int selectedIndex9 = ((num12 < 3) ? ((num12 - 1) * 8 + num13 - 1) : ((num12 - 1) * 8 + num13 / 2 - 1));
@@ -797,18 +794,15 @@ namespace Ixdenex.app.Forms
 						{
 							// "i" values are signed bytes, so the same pair is read again as
 							// sbyte: "C4" gives -60, not 196.
-							sbyte b = sbyte.Parse(hexString, NumberStyles.HexNumber);
-							m_cbParam.Text = b.ToString();
+							m_cbParam.Text = sbyte.Parse(hexString, NumberStyles.HexNumber).ToString();
 						}
 						else if (array4[1] == "f1")
 						{
-							double num15 = Math.Round((double)num14 / 10.0 * 1.0, 1);
-							m_cbParam.Text = num15.ToString();
+							m_cbParam.Text = Math.Round(num14 / 10.0 * 1.0, 1).ToString();
 						}
 						else if (array4[1] == "f2")
 						{
-							double num16 = Math.Round((double)num14 / 100.0 * 1.0, 2);
-							m_cbParam.Text = num16.ToString();
+							m_cbParam.Text = Math.Round(num14 / 100.0 * 1.0, 2).ToString();
 						}
 						else if (array4[1] == "ix")
 						{
@@ -820,8 +814,7 @@ namespace Ixdenex.app.Forms
 						}
 						else if (array4[1] == "ff1")
 						{
-							double num17 = Math.Round((double)num14 / 10.0 * 1.0, 1);
-							m_cbParam.Text = num17.ToString();
+							m_cbParam.Text = Math.Round(num14 / 10.0 * 1.0, 1).ToString();
 						}
 						else if (array4[1] == "i2")
 						{
@@ -957,8 +950,7 @@ namespace Ixdenex.app.Forms
 				return;
 			}
 			int num = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
-			ref PanelCfgT reference = ref _ctfT[num];
-			reference.type = (button_disablePanel.Checked ? 1 : 0);
+			_ctfT[num].type = (button_disablePanel.Checked ? 1 : 0);
 			// The no-op entry is stored as the zero command with its checksum. Any other selection
 			// was already written to _ctfT by OnCombo2SelChange as the controls changed.
 			if (m_cbCommand1.SelectedIndex == 0)
@@ -972,8 +964,7 @@ namespace Ixdenex.app.Forms
 				panelCtrlT.type = 32769;
 				panelCtrlT.ctype = 1;
 				panelCtrlT.cmd = StrToToHexByte(_genCmd);
-				PanelCtrlT value = panelCtrlT;
-				_ctfT[num2].ctrl[num3] = value;
+				_ctfT[num2].ctrl[num3] = panelCtrlT;
 			}
 			// All four panels are sent together, not just the one being edited.
 			Protocal.SetPanelCtfInfo(DevManager.CurrentDevice.Ip, _ctfT);
@@ -1039,8 +1030,7 @@ namespace Ixdenex.app.Forms
 			panelCtrlT.type = 32769;
 			panelCtrlT.ctype = 1;
 			panelCtrlT.cmd = StrToToHexByte(_genCmd);
-			PanelCtrlT value = panelCtrlT;
-			_ctfT[num].ctrl[num2] = value;
+			_ctfT[num].ctrl[num2] = panelCtrlT;
 			_ctfT[num].type = 1;
 		}
 
@@ -1159,8 +1149,7 @@ namespace Ixdenex.app.Forms
 			string text = array[0];
 			string text2 = "";
 			int num3 = 0;
-			string[] array2 = array;
-			foreach (string text3 in array2)
+			foreach (string text3 in array)
 			{
 				string[] array3 = text3.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
 				if (array3[0] == "1")
@@ -1328,59 +1317,50 @@ namespace Ixdenex.app.Forms
 								{
 									// The signed byte is written in two's complement: -60 gives
 									// "C4".
-									sbyte b = Convert.ToSByte(Math.Ceiling(num4));
-									text += b.ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
 								}
 								else if (array4[1] == "f1")
 								{
 									// The 0.0 to 25.5 range keeps tenths within 00-FF, so "X2"
 									// writes exactly two digits: 2.5 becomes 25, written "19".
-									short num5 = Convert.ToInt16(Math.Ceiling(num4 * 10.0));
-									text += num5.ToString("X2");
+									text += Convert.ToInt16(Math.Ceiling(num4 * 10.0)).ToString("X2");
 								}
 								else if (array4[1] == "f2")
 								{
 									// Hundredths in four digits, negatives as two's complement:
 									// -72.00 becomes -7200, written "E3E0".
-									short num6 = Convert.ToInt16(Math.Ceiling(num4 * 100.0));
-									text += num6.ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(num4 * 100.0)).ToString("X4");
 								}
 								else if (array4[1] == "ix")
 								{
 									// Whole numbers in four digits: 1000 gives "03E8".
-									short num7 = Convert.ToInt16(Math.Ceiling(num4));
-									text += num7.ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(num4)).ToString("X4");
 								}
 								else if (array4[1] == "b")
 								{
 									// One byte of value plus a zero pad byte fills the two-byte
 									// field.
-									short num7 = Convert.ToInt16(Math.Ceiling(num4));
-									text += num7.ToString("X2");
+									text += Convert.ToInt16(Math.Ceiling(num4)).ToString("X2");
 									text += "00";
 								}
 								else if (array4[1] == "ff1")
 								{
-									short num8 = Convert.ToInt16(Math.Ceiling(num4 * 10.0));
-									text += num8.ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(num4 * 10.0)).ToString("X4");
 								}
 								else if (array4[1] == "i2")
 								{
-									sbyte b2 = Convert.ToSByte(Math.Ceiling(num4 - 24.0));
-									text += b2.ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(num4 - 24.0)).ToString("X2");
 								}
 								else if (array4[1] == "is")
 								{
-									sbyte b3 = Convert.ToSByte(Math.Ceiling(num4));
-									text += b3.ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
 									text += "00";
 								}
 								else if (array4[1] == "ia")
 								{
 									// These commands have no channel fields, so the level is
 									// padded with two zero bytes to fill 14 characters.
-									sbyte b4 = Convert.ToSByte(Math.Ceiling(num4));
-									text += b4.ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
 									text += "00";
 									text += "00";
 								}
@@ -1409,8 +1389,7 @@ namespace Ixdenex.app.Forms
 			panelCtrlT.type = 32769;
 			panelCtrlT.ctype = 1;
 			panelCtrlT.cmd = StrToToHexByte(_genCmd);
-			PanelCtrlT value = panelCtrlT;
-			_ctfT[panelId].ctrl[ctrlId] = value;
+			_ctfT[panelId].ctrl[ctrlId] = panelCtrlT;
 		}
 
 		private void AddCombox2(int index)
@@ -1449,8 +1428,7 @@ namespace Ixdenex.app.Forms
 			m_cbChannel.Items.Clear();
 			m_cbChannel2.Items.Clear();
 			string[] array = _cData[selectedIndex - 1][selectedIndex2].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array2 = array;
-			foreach (string text in array2)
+			foreach (string text in array)
 			{
 				string[] array3 = text.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
 				if (array3[0] == "1")
