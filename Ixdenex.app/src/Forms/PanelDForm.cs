@@ -524,7 +524,7 @@ namespace Ixdenex.app.Forms
 
 		private void LoadCtrlCmdInfo(int panelId, int ctrlId, bool isfl)
 		{
-			bool flag = false;
+			bool found = false;
 			// Returns without touching the controls until a configuration has arrived.
 			if (_ctfT == null || _ctfT[panelId].ctrl == null || _ctfT[panelId].ctrl.Length < ctrlId - 1)
 			{
@@ -574,12 +574,12 @@ namespace Ixdenex.app.Forms
 						m_cbCommand1.SelectedIndex = k + 1;
 						AddCombox2(k + 1);
 						m_cbCommand2.SelectedIndex = l;
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (!flag)
+			if (!found)
 			{
 				m_cbCommand1.SelectedIndex = 0;
 			}
@@ -589,16 +589,16 @@ namespace Ixdenex.app.Forms
 			}
 			m_cbChannel.Items.Clear();
 			m_cbChannel2.Items.Clear();
-			string[] array = _cData[m_cbCommand1.SelectedIndex - 1][m_cbCommand2.SelectedIndex].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] fields = _cData[m_cbCommand1.SelectedIndex - 1][m_cbCommand2.SelectedIndex].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
 			// PEQ commands carry the segment in opcode digit 7, so their channel byte sits at
 			// characters 8-9 instead of 10-11.
-			bool isSeg = array[1] == "1=seg" || array[1] == "1=seg2";
-			foreach (string text2 in array)
+			bool isSeg = fields[1] == "1=seg" || fields[1] == "1=seg2";
+			foreach (string field in fields)
 			{
-				string[] array3 = text2.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-				if (array3[0] == "1")
+				string[] pair = field.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+				if (pair[0] == "1")
 				{
-					if (array3[1] == "in")
+					if (pair[1] == "in")
 					{
 						for (int n = 0; n < inputNum; n++)
 						{
@@ -611,71 +611,71 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "exin")
+					else if (pair[1] == "exin")
 					{
-						for (int num = 0; num < 16; num++)
+						for (int i = 0; i < 16; i++)
 						{
-							m_cbChannel.Items.Add(_inputLan + (num + 1));
+							m_cbChannel.Items.Add(_inputLan + (i + 1));
 						}
 						m_cbChannel.Items.Add("AM");
 						m_cbChannel.Items.Add("AFC");
 						m_cbChannel.Items.Add("ANS");
 						m_cbChannel.Items.Add("AEC");
-						string s2 = text.Substring(8, 2);
-						int selectedIndex2 = Convert.ToInt32(s2, 16);
+						string s = text.Substring(8, 2);
+						int selectedIndex = Convert.ToInt32(s, 16);
 						m_cbChannel.Enabled = true;
-						m_cbChannel.SelectedIndex = selectedIndex2 - 1;
+						m_cbChannel.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "out")
+					else if (pair[1] == "out")
 					{
-						for (int num2 = 0; num2 < outputNum; num2++)
+						for (int i = 0; i < outputNum; i++)
 						{
-							m_cbChannel.Items.Add(_outputLan + (num2 + 1));
+							m_cbChannel.Items.Add(_outputLan + (i + 1));
 						}
-						string s3 = text.Substring(8, 2);
-						int selectedIndex3 = Convert.ToInt32(s3, 16);
+						string s = text.Substring(8, 2);
+						int selectedIndex = Convert.ToInt32(s, 16);
 						m_cbChannel.Enabled = true;
-						m_cbChannel.SelectedIndex = selectedIndex3 - 1;
+						m_cbChannel.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "seg")
+					else if (pair[1] == "seg")
 					{
-						for (int num3 = 0; num3 < 5; num3++)
+						for (int i = 0; i < 5; i++)
 						{
-							m_cbChannel.Items.Add(num3 + 1 + _segLan);
+							m_cbChannel.Items.Add(i + 1 + _segLan);
 						}
 						// The one-digit segment number (1-5) directly follows the seven-character
 						// opcode.
-						string s4 = text.Substring(7, 1);
-						int selectedIndex4 = Convert.ToInt32(s4, 16);
+						string s = text.Substring(7, 1);
+						int selectedIndex = Convert.ToInt32(s, 16);
 						m_cbChannel.Enabled = true;
-						m_cbChannel.SelectedIndex = selectedIndex4 - 1;
+						m_cbChannel.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "seg2")
+					else if (pair[1] == "seg2")
 					{
 						string value = text.Substring(6, 2);
 						// Inverse of the seg2 encoding. The low bit of the opcode digit becomes
 						// bit 4 of the index, so 0x43 & 0x1F gives 3 and 0x54 & 0x1F gives 20. The
 						// result is the 0-based list index as it stands.
-						byte selectedIndex5 = (byte)(Convert.ToByte(value, 16) & 0x1F);
-						for (int num4 = 0; num4 < 31; num4++)
+						byte selectedIndex = (byte)(Convert.ToByte(value, 16) & 0x1F);
+						for (int i = 0; i < 31; i++)
 						{
-							m_cbChannel.Items.Add(num4 + 1 + _segLan);
+							m_cbChannel.Items.Add(i + 1 + _segLan);
 						}
 						m_cbChannel.Enabled = true;
-						m_cbChannel.SelectedIndex = selectedIndex5;
+						m_cbChannel.SelectedIndex = selectedIndex;
 					}
 					else
 					{
 						m_cbChannel.Enabled = false;
 					}
 				}
-				else if (array3[0] == "2")
+				else if (pair[0] == "2")
 				{
-					if (array3[1] == "in")
+					if (pair[1] == "in")
 					{
-						for (int num5 = 0; num5 < inputNum; num5++)
+						for (int i = 0; i < inputNum; i++)
 						{
-							m_cbChannel2.Items.Add(_inputLan + (num5 + 1));
+							m_cbChannel2.Items.Add(_inputLan + (i + 1));
 						}
 						string item;
 						if (isSeg)
@@ -686,50 +686,50 @@ namespace Ixdenex.app.Forms
 						{
 							item = text.Substring(10, 2);
 						}
-						int selectedIndex6 = Convert.ToInt32(item, 16);
+						int selectedIndex = Convert.ToInt32(item, 16);
 						m_cbChannel2.Enabled = true;
-						m_cbChannel2.SelectedIndex = selectedIndex6 - 1;
+						m_cbChannel2.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "out")
+					else if (pair[1] == "out")
 					{
-						for (int num6 = 0; num6 < outputNum; num6++)
+						for (int i = 0; i < outputNum; i++)
 						{
-							m_cbChannel2.Items.Add(_outputLan + (num6 + 1));
+							m_cbChannel2.Items.Add(_outputLan + (i + 1));
 						}
-						string item2;
+						string item;
 						if (isSeg)
 						{
-							item2 = text.Substring(8, 2);
+							item = text.Substring(8, 2);
 						}
 						else
 						{
-							item2 = text.Substring(10, 2);
+							item = text.Substring(10, 2);
 						}
-						int selectedIndex7 = Convert.ToInt32(item2, 16);
+						int selectedIndex = Convert.ToInt32(item, 16);
 						m_cbChannel2.Enabled = true;
-						m_cbChannel2.SelectedIndex = selectedIndex7 - 1;
+						m_cbChannel2.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "scene")
+					else if (pair[1] == "scene")
 					{
-						for (int num7 = 0; num7 < 8; num7++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_sceneLan + (num7 + 1));
+							m_cbChannel2.Items.Add(_sceneLan + (i + 1));
 						}
-						string s5 = text.Substring(10, 2);
-						int selectedIndex8 = Convert.ToInt32(s5, 16);
+						string s = text.Substring(10, 2);
+						int selectedIndex = Convert.ToInt32(s, 16);
 						m_cbChannel2.Enabled = true;
-						m_cbChannel2.SelectedIndex = selectedIndex8 - 1;
+						m_cbChannel2.SelectedIndex = selectedIndex - 1;
 					}
-					else if (array3[1] == "bypass")
+					else if (pair[1] == "bypass")
 					{
-						for (int num8 = 0; num8 < 2; num8++)
+						for (int i = 0; i < 2; i++)
 						{
-							m_cbChannel2.Items.Add(_bypassSting[num8]);
+							m_cbChannel2.Items.Add(_bypassSting[i]);
 						}
 						m_cbChannel2.Enabled = true;
 						// Any stored byte other than "01" shows as the first bypass entry.
-						string s6 = text.Substring(10, 2);
-						if (s6 == "01")
+						string s = text.Substring(10, 2);
+						if (s == "01")
 						{
 							m_cbChannel2.SelectedIndex = 1;
 						}
@@ -738,95 +738,95 @@ namespace Ixdenex.app.Forms
 							m_cbChannel2.SelectedIndex = 0;
 						}
 					}
-					else if (array3[1] == "hex")
+					else if (pair[1] == "hex")
 					{
-						for (int num9 = 0; num9 < 8; num9++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[0] + (num9 + 1) * 6 + "dB");
+							m_cbChannel2.Items.Add(_divData[0] + (i + 1) * 6 + "dB");
 						}
-						for (int num10 = 0; num10 < 8; num10++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[1] + (num10 + 1) * 6 + "dB");
+							m_cbChannel2.Items.Add(_divData[1] + (i + 1) * 6 + "dB");
 						}
-						for (int num11 = 0; num11 < 4; num11++)
+						for (int i = 0; i < 4; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[2] + (num11 + 1) * 12 + "dB");
+							m_cbChannel2.Items.Add(_divData[2] + (i + 1) * 12 + "dB");
 						}
-						int num12 = Convert.ToInt32(text.Substring(10, 2), 16);
-						int num13 = Convert.ToInt32(text.Substring(12, 2), 16);
+						int divType = Convert.ToInt32(text.Substring(10, 2), 16);
+						int slope = Convert.ToInt32(text.Substring(12, 2), 16);
 						// Inverse of the crossover encoding. Types 1 and 2 step the slope byte by
 						// one and type 3 by two, so "03","06" maps back to (3-1)*8 + 6/2 - 1 = 18.
-						int selectedIndex9 = ((num12 < 3) ? ((num12 - 1) * 8 + num13 - 1) : ((num12 - 1) * 8 + num13 / 2 - 1));
+						int selectedIndex = ((divType < 3) ? ((divType - 1) * 8 + slope - 1) : ((divType - 1) * 8 + slope / 2 - 1));
 						m_cbChannel2.Enabled = true;
-						m_cbChannel2.SelectedIndex = selectedIndex9;
+						m_cbChannel2.SelectedIndex = selectedIndex;
 					}
 					else
 					{
 						m_cbChannel2.Enabled = false;
 					}
 				}
-				else if (array3[0] == "3")
+				else if (pair[0] == "3")
 				{
-					if (array3[1].Length != 2 && array3[1] != "n")
+					if (pair[1].Length != 2 && pair[1] != "n")
 					{
-						string text3 = array[4];
+						string nameField = fields[4];
 						m_cbParam.Enabled = true;
 						string hexString;
-						int num14;
-						// text3 is the "0=" name field. A name beginning with '1' marks parameter
+						int paramValue;
+						// nameField is the "0=" name field. A name beginning with '1' marks parameter
 						// three as one byte at characters 12-13. Any other name means a 16-bit
 						// value at characters 10-13. These prefixes must stay in step with the
 						// format codes in _cData.
-						if (text3[2] == '1')
+						if (nameField[2] == '1')
 						{
 							hexString = text.Substring(12, 2);
-							num14 = byte.Parse(hexString, NumberStyles.HexNumber);
+							paramValue = byte.Parse(hexString, NumberStyles.HexNumber);
 						}
 						else
 						{
 							hexString = text.Substring(10, 4);
 							// short.Parse with HexNumber reads four digits as two's complement, so
 							// "E3E0" comes back as -7200. The "f2" branch then shows that as -72.
-							num14 = short.Parse(hexString, NumberStyles.HexNumber);
+							paramValue = short.Parse(hexString, NumberStyles.HexNumber);
 						}
-						string[] array4 = array3[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
-						if (array4[1] == "i")
+						string[] spec = pair[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+						if (spec[1] == "i")
 						{
 							// "i" values are signed bytes, so the same pair is read again as
 							// sbyte: "C4" gives -60, not 196.
 							m_cbParam.Text = sbyte.Parse(hexString, NumberStyles.HexNumber).ToString();
 						}
-						else if (array4[1] == "f1")
+						else if (spec[1] == "f1")
 						{
-							m_cbParam.Text = Math.Round(num14 / 10.0 * 1.0, 1).ToString();
+							m_cbParam.Text = Math.Round(paramValue / 10.0 * 1.0, 1).ToString();
 						}
-						else if (array4[1] == "f2")
+						else if (spec[1] == "f2")
 						{
-							m_cbParam.Text = Math.Round(num14 / 100.0 * 1.0, 2).ToString();
+							m_cbParam.Text = Math.Round(paramValue / 100.0 * 1.0, 2).ToString();
 						}
-						else if (array4[1] == "ix")
+						else if (spec[1] == "ix")
 						{
-							m_cbParam.Text = num14.ToString();
+							m_cbParam.Text = paramValue.ToString();
 						}
-						else if (array4[1] == "b")
+						else if (spec[1] == "b")
 						{
-							m_cbParam.Text = num14.ToString();
+							m_cbParam.Text = paramValue.ToString();
 						}
-						else if (array4[1] == "ff1")
+						else if (spec[1] == "ff1")
 						{
-							m_cbParam.Text = Math.Round(num14 / 10.0 * 1.0, 1).ToString();
+							m_cbParam.Text = Math.Round(paramValue / 10.0 * 1.0, 1).ToString();
 						}
-						else if (array4[1] == "i2")
+						else if (spec[1] == "i2")
 						{
-							m_cbParam.Text = num14.ToString();
+							m_cbParam.Text = paramValue.ToString();
 						}
-						else if (array4[1] == "is")
+						else if (spec[1] == "is")
 						{
-							m_cbParam.Text = num14.ToString();
+							m_cbParam.Text = paramValue.ToString();
 						}
-						else if (array4[1] == "ia")
+						else if (spec[1] == "ia")
 						{
-							m_cbParam.Text = num14.ToString();
+							m_cbParam.Text = paramValue.ToString();
 						}
 					}
 					else
@@ -900,15 +900,15 @@ namespace Ixdenex.app.Forms
 			// is.
 			if (m_cbParam.Enabled && m_cbCommand1.Items.Count >= 1 && m_cbCommand2.Items.Count >= 0)
 			{
-				string[] array = _cData[m_cbCommand1.SelectedIndex - 1][m_cbCommand2.SelectedIndex].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
-				string[] array2 = array[3].Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-				double num;
-				if (!double.TryParse(m_cbParam.Text, out num))
+				string[] fields = _cData[m_cbCommand1.SelectedIndex - 1][m_cbCommand2.SelectedIndex].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
+				string[] pair = fields[3].Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+				double value;
+				if (!double.TryParse(m_cbParam.Text, out value))
 				{
 					return;
 				}
-				string[] array3 = array2[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
-				if (num < Convert.ToDouble(array3[2]) || num > Convert.ToDouble(array3[3]))
+				string[] spec = pair[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+				if (value < Convert.ToDouble(spec[2]) || value > Convert.ToDouble(spec[3]))
 				{
 					m_cbParam.Text = "";
 				}
@@ -949,22 +949,22 @@ namespace Ixdenex.app.Forms
 			{
 				return;
 			}
-			int num = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
-			_ctfT[num].type = (button_disablePanel.Checked ? 1 : 0);
+			int panelId = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
+			_ctfT[panelId].type = (button_disablePanel.Checked ? 1 : 0);
 			// The no-op entry is stored as the zero command with its checksum. Any other selection
 			// was already written to _ctfT by OnCombo2SelChange as the controls changed.
 			if (m_cbCommand1.SelectedIndex == 0)
 			{
 				string buf = "00000000000000";
 				_genCmd = CalcCheckSum(buf);
-				int num2 = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
-				int num3 = _listButton.FindIndex((RadioCheckButton d) => d.Checked);
+				int keyPanelId = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
+				int ctrlId = _listButton.FindIndex((RadioCheckButton d) => d.Checked);
 				PanelCtrlT panelCtrlT = default(PanelCtrlT);
-				panelCtrlT.ctrlid = (short)num3;
+				panelCtrlT.ctrlid = (short)ctrlId;
 				panelCtrlT.type = 32769;
 				panelCtrlT.ctype = 1;
 				panelCtrlT.cmd = StrToToHexByte(_genCmd);
-				_ctfT[num2].ctrl[num3] = panelCtrlT;
+				_ctfT[keyPanelId].ctrl[ctrlId] = panelCtrlT;
 			}
 			// All four panels are sent together, not just the one being edited.
 			Protocal.SetPanelCtfInfo(DevManager.CurrentDevice.Ip, _ctfT);
@@ -1011,27 +1011,27 @@ namespace Ixdenex.app.Forms
 			{
 				hexString += " ";
 			}
-			byte[] array = new byte[hexString.Length / 2];
-			for (int i = 0; i < array.Length; i++)
+			byte[] bytes = new byte[hexString.Length / 2];
+			for (int i = 0; i < bytes.Length; i++)
 			{
-				array[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
+				bytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
 			}
-			return array;
+			return bytes;
 		}
 
 		private void GetCode()
 		{
 			string buf = "";
 			_genCmd = CalcCheckSum(buf);
-			int num = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
-			int num2 = _listButton.FindIndex((RadioCheckButton d) => d.Checked);
+			int panelId = _listPanelButton.FindIndex((RadioCheckButton d) => d.Checked);
+			int ctrlId = _listButton.FindIndex((RadioCheckButton d) => d.Checked);
 			PanelCtrlT panelCtrlT = default(PanelCtrlT);
-			panelCtrlT.ctrlid = (short)num2;
+			panelCtrlT.ctrlid = (short)ctrlId;
 			panelCtrlT.type = 32769;
 			panelCtrlT.ctype = 1;
 			panelCtrlT.cmd = StrToToHexByte(_genCmd);
-			_ctfT[num].ctrl[num2] = panelCtrlT;
-			_ctfT[num].type = 1;
+			_ctfT[panelId].ctrl[ctrlId] = panelCtrlT;
+			_ctfT[panelId].type = 1;
 		}
 
 		private void ParamChanged(object sender, EventArgs e)
@@ -1075,15 +1075,15 @@ namespace Ixdenex.app.Forms
 			// The last name of the input, output and mix lists is dropped. m_cbCommand2's index
 			// reads straight into the _cData row, so each list must hold no more names than that
 			// row.
-			List<string> list = _cdisData[1].ToList();
-			list.RemoveAt(list.Count - 1);
-			_cdisData[1] = list.ToArray();
-			List<string> list2 = _cdisData[2].ToList();
-			list2.RemoveAt(list2.Count - 1);
-			_cdisData[2] = list2.ToArray();
-			List<string> list3 = _cdisData[3].ToList();
-			list3.RemoveAt(list3.Count - 1);
-			_cdisData[3] = list3.ToArray();
+			List<string> inputNames = _cdisData[1].ToList();
+			inputNames.RemoveAt(inputNames.Count - 1);
+			_cdisData[1] = inputNames.ToArray();
+			List<string> outputNames = _cdisData[2].ToList();
+			outputNames.RemoveAt(outputNames.Count - 1);
+			_cdisData[2] = outputNames.ToArray();
+			List<string> mixNames = _cdisData[3].ToList();
+			mixNames.RemoveAt(mixNames.Count - 1);
+			_cdisData[3] = mixNames.ToArray();
 			_segLan = Resources.CCForm_SEQCCData;
 			m_cbCommand1.Items.Add(_stingNoops);
 			for (int i = 0; i < _cnData.Length - 2; i++)
@@ -1133,50 +1133,50 @@ namespace Ixdenex.app.Forms
 
 		private void OnCombo2SelChange(object sender, EventArgs e)
 		{
-			int num = -1;
-			int num2 = -1;
+			int groupIndex = -1;
+			int commandIndex = -1;
 			if (m_cbCommand1.Items.Count > 0 && m_cbCommand2.Items.Count > 0)
 			{
-				num = m_cbCommand1.SelectedIndex;
-				num2 = m_cbCommand2.SelectedIndex;
+				groupIndex = m_cbCommand1.SelectedIndex;
+				commandIndex = m_cbCommand2.SelectedIndex;
 			}
 			// Group 0 is the no-op entry and has no spec row.
-			if (num <= 0 || num2 < 0 || _selectSelf)
+			if (groupIndex <= 0 || commandIndex < 0 || _selectSelf)
 			{
 				return;
 			}
-			string[] array = _cData[num - 1][num2].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
-			string text = array[0];
-			string text2 = "";
-			int num3 = 0;
-			foreach (string text3 in array)
+			string[] fields = _cData[groupIndex - 1][commandIndex].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
+			string text = fields[0];
+			string firstSource = "";
+			int startChannel = 0;
+			foreach (string field in fields)
 			{
-				string[] array3 = text3.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-				if (array3[0] == "1")
+				string[] pair = field.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+				if (pair[0] == "1")
 				{
-					text2 = array3[1];
-					num3 = 0;
-					if (array3[1] == "in" || array3[1] == "exin" || array3[1] == "out" || array3[1] == "scene")
+					firstSource = pair[1];
+					startChannel = 0;
+					if (pair[1] == "in" || pair[1] == "exin" || pair[1] == "out" || pair[1] == "scene")
 					{
 						// Channels and scenes are written one-based as two hex digits: input 3
-						// gives "03". num3 keeps the start channel for the range check on
+						// gives "03". startChannel keeps it for the range check on
 						// parameter two.
 						text += (m_cbChannel.SelectedIndex + 1).ToString("X2");
-						num3 = m_cbChannel.SelectedIndex + 1;
+						startChannel = m_cbChannel.SelectedIndex + 1;
 					}
-					else if (array3[1].Length == 2)
+					else if (pair[1].Length == 2)
 					{
 						// A two-character spec is a fixed byte written as it stands. It tells
 						// apart commands that share an opcode, such as 0635.
-						text += array3[1];
+						text += pair[1];
 					}
 					else
 					{
-						if (array3[1] == "n")
+						if (pair[1] == "n")
 						{
 							continue;
 						}
-						if (array3[1] == "seg2")
+						if (pair[1] == "seg2")
 						{
 							// The segment list has 31 entries, but one hex digit only reaches 15.
 							// For index 16 and up, the last opcode digit goes up by one (4 to 5)
@@ -1188,34 +1188,34 @@ namespace Ixdenex.app.Forms
 							}
 							else
 							{
-								string value2 = text.Substring(6, 1);
-								if (value2 == "2")
+								string opcodeDigit = text.Substring(6, 1);
+								if (opcodeDigit == "2")
 								{
 									text = text.Replace("A5AB092", "A5AB093");
 								}
-								else if (value2 == "4")
+								else if (opcodeDigit == "4")
 								{
 									text = text.Replace("A5AB094", "A5AB095");
 								}
-								else if (value2 == "6")
+								else if (opcodeDigit == "6")
 								{
 									text = text.Replace("A5AB096", "A5AB097");
 								}
 								text += (m_cbChannel.SelectedIndex - 16).ToString("X1");
 							}
 						}
-						else if (array3[1] == "seg")
+						else if (pair[1] == "seg")
 						{
 							text += (m_cbChannel.SelectedIndex + 1).ToString("X1");
 						}
-						else if (array3[1] == "bypass")
+						else if (pair[1] == "bypass")
 						{
 							// Bypass writes the selected state, 00 or 01, then a zero pad byte so
 							// the command reaches 14 characters.
 							text += m_cbChannel2.SelectedIndex.ToString("X2");
 							text += "00";
 						}
-						else if (array3[1] == "hex")
+						else if (pair[1] == "hex")
 						{
 							if (m_cbChannel2.SelectedIndex < 16)
 							{
@@ -1230,40 +1230,40 @@ namespace Ixdenex.app.Forms
 						}
 					}
 				}
-				else if (array3[0] == "2")
+				else if (pair[0] == "2")
 				{
-					if (array3[1] == "in" || array3[1] == "out" || array3[1] == "exin" || array3[1] == "scene")
+					if (pair[1] == "in" || pair[1] == "out" || pair[1] == "exin" || pair[1] == "scene")
 					{
 						// When both parameters pick from the same list, the end channel is written
 						// only if it does not come before the start channel. Otherwise the byte is
 						// left out, and the length check below turns the command into the zero
 						// command. Mixing (exin to out) uses two different lists, so it always
 						// writes this byte.
-						if (array3[1] != text2 || num3 <= m_cbChannel2.SelectedIndex + 1)
+						if (pair[1] != firstSource || startChannel <= m_cbChannel2.SelectedIndex + 1)
 						{
 							text += (m_cbChannel2.SelectedIndex + 1).ToString("X2");
 						}
 					}
-					else if (array3[1].Length == 2)
+					else if (pair[1].Length == 2)
 					{
-						text += array3[1];
+						text += pair[1];
 					}
 					else
 					{
-						if (array3[1] == "n")
+						if (pair[1] == "n")
 						{
 							continue;
 						}
-						if (array3[1] == "seg")
+						if (pair[1] == "seg")
 						{
 							text += (m_cbChannel2.SelectedIndex + 1).ToString("X1");
 						}
-						else if (array3[1] == "bypass")
+						else if (pair[1] == "bypass")
 						{
 							text += m_cbChannel2.SelectedIndex.ToString("X2");
 							text += "00";
 						}
-						else if (array3[1] == "hex")
+						else if (pair[1] == "hex")
 						{
 							// The crossover list holds 8 entries of the first type and 8 of the
 							// second (6 dB steps), then 4 of the third (12 dB steps). The type
@@ -1284,17 +1284,17 @@ namespace Ixdenex.app.Forms
 				}
 				else
 				{
-					if (!(array3[0] == "3"))
+					if (!(pair[0] == "3"))
 					{
 						continue;
 					}
-					if (array3[1].Length == 2)
+					if (pair[1].Length == 2)
 					{
-						text += array3[1];
+						text += pair[1];
 					}
 					else
 					{
-						if (array3[1] == "n")
+						if (pair[1] == "n")
 						{
 							continue;
 						}
@@ -1302,65 +1302,65 @@ namespace Ixdenex.app.Forms
 						{
 							try
 							{
-								double num4 = Convert.ToDouble(m_cbParam.Text);
-								string[] array4 = array3[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+								double value = Convert.ToDouble(m_cbParam.Text);
+								string[] spec = pair[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
 								// An out-of-range value skips the field, so the length check below
 								// gives the key the zero command.
-								if (num4 < Convert.ToDouble(array4[2]) || num4 > Convert.ToDouble(array4[3]))
+								if (value < Convert.ToDouble(spec[2]) || value > Convert.ToDouble(spec[3]))
 								{
 									continue;
 								}
 								// Math.Ceiling rounds toward positive infinity in every format
 								// below. In a tenths format, 1.25 becomes 13 and -1.25 becomes
 								// -12.
-								if (array4[1] == "i")
+								if (spec[1] == "i")
 								{
 									// The signed byte is written in two's complement: -60 gives
 									// "C4".
-									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(value)).ToString("X2");
 								}
-								else if (array4[1] == "f1")
+								else if (spec[1] == "f1")
 								{
 									// The 0.0 to 25.5 range keeps tenths within 00-FF, so "X2"
 									// writes exactly two digits: 2.5 becomes 25, written "19".
-									text += Convert.ToInt16(Math.Ceiling(num4 * 10.0)).ToString("X2");
+									text += Convert.ToInt16(Math.Ceiling(value * 10.0)).ToString("X2");
 								}
-								else if (array4[1] == "f2")
+								else if (spec[1] == "f2")
 								{
 									// Hundredths in four digits, negatives as two's complement:
 									// -72.00 becomes -7200, written "E3E0".
-									text += Convert.ToInt16(Math.Ceiling(num4 * 100.0)).ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(value * 100.0)).ToString("X4");
 								}
-								else if (array4[1] == "ix")
+								else if (spec[1] == "ix")
 								{
 									// Whole numbers in four digits: 1000 gives "03E8".
-									text += Convert.ToInt16(Math.Ceiling(num4)).ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(value)).ToString("X4");
 								}
-								else if (array4[1] == "b")
+								else if (spec[1] == "b")
 								{
 									// One byte of value plus a zero pad byte fills the two-byte
 									// field.
-									text += Convert.ToInt16(Math.Ceiling(num4)).ToString("X2");
+									text += Convert.ToInt16(Math.Ceiling(value)).ToString("X2");
 									text += "00";
 								}
-								else if (array4[1] == "ff1")
+								else if (spec[1] == "ff1")
 								{
-									text += Convert.ToInt16(Math.Ceiling(num4 * 10.0)).ToString("X4");
+									text += Convert.ToInt16(Math.Ceiling(value * 10.0)).ToString("X4");
 								}
-								else if (array4[1] == "i2")
+								else if (spec[1] == "i2")
 								{
-									text += Convert.ToSByte(Math.Ceiling(num4 - 24.0)).ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(value - 24.0)).ToString("X2");
 								}
-								else if (array4[1] == "is")
+								else if (spec[1] == "is")
 								{
-									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(value)).ToString("X2");
 									text += "00";
 								}
-								else if (array4[1] == "ia")
+								else if (spec[1] == "ia")
 								{
 									// These commands have no channel fields, so the level is
 									// padded with two zero bytes to fill 14 characters.
-									text += Convert.ToSByte(Math.Ceiling(num4)).ToString("X2");
+									text += Convert.ToSByte(Math.Ceiling(value)).ToString("X2");
 									text += "00";
 									text += "00";
 								}
@@ -1427,13 +1427,13 @@ namespace Ixdenex.app.Forms
 			}
 			m_cbChannel.Items.Clear();
 			m_cbChannel2.Items.Clear();
-			string[] array = _cData[selectedIndex - 1][selectedIndex2].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
-			foreach (string text in array)
+			string[] fields = _cData[selectedIndex - 1][selectedIndex2].Split(new char[1] { '$' }, StringSplitOptions.RemoveEmptyEntries);
+			foreach (string field in fields)
 			{
-				string[] array3 = text.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-				if (array3[0] == "1")
+				string[] pair = field.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+				if (pair[0] == "1")
 				{
-					if (array3[1] == "in")
+					if (pair[1] == "in")
 					{
 						for (int j = 0; j < inputNum; j++)
 						{
@@ -1442,7 +1442,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
-					else if (array3[1] == "exin")
+					else if (pair[1] == "exin")
 					{
 						// Mixing sources are 16 inputs plus AM, AFC, ANS and AEC, encoded
 						// one-based, so AEC is 20 ("14").
@@ -1457,7 +1457,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
-					else if (array3[1] == "out")
+					else if (pair[1] == "out")
 					{
 						for (int l = 0; l < outputNum; l++)
 						{
@@ -1466,7 +1466,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
-					else if (array3[1] == "seg")
+					else if (pair[1] == "seg")
 					{
 						for (int m = 0; m < 5; m++)
 						{
@@ -1475,7 +1475,7 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = true;
 						m_cbChannel.SelectedIndex = 0;
 					}
-					else if (array3[1] == "seg2")
+					else if (pair[1] == "seg2")
 					{
 						for (int n = 0; n < 31; n++)
 						{
@@ -1489,57 +1489,57 @@ namespace Ixdenex.app.Forms
 						m_cbChannel.Enabled = false;
 					}
 				}
-				else if (array3[0] == "2")
+				else if (pair[0] == "2")
 				{
-					if (array3[1] == "in")
+					if (pair[1] == "in")
 					{
-						for (int num = 0; num < inputNum; num++)
+						for (int i = 0; i < inputNum; i++)
 						{
-							m_cbChannel2.Items.Add(_inputLan + (num + 1));
+							m_cbChannel2.Items.Add(_inputLan + (i + 1));
 						}
 						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
-					else if (array3[1] == "out")
+					else if (pair[1] == "out")
 					{
-						for (int num2 = 0; num2 < outputNum; num2++)
+						for (int i = 0; i < outputNum; i++)
 						{
-							m_cbChannel2.Items.Add(_outputLan + (num2 + 1));
+							m_cbChannel2.Items.Add(_outputLan + (i + 1));
 						}
 						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
-					else if (array3[1] == "scene")
+					else if (pair[1] == "scene")
 					{
-						for (int num3 = 0; num3 < 8; num3++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_sceneLan + (num3 + 1));
+							m_cbChannel2.Items.Add(_sceneLan + (i + 1));
 						}
 						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
-					else if (array3[1] == "bypass")
+					else if (pair[1] == "bypass")
 					{
-						for (int num4 = 0; num4 < 2; num4++)
+						for (int i = 0; i < 2; i++)
 						{
-							m_cbChannel2.Items.Add(_bypassSting[num4]);
+							m_cbChannel2.Items.Add(_bypassSting[i]);
 						}
 						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
 					}
-					else if (array3[1] == "hex")
+					else if (pair[1] == "hex")
 					{
-						for (int num5 = 0; num5 < 8; num5++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[0] + (num5 + 1) * 6 + "dB");
+							m_cbChannel2.Items.Add(_divData[0] + (i + 1) * 6 + "dB");
 						}
-						for (int num6 = 0; num6 < 8; num6++)
+						for (int i = 0; i < 8; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[1] + (num6 + 1) * 6 + "dB");
+							m_cbChannel2.Items.Add(_divData[1] + (i + 1) * 6 + "dB");
 						}
-						for (int num7 = 0; num7 < 4; num7++)
+						for (int i = 0; i < 4; i++)
 						{
-							m_cbChannel2.Items.Add(_divData[2] + (num7 + 1) * 12 + "dB");
+							m_cbChannel2.Items.Add(_divData[2] + (i + 1) * 12 + "dB");
 						}
 						m_cbChannel2.Enabled = true;
 						m_cbChannel2.SelectedIndex = 0;
@@ -1549,17 +1549,17 @@ namespace Ixdenex.app.Forms
 						m_cbChannel2.Enabled = false;
 					}
 				}
-				else if (array3[0] == "3")
+				else if (pair[0] == "3")
 				{
 					// A two-character field 3 is a fixed byte and "n" means no value. The box is
 					// used only for "default|format|min|max" specs.
-					if (array3[1].Length != 2 && array3[1] != "n")
+					if (pair[1].Length != 2 && pair[1] != "n")
 					{
 						m_cbParam.Enabled = true;
-						string[] array4 = array3[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+						string[] spec = pair[1].Split(new char[1] { '|' }, StringSplitOptions.RemoveEmptyEntries);
 						// The box starts at the spec's default, the first "|" item: "1" for the
 						// volume step entries.
-						m_cbParam.Text = array4[0];
+						m_cbParam.Text = spec[0];
 					}
 					else
 					{
