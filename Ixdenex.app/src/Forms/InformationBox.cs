@@ -42,32 +42,32 @@ namespace Ixdenex.app.Forms
         {
             try
             {
-                int num = 50;
+                int ticks = 50;
                 try
                 {
                     // If the argument is not an int, the countdown falls back to 50 ticks, which
                     // is 10 seconds.
-                    num = ((int) timeObj) * 5;
+                    ticks = ((int) timeObj) * 5;
                 }
                 catch
                 {
-                    num = 50;
+                    ticks = 50;
                 }
-                while (num > 0)
+                while (ticks > 0)
                 {
                     // While paused, the thread keeps sleeping without using up ticks, so the
                     // remaining time is kept.
                     if (!this.pause)
                     {
                         Thread.Sleep(200);
-                        num--;
+                        ticks--;
                         // The label changes only on whole seconds. For example, at 45 ticks it
                         // shows 9.
-                        if ((num % 5) == 0)
+                        if ((ticks % 5) == 0)
                         {
                             this.TimeLab2.Invoke(new EventHandler((a,b) =>
                             {
-                                this.TimeLab2.Text = (num / 5).ToString();
+                                this.TimeLab2.Text = (ticks / 5).ToString();
                             }));
                         }
                     }
@@ -324,21 +324,21 @@ namespace Ixdenex.app.Forms
             // The width starts at 206, grows to fit the caption plus 50, and is capped at 498 for
             // the caption. The message then needs its width plus 118, which is at most 508 because
             // the label is capped at 390.
-            int num = 0xce;
-            num = ((this.testLab.Width + 50) > num) ? (this.testLab.Width + 50) : num;
+            int width = 0xce;
+            width = ((this.testLab.Width + 50) > width) ? (this.testLab.Width + 50) : width;
             testLab.Text = "";
             Text = caption;
-            num = (num < 0x1f2) ? num : 0x1f2;
+            width = (width < 0x1f2) ? width : 0x1f2;
             this.InformationTxt.Text = text;
-            num = ((0x76 + this.InformationTxt.Width) > num) ? (0x76 + this.InformationTxt.Width) : num;
-            int num2 = 0xbc;
+            width = ((0x76 + this.InformationTxt.Width) > width) ? (0x76 + this.InformationTxt.Width) : width;
+            int height = 0xbc;
             // Each 17 px line beyond two adds 17 px. For example, 4 lines (68 px) give a height of
             // 188 + 34 = 222.
             if ((this.InformationTxt.Height / 0x11) > 2)
             {
-                num2 += 0x11 * ((this.InformationTxt.Height / 0x11) - 2);
+                height += 0x11 * ((this.InformationTxt.Height / 0x11) - 2);
             }
-            base.Size = new Size(num, num2);
+            base.Size = new Size(width, height);
             this.TimeLab2.Text = secondsTimeout.ToString();
             this.OKTip.SetToolTip(this.OKButton, this.OKButton.Text + "  快捷键: Ctrl+O");
             this.PauseTip.SetToolTip(this.PausePb, "双击暂停倒计时");

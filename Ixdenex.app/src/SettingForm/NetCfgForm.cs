@@ -59,13 +59,13 @@ namespace Ixdenex.app.SettingForm
         /// </summary>
         private void button_Save_Click(object sender, EventArgs e)
         {
-            int num = NetHelper.IsValidIp(this.ipTextBox_IP.text, this.ipTextBox_Mask.text, this.ipTextBox_Gateway.text);
-            string[] strArray = new string[] { Resources.NetCfgErrorMsg1, Resources.NetCfgErrorMsg2, Resources.NetCfgErrorMsg3, Resources.NetCfgErrorMsg4, Resources.NetCfgErrorMsg5, Resources.NetCfgErrorMsg6, Resources.NetCfgErrorMsg7, Resources.NetCfgErrorMsg8 };
-            if (num != 0)
+            int errorCode = NetHelper.IsValidIp(this.ipTextBox_IP.text, this.ipTextBox_Mask.text, this.ipTextBox_Gateway.text);
+            string[] messages = new string[] { Resources.NetCfgErrorMsg1, Resources.NetCfgErrorMsg2, Resources.NetCfgErrorMsg3, Resources.NetCfgErrorMsg4, Resources.NetCfgErrorMsg5, Resources.NetCfgErrorMsg6, Resources.NetCfgErrorMsg7, Resources.NetCfgErrorMsg8 };
+            if (errorCode != 0)
             {
-                if (num <= 8)
+                if (errorCode <= 8)
                 {
-                    MessageBoxEx2.Show(strArray[num - 1]);
+                    MessageBoxEx2.Show(messages[errorCode - 1]);
                 }
             }
             else

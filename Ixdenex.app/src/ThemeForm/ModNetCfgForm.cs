@@ -68,12 +68,12 @@ namespace Ixdenex.app.ThemeForm
         /// </summary>
         private void OKBt_Click(object sender, EventArgs e)
         {
-            int num = NetHelper.IsValidIp(IpBox.text, MaskTextBox.text, GatewayTextBox.text);
+            int errorCode = NetHelper.IsValidIp(IpBox.text, MaskTextBox.text, GatewayTextBox.text);
             string[] msgs = { Resources.NetCfgErrorMsg1, Resources.NetCfgErrorMsg2, Resources.NetCfgErrorMsg3, Resources.NetCfgErrorMsg4, Resources.NetCfgErrorMsg5, Resources.NetCfgErrorMsg6, Resources.NetCfgErrorMsg7, Resources.NetCfgErrorMsg8 };
-            if (num != 0)
+            if (errorCode != 0)
             {
-                if (num <= 8)
-                    MessageBoxEx2.Show(msgs[num - 1]);
+                if (errorCode <= 8)
+                    MessageBoxEx2.Show(msgs[errorCode - 1]);
                 return;
             }
             if (string.IsNullOrEmpty(UserTextBox.Text) || string.IsNullOrEmpty(PwdTextBox.Text))
