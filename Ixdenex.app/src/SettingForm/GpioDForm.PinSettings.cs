@@ -473,8 +473,8 @@ namespace Ixdenex.app.SettingForm
                         rdoSetLevelUp.Checked = true;
                     // TrackBar.Value throws ArgumentOutOfRangeException if Step lies outside the
                     // track's Minimum..Maximum.
-                    trackLevelStep.Value = (int)DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Step;
-                    cmbSetLevelChn.SelectedIndex = (int)DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Channel;
+                    trackLevelStep.Value = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Step;
+                    cmbSetLevelChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Channel;
                     break;
                 case 4:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
@@ -496,7 +496,7 @@ namespace Ixdenex.app.SettingForm
                         rdoSetMuteIn.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Direct == 1)
                         rdoSetMuteOut.Checked = true;
-                    cmbSetMuteChn.SelectedIndex = (int)DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Channel;
+                    cmbSetMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Channel;
                     break;
                 case 5:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
@@ -542,7 +542,7 @@ namespace Ixdenex.app.SettingForm
                         rdoDisLevelIn.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Direct == 1)
                         rdoDisLevelOut.Checked = true;
-                    cmbDisLevelChn.SelectedIndex = (int)DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Channel;
+                    cmbDisLevelChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Channel;
                     // Limit is divided by 100 with truncation toward zero, then offset by 24. For
                     // example, -1200 gives -12 and then 12, and -1250 also gives 12.
                     int limit = DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Limit;
@@ -558,7 +558,7 @@ namespace Ixdenex.app.SettingForm
                         rdoDisMuteIn.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Direct == 1)
                         rdoDisMuteOut.Checked = true;
-                    cmbDisMuteChn.SelectedIndex = (int)DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel;
+                    cmbDisMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel;
                     break;
                 case 132:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
