@@ -8,6 +8,7 @@ using Ixdenex.gui.Controls;
 using Ixdenex.gui.UserControls;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Properties;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -266,7 +267,7 @@ namespace Ixdenex.app.SettingForm
         private void btnApply_Click(object sender, EventArgs e)
         {
             // Type 6 holds a hex command; only text that passes IsHex is written to the pin.
-            if (ActiveGpioType != 6)
+            if (ActiveGpioType != (uint)gpioInputType_e.GI_UARTCMD)
             {
                 UItoStruct();
             }
@@ -287,7 +288,7 @@ namespace Ixdenex.app.SettingForm
         {
 
             // Same hex check as Apply, but this path closes the form afterwards.
-            if (ActiveGpioType != 6)
+            if (ActiveGpioType != (uint)gpioInputType_e.GI_UARTCMD)
             {
                 UItoStruct();
             }
@@ -427,7 +428,7 @@ namespace Ixdenex.app.SettingForm
             rdoGpioDisable.Checked = (!DevManager.GpiOparamList[ActiveGpiOnum].Onoff);
             switch (type)
             {
-                case 1:
+                case (int)gpioInputType_e.GI_SCENE:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rbSetSceneR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
@@ -436,7 +437,7 @@ namespace Ixdenex.app.SettingForm
                     if (DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene > 0)
                         cmbSetScene.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene - 1;
                     break;
-                case 2:
+                case (int)gpioInputType_e.GI_MIX:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -458,7 +459,7 @@ namespace Ixdenex.app.SettingForm
                     cmbSetMixIn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMix.InputChannel;
                     cmbSetMixOut.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMix.OutputChannel;
                     break;
-                case 3:
+                case (int)gpioInputType_e.GI_VOLUME:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rdoSetLevelR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
@@ -476,7 +477,7 @@ namespace Ixdenex.app.SettingForm
                     trackLevelStep.Value = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Step;
                     cmbSetLevelChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Channel;
                     break;
-                case 4:
+                case (int)gpioInputType_e.GI_MUTE:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -498,7 +499,7 @@ namespace Ixdenex.app.SettingForm
                         rdoSetMuteOut.Checked = true;
                     cmbSetMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Channel;
                     break;
-                case 5:
+                case (int)gpioInputType_e.GI_SYSMUTE:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -515,7 +516,7 @@ namespace Ixdenex.app.SettingForm
                             break;
                     }
                     break;
-                case 6:
+                case (int)gpioInputType_e.GI_UARTCMD:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rdoSetCmdR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
@@ -525,7 +526,7 @@ namespace Ixdenex.app.SettingForm
                     _szCmdTemp = ByteToStr(DevManager.GpiOparamList[ActiveGpiOnum].SetCmd.Cmd, DevManager.GpiOparamList[ActiveGpiOnum].SetCmd.Length);
                     txtSetCmd.Text = _szCmdTemp;
                     break;
-                case 129:
+                case (int)gpioOutputType_e.GO_SCENE:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisSceneLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -533,7 +534,7 @@ namespace Ixdenex.app.SettingForm
                     if (DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene > 0)
                         cmbDisScene.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene - 1;
                     break;
-                case 130:
+                case (int)gpioOutputType_e.GO_METLIMIT:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisLevelLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -549,7 +550,7 @@ namespace Ixdenex.app.SettingForm
                     int iValue = limit / 100;
                     DisLevel = iValue + 24;
                     break;
-                case 131:
+                case (int)gpioOutputType_e.GO_MUTE:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisMuteLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
@@ -560,13 +561,13 @@ namespace Ixdenex.app.SettingForm
                         rdoDisMuteOut.Checked = true;
                     cmbDisMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel;
                     break;
-                case 132:
+                case (int)gpioOutputType_e.GO_SYSMUTE:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisSysMuteLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)
                         rdoDisSysMuteHL.Checked = true;
                     break;
-                case 133:
+                case (int)gpioOutputType_e.GO_SYSFAILURE:
                     if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 0)
                         rdoDisFailLH.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].OutLevel == 1)

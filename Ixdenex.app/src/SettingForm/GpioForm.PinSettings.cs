@@ -285,7 +285,7 @@ namespace Ixdenex.app.SettingForm
 
             // When ActiveGpioType is 6 the command text must pass IsHex before UItoStruct copies
             // the controls. DevManager.GetGpioInfo and disabling Apply run in both branches.
-            if (ActiveGpioType != 6)
+            if (ActiveGpioType != (uint)gpioInputType_e.GI_UARTCMD)
             {
                 UItoStruct();
             }
@@ -309,7 +309,7 @@ namespace Ixdenex.app.SettingForm
 
             // Same hex rule as Apply, with the save-failure message; the form is disposed and
             // closed whichever branch runs.
-            if (ActiveGpioType != 6)
+            if (ActiveGpioType != (uint)gpioInputType_e.GI_UARTCMD)
             {
                 UItoStruct();
             }
@@ -449,7 +449,7 @@ namespace Ixdenex.app.SettingForm
 
             switch (TmEventType)
             {
-                case 1://场景切换
+                case (int)gpioInputType_e.GI_SCENE://场景切换
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rbSetSceneR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
@@ -458,7 +458,7 @@ namespace Ixdenex.app.SettingForm
                     if (DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene > 0)
                         cmbSetScene.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene - 1;
                     break;
-                case 2://音频矩阵
+                case (int)gpioInputType_e.GI_MIX://音频矩阵
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -479,7 +479,7 @@ namespace Ixdenex.app.SettingForm
                     cmbSetMixIn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMix.InputChannel;
                     cmbSetMixOut.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMix.OutputChannel;
                     break;
-                case 3://音量调整
+                case (int)gpioInputType_e.GI_VOLUME://音量调整
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rdoSetLevelR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
@@ -499,7 +499,7 @@ namespace Ixdenex.app.SettingForm
                     trackLevelStep.Value = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Step;
                     cmbSetLevelChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Channel;
                     break;
-                case 4://静音
+                case (int)gpioInputType_e.GI_MUTE://静音
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -523,7 +523,7 @@ namespace Ixdenex.app.SettingForm
 
                     cmbSetMuteChn.SelectedIndex = DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Channel;
                     break;
-                case 5://全局静音
+                case (int)gpioInputType_e.GI_SYSMUTE://全局静音
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
                         case 1:
@@ -540,7 +540,7 @@ namespace Ixdenex.app.SettingForm
                             break;
                     }
                     break;
-                case 6://发送指令
+                case (int)gpioInputType_e.GI_UARTCMD://发送指令
                     if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 1)
                         rdoSetCmdR.Checked = true;
                     else if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger == 2)
