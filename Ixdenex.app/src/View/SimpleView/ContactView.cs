@@ -280,8 +280,8 @@ namespace Ixdenex.app.View.SimpleView
                             row[2] = val.uniqueId.ToString();
                             // UnqId is the primary key, so adding a row whose id is already
                             // present would throw; such rows are reported and skipped instead.
-                            DataRow num = Mytablel.Rows.Find(row[2]);
-                            if (num != null)
+                            DataRow existing = Mytablel.Rows.Find(row[2]);
+                            if (existing != null)
                             {
                                 MessageBoxEx2.Show(MyResources.TelString[1]);
                             }

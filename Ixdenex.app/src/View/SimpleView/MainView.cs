@@ -924,7 +924,7 @@ namespace Ixdenex.app.View.SimpleView
         {
             var xSpacing = 2;
             int x2=0,wX = 0;
-            var flag = true;
+            var noPanelVisible = true;
             foreach (var p in _usbPanels)
             {
               
@@ -948,7 +948,7 @@ namespace Ixdenex.app.View.SimpleView
                 p.Location = new System.Drawing.Point(isShowOneView?(this.Width - p.Width)/2: x2, (pnlFlow.Height - p.Height) / 2);
                 if (p.Visible) 
                 {
-                    flag = false;
+                    noPanelVisible = false;
                     x2 +=p.Width+xSpacing;
                 }
             }
@@ -975,7 +975,7 @@ namespace Ixdenex.app.View.SimpleView
                 p.Location = new System.Drawing.Point(isShowOneView ? (this.Width - p.Width) / 2 : x2, (pnlFlow.Height - p.Height) / 2);
                 if (p.Visible)
                 {
-                    flag = false;
+                    noPanelVisible = false;
                     x2 += p.Width + xSpacing;
                 }
             }
@@ -1038,14 +1038,14 @@ namespace Ixdenex.app.View.SimpleView
                         new System.Drawing.Point(isShowOneView? (this.Width-p.Width)>=0? (this.Width-p.Width)/2:0 : x2, 2);
                     if (p.Visible) 
                     {
-                        flag = false;
+                        noPanelVisible = false;
                         x2 +=p.Width+xSpacing;
                     }
                 }
             }
             label1.Location=new Point((this.Width-label1.Width)/2, (this.Height-label1.Height)/2);
             // The placeholder label shows only while no panel is visible.
-            label1.Visible=flag;
+            label1.Visible=noPanelVisible;
             // The strip is never narrower than the view, which keeps the scroll clamps below at or
             // under zero.
             pnlFlow.Width = Math.Max(x2,this.Width);

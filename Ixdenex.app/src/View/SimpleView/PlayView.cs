@@ -181,8 +181,8 @@ namespace Ixdenex.app.View.SimpleView
             // Status from any device other than the current one is ignored.
             if (e.Ip.Equals(DevManager.CurrentDevice.Ip))
             {
-                UsbPlayItem2 item1 = (UsbPlayItem2) e.Obj;
-                switch (item1.cmd)
+                UsbPlayItem2 item = (UsbPlayItem2) e.Obj;
+                switch (item.cmd)
                 {
                     // Only 0x01 and 0x02 enable stop, and 0x03 disables it. The other listed codes
                     // leave the buttons unchanged.
