@@ -148,56 +148,54 @@ namespace Ixdenex.app.View.SimpleView
                             ( _inRow - CurMatrixParm.TotalOutnum % _inRow ) );
 
                     int extatt = chnIndex;
-                    int extatt1 = extatt;
-                    int newIOindex1 = newIOindex;
 
                     // Index 32 of each ExtMixer row is read as a block-wide switch, separate from
                     // the per-channel entries. Here it only adds a marker colour when ExtMixer[3]
                     // also holds this channel.
-                    if ( ( _allMixerData.ExtMixer[0][32].Value && _allMixerData.MixMatrixValues[afcIndex, newIOindex1].Value )
+                    if ( ( _allMixerData.ExtMixer[0][32].Value && _allMixerData.MixMatrixValues[afcIndex, newIOindex].Value )
                         || ( _allMixerData.ExtMixer[1][32].Value &&
-                            _allMixerData.MixMatrixValues[ansIndex, newIOindex1].Value )
+                            _allMixerData.MixMatrixValues[ansIndex, newIOindex].Value )
                         || ( _allMixerData.ExtMixer[2][32].Value &&
-                            _allMixerData.MixMatrixValues[aecIndex, newIOindex1].Value ) )
+                            _allMixerData.MixMatrixValues[aecIndex, newIOindex].Value ) )
                         if ( _allMixerData.ExtMixer[3][extatt].Value == true )
                             colorList.Add( Color.FromArgb( 231, 217, 144 ) );
 
-                    if ( _allMixerData.MixMatrixValues[amIndex, newIOindex1].Value &&
+                    if ( _allMixerData.MixMatrixValues[amIndex, newIOindex].Value &&
                         _allMixerData.ExtMixer[3][extatt].Value )
                         colorList.Add( Color.FromArgb( 231, 217, 144 ) );
 
-                    if ( _allMixerData.MixMatrixValues[afcIndex, newIOindex1].Value &&
-                        _allMixerData.ExtMixer[0][extatt1].Value )
+                    if ( _allMixerData.MixMatrixValues[afcIndex, newIOindex].Value &&
+                        _allMixerData.ExtMixer[0][extatt].Value )
                         colorList.Add( Color.FromArgb( 11, 234, 206 ) );
 
-                    if ( _allMixerData.MixMatrixValues[aecIndex, newIOindex1].Value &&
-                        _allMixerData.ExtMixer[2][extatt1].Value )
+                    if ( _allMixerData.MixMatrixValues[aecIndex, newIOindex].Value &&
+                        _allMixerData.ExtMixer[2][extatt].Value )
                         colorList.Add( Color.FromArgb( 255, 128, 128 ) );
 
-                    if ( _allMixerData.MixMatrixValues[ansIndex, newIOindex1].Value &&
-                        _allMixerData.ExtMixer[1][extatt1].Value )
+                    if ( _allMixerData.MixMatrixValues[ansIndex, newIOindex].Value &&
+                        _allMixerData.ExtMixer[1][extatt].Value )
                         colorList.Add( Color.FromArgb( 162, 239, 125 ) );
 
 
                     // Disabled whenever any marker condition above holds. This expression must
                     // stay in step with the colour tests and with the _curEnableds expression
                     // below.
-                    _checkedButton[ir , oc].Enabled = !( ( _allMixerData.MixMatrixValues[amIndex , newIOindex1].Value &&
+                    _checkedButton[ir , oc].Enabled = !( ( _allMixerData.MixMatrixValues[amIndex , newIOindex].Value &&
                                                         _allMixerData.ExtMixer[3][extatt].Value )
-                                                        || ( _allMixerData.MixMatrixValues[afcIndex , newIOindex1].Value
-                                                            && _allMixerData.ExtMixer[0][extatt1].Value )
-                                                        || ( _allMixerData.MixMatrixValues[ansIndex , newIOindex1].Value
-                                                            && _allMixerData.ExtMixer[1][extatt1].Value )
-                                                        || ( _allMixerData.MixMatrixValues[aecIndex , newIOindex1].Value
-                                                            && _allMixerData.ExtMixer[2][extatt1].Value )
+                                                        || ( _allMixerData.MixMatrixValues[afcIndex , newIOindex].Value
+                                                            && _allMixerData.ExtMixer[0][extatt].Value )
+                                                        || ( _allMixerData.MixMatrixValues[ansIndex , newIOindex].Value
+                                                            && _allMixerData.ExtMixer[1][extatt].Value )
+                                                        || ( _allMixerData.MixMatrixValues[aecIndex , newIOindex].Value
+                                                            && _allMixerData.ExtMixer[2][extatt].Value )
                                                         || ( _allMixerData.ExtMixer[0][32].Value
-                                                            && _allMixerData.MixMatrixValues[afcIndex , newIOindex1]
+                                                            && _allMixerData.MixMatrixValues[afcIndex , newIOindex]
                                                                 .Value && _allMixerData.ExtMixer[3][extatt].Value )
                                                         || ( _allMixerData.ExtMixer[1][32].Value
-                                                            && _allMixerData.MixMatrixValues[ansIndex , newIOindex1]
+                                                            && _allMixerData.MixMatrixValues[ansIndex , newIOindex]
                                                                 .Value && _allMixerData.ExtMixer[3][extatt].Value )
                                                         || ( _allMixerData.ExtMixer[2][32].Value
-                                                            && _allMixerData.MixMatrixValues[aecIndex , newIOindex1]
+                                                            && _allMixerData.MixMatrixValues[aecIndex , newIOindex]
                                                                 .Value && _allMixerData.ExtMixer[3][extatt].Value ) );
 
                     // Recomputes the claim state of this cell for both input pages and both output
@@ -223,36 +221,34 @@ namespace Ixdenex.app.View.SimpleView
                             vMap[ir , oc] = chnIndex * 100 + newIOindex;
 
                             extatt = chnIndex;
-                            extatt1 = extatt;
-                            newIOindex1 = newIOindex;
                             
                             // The previous state must be copied before the new one is computed.
                             // The transition checks below compare the two.
                             _lastEnableds[chnIndex, newIOindex] = _curEnableds[chnIndex, newIOindex];
 
-                            _curEnableds[chnIndex , newIOindex] = !( ( _allMixerData.MixMatrixValues[amIndex , newIOindex1]
+                            _curEnableds[chnIndex , newIOindex] = !( ( _allMixerData.MixMatrixValues[amIndex , newIOindex]
                                                                         .Value &&
                                                                     _allMixerData.ExtMixer[3][extatt].Value )
                                                                   || ( _allMixerData.MixMatrixValues[afcIndex ,
-                                                                        newIOindex1].Value &&
-                                                                      _allMixerData.ExtMixer[0][extatt1].Value )
+                                                                        newIOindex].Value &&
+                                                                      _allMixerData.ExtMixer[0][extatt].Value )
                                                                   || ( _allMixerData.MixMatrixValues[ansIndex ,
-                                                                        newIOindex1].Value &&
-                                                                      _allMixerData.ExtMixer[1][extatt1].Value )
+                                                                        newIOindex].Value &&
+                                                                      _allMixerData.ExtMixer[1][extatt].Value )
                                                                   || ( _allMixerData.MixMatrixValues[aecIndex ,
-                                                                        newIOindex1].Value &&
-                                                                      _allMixerData.ExtMixer[2][extatt1].Value )
+                                                                        newIOindex].Value &&
+                                                                      _allMixerData.ExtMixer[2][extatt].Value )
                                                                   || ( _allMixerData.ExtMixer[0][32].Value &&
                                                                       _allMixerData.MixMatrixValues[afcIndex ,
-                                                                          newIOindex1].Value &&
+                                                                          newIOindex].Value &&
                                                                       _allMixerData.ExtMixer[3][extatt].Value )
                                                                   || ( _allMixerData.ExtMixer[1][32].Value &&
                                                                       _allMixerData.MixMatrixValues[ansIndex ,
-                                                                          newIOindex1].Value &&
+                                                                          newIOindex].Value &&
                                                                       _allMixerData.ExtMixer[3][extatt].Value )
                                                                   || ( _allMixerData.ExtMixer[2][32].Value &&
                                                                       _allMixerData.MixMatrixValues[aecIndex ,
-                                                                          newIOindex1].Value &&
+                                                                          newIOindex].Value &&
                                                                       _allMixerData.ExtMixer[3][extatt].Value ) );
 
                             // A crosspoint that has just become claimed: its route is saved and

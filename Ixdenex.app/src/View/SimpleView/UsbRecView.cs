@@ -352,8 +352,7 @@ namespace Ixdenex.app.View.SimpleView
         private String TimetoString(int ttime)
         {
             TimeSpan ts = new TimeSpan(0, 0, ttime);
-            string sj = string.Format("{0:D2}:{1:D2}:{2:D2}", ts.Hours, ts.Minutes, ts.Seconds);
-            return sj;
+            return string.Format("{0:D2}:{1:D2}:{2:D2}", ts.Hours, ts.Minutes, ts.Seconds);
         }
         #endregion
 

@@ -313,8 +313,7 @@ namespace Ixdenex.app.View.SimpleView
                     if (UsbViewData.RecStatus.Value == 0)
                     {
                         var af = new ThemeForm.UsbRecForm();
-                        DialogResult dr = af.ShowDialog();
-                        if (dr == DialogResult.OK)
+                        if (af.ShowDialog() == DialogResult.OK)
                         {
                             // The name is kept in _sendName so that pause, resume and stop resend
                             // the same file name.
