@@ -173,7 +173,7 @@ namespace Ixdenex.app.View.SimpleView
             // changed.
             if (_comboBoxLevel.DorpDownSelectItem != null)
             {
-                ((UserControlBase)_comboBoxLevel).MyText = _comboBoxLevel.DorpDownSelectItem.Name;
+                _comboBoxLevel.MyText = _comboBoxLevel.DorpDownSelectItem.Name;
                 coboxEx_level.SetItemIndex(Getindex(_levelName, _comboBoxLevel.DorpDownSelectItem.Name));
             }
 

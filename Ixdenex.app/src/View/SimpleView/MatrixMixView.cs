@@ -117,7 +117,7 @@ namespace Ixdenex.app.View.SimpleView
                 int index = Array.IndexOf( _allMixerData.Gain[i] , sender );
                 if( index < 0 )
                     continue;
-                short val = (short)((UserControlBase)_levelTrackBars[i , index]).Value.Value;
+                short val = (short)_levelTrackBars[i , index].Value.Value;
                 float di = val / 100.0f;
                 _checkedButton[i , index].MyText = di.ToString( "0.0" );
                 break;
@@ -2053,7 +2053,7 @@ namespace Ixdenex.app.View.SimpleView
                 _usbInCtn[i].UnCheckedColor = ColorTranslator.FromHtml( "#e1e0e0" );
                 _usbInCtn[i].UnEnabledColor = Color.Gray;
                 _usbInCtn[i].CheckedColor = Color.Gray;
-                ((UserControlBase)_usbInCtn[i]).Value = new NotifyValue<bool>( false );
+                _usbInCtn[i].Value = new NotifyValue<bool>( false );
                 _usbInCtn[i].Visible = false;
             }
 
@@ -2071,7 +2071,7 @@ namespace Ixdenex.app.View.SimpleView
                 _usbOutCtn[i].UnCheckedColor = ColorTranslator.FromHtml( "#e1e0e0" );
                 _usbOutCtn[i].UnEnabledColor = Color.Gray;
                 _usbOutCtn[i].CheckedColor = Color.Gray;
-                ((UserControlBase)_usbOutCtn[i]).Value = new NotifyValue<bool>( false );
+                _usbOutCtn[i].Value = new NotifyValue<bool>( false );
                 _usbOutCtn[i].Location = new Point( 0 , 0 );
                 _usbOutCtn[i].Visible = false;
             }
@@ -2729,23 +2729,23 @@ namespace Ixdenex.app.View.SimpleView
                         }
                     }
                     for( int i = 0; i < _inRow; i++ )
-                        ((UserControlBase)_lblInIndex[i]).Value = _allMixerData.VisiInIndexs[i];
+                        _lblInIndex[i].Value = _allMixerData.VisiInIndexs[i];
                     for( int i = 0; i < _outCol; i++ )
-                        ((UserControlBase)_lblOutIndex[i]).Value = _allMixerData.VisiOutIndexs[i];
+                        _lblOutIndex[i].Value = _allMixerData.VisiOutIndexs[i];
                     for( int i = 0; i < 16; i++ )
                     {
-                        ((UserControlBase)_lblIn[i]).Value = _allMixerData.InputChanName[i];
+                        _lblIn[i].Value = _allMixerData.InputChanName[i];
 
-                        ((UserControlBase)_lblOut[i]).Value = _allMixerData.OutputChanName[i];
+                        _lblOut[i].Value = _allMixerData.OutputChanName[i];
                     }
                     for( int i = 0; i < 16; i++ )
                     {
-                        ((UserControlBase)_lblDtIn[i]).Value = _allMixerData.DanteInChanName[i];
+                        _lblDtIn[i].Value = _allMixerData.DanteInChanName[i];
                     }
                     for( int i = 0; i < 16; i++ )
                     {
-                        ((UserControlBase)_lblIn[i]).Value = _allMixerData.InputChanName[i];
-                        ((UserControlBase)_lblOut[i]).Value = _allMixerData.OutputChanName[i];
+                        _lblIn[i].Value = _allMixerData.InputChanName[i];
+                        _lblOut[i].Value = _allMixerData.OutputChanName[i];
                     }
 					// Removing before adding keeps repeated data loads from stacking a second
 					// handler on the same label value.
@@ -2761,9 +2761,9 @@ namespace Ixdenex.app.View.SimpleView
                     {
                         for( int j = 0; j < _outCol; j++ )
                         {
-                            ((UserControlBase)_checkedButton[i, j]).Value = _allMixerData.MixerValues[i][j];
-                            ((UserControlBase)_levelTrackBars[i, j]).Value = _allMixerData.Gain[i][j];
-                            ((UserControlBase)_myTextBoxs[i, j]).Value = _allMixerData.Gain[i][j];
+                            _checkedButton[i, j].Value = _allMixerData.MixerValues[i][j];
+                            _levelTrackBars[i, j].Value = _allMixerData.Gain[i][j];
+                            _myTextBoxs[i, j].Value = _allMixerData.Gain[i][j];
                             // Gain is held in hundredths. -1250 shows as "-12.5".
                             short val = _allMixerData.Gain[i][j].Value;
                             float di = val / 100.0f;
@@ -2773,25 +2773,25 @@ namespace Ixdenex.app.View.SimpleView
                     // The USB column has 17 entries in the data. Rows 0..15 are bound here, and
                     // the REC cell [16,16] is bound separately below.
                     for ( int i = 0; i < _inRow; i++ ) {
-                        ((UserControlBase)_usbInCtn[i]).Value = _allMixerData.UsbInValues[i];
-                        ((UserControlBase)_levelTrackBars[i, 16]).Value = _allMixerData.UsbInGain[i];
-                        ((UserControlBase)_myTextBoxs[i, 16]).Value = _allMixerData.UsbInGain[i];
+                        _usbInCtn[i].Value = _allMixerData.UsbInValues[i];
+                        _levelTrackBars[i, 16].Value = _allMixerData.UsbInGain[i];
+                        _myTextBoxs[i, 16].Value = _allMixerData.UsbInGain[i];
                         short val = _allMixerData.UsbInGain[i].Value;
                         float di = val / 100.0f;
                         _checkedButton[i , 16].MyText = di.ToString( "0.0" );
                     }
 
-                    ((UserControlBase)_usbInCtn[16]).Value = _allMixerData.UsbInValues[16];
-                    ((UserControlBase)_levelTrackBars[16 , 16]).Value = _allMixerData.UsbInGain[16];
-                    ((UserControlBase)_myTextBoxs[16 , 16]).Value = _allMixerData.UsbInGain[16];
+                    _usbInCtn[16].Value = _allMixerData.UsbInValues[16];
+                    _levelTrackBars[16 , 16].Value = _allMixerData.UsbInGain[16];
+                    _myTextBoxs[16 , 16].Value = _allMixerData.UsbInGain[16];
                         short val1 = _allMixerData.UsbInGain[16].Value;
                         float di1 = val1 / 100.0f;
                         _checkedButton[16 , 16].MyText = di1.ToString( "0.0" );
 
                     for ( int i = 0; i < _outCol; i++ ) {
-                        ((UserControlBase)_usbOutCtn[i]).Value = _allMixerData.UsbOutValues[i];
-                        ((UserControlBase)_levelTrackBars[16, i]).Value = _allMixerData.UsbOutGain[i];
-                        ((UserControlBase)_myTextBoxs[16, i]).Value = _allMixerData.UsbOutGain[i];
+                        _usbOutCtn[i].Value = _allMixerData.UsbOutValues[i];
+                        _levelTrackBars[16, i].Value = _allMixerData.UsbOutGain[i];
+                        _myTextBoxs[16, i].Value = _allMixerData.UsbOutGain[i];
                         short val = _allMixerData.UsbOutGain[i].Value;
                         float di = val / 100.0f;
                         _checkedButton[16 , i].MyText = di.ToString( "0.0" );
