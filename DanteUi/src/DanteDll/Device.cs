@@ -12,7 +12,7 @@ namespace DanteDll
     /// </summary>
     public class Device
     {
-        readonly IntPtr _dve;
+        readonly IntPtr handle_;
         readonly string name_;
         readonly string defaultName_;
         readonly string types_;
@@ -35,7 +35,7 @@ namespace DanteDll
 
         public Device(IntPtr device)
         {
-            _dve = device;
+            handle_ = device;
             cDevice_ = new CDevice(device);
 
             name_ = cDevice_.GetName();
@@ -91,20 +91,20 @@ namespace DanteDll
         {
             //1001.220628.01.02.13add 支持更新通道改名
             bool isRx = true;
-            int nCh = CDeviceDll.Device_GetChCount(_dve, isRx);
+            int nCh = CDeviceDll.Device_GetChCount(handle_, isRx);
             for (int i = isRx ? 0 : rxChCnt_; i < nCh; ++i)
             {
                 if (i >= channels_.Count) break;
-                cDevice_.GetCh(_dve, channels_[i].isRx, i, out channels_[i].id, out channels_[i].name, out channels_[i].label, out channels_[i].mute, out channels_[i].enable, out channels_[i].refLevel);
+                cDevice_.GetCh(handle_, channels_[i].isRx, i, out channels_[i].id, out channels_[i].name, out channels_[i].label, out channels_[i].mute, out channels_[i].enable, out channels_[i].refLevel);
             }
             isRx = false;
-            nCh = CDeviceDll.Device_GetChCount(_dve, isRx);
+            nCh = CDeviceDll.Device_GetChCount(handle_, isRx);
             // Tx entries sit after the rx ones, so native tx channel i - rxChCnt_ maps to
             // channels_[i]. With rxChCnt_ = 2, tx channel 0 is channels_[2].
             for (int i = rxChCnt_; i < nCh + rxChCnt_; ++i)
             {
                 if (i >= channels_.Count) break;
-                cDevice_.GetCh(_dve, channels_[i].isRx, i - rxChCnt_, out channels_[i].id, out channels_[i].name, out channels_[i].label, out channels_[i].mute, out channels_[i].enable, out channels_[i].refLevel);
+                cDevice_.GetCh(handle_, channels_[i].isRx, i - rxChCnt_, out channels_[i].id, out channels_[i].name, out channels_[i].label, out channels_[i].mute, out channels_[i].enable, out channels_[i].refLevel);
             }
             if (DevModel != null)
             {

@@ -31,8 +31,8 @@ namespace DanteUi
         /// This is the width of the name strip. The grid starts at namelen + padding = 225.
         /// </summary>
         private const int namelen = 200;
-        private int width1 = 0;
-        private int height1 = 0;
+        private int contentWidth = 0;
+        private int contentHeight = 0;
         private ObservableCollection<Device> devices = new ObservableCollection<Device>();
         private Network network_ = new Network(20, 20);
         /// <summary>
@@ -47,7 +47,7 @@ namespace DanteUi
             redPen = new Pen(new SolidColorBrush(Color.FromArgb(255, 255, 0, 0)), 1);
         private readonly Brush brush = new SolidColorBrush(Color.FromArgb(255, 133, 133, 133)), fbrush = new SolidColorBrush(Color.FromArgb(255, 255, 0, 0))
             , backBrush = new SolidColorBrush(Color.FromArgb(255, 204, 221, 240)), overBrush = new SolidColorBrush(Color.FromArgb(255, 125, 147, 173));
-        private readonly ImageSource imagese = null;
+        private readonly ImageSource checkImage = null;
         static DanteRouteControl()
         {
             // This points the default style lookup at this type, so its theme template is used.
@@ -58,7 +58,7 @@ namespace DanteUi
         {
             // The check image is loaded from an Images folder under the application base
             // directory.
-            imagese = new BitmapImage(new System.Uri(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Images\\greencheck.png", System.UriKind.Absolute));
+            checkImage = new BitmapImage(new System.Uri(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Images\\greencheck.png", System.UriKind.Absolute));
 
             devices.CollectionChanged += Devices_CollectionChanged;
             MouseDown += DanteRouteControl_MouseDown;
@@ -228,15 +228,15 @@ namespace DanteUi
                         // stride is subtracted. With a stride of 15, a click 40 px below the top
                         // gives 40 / 15 = 2, minus 1 = receiver channel index 1. A click in the
                         // header strip gives -1 and is ignored.
-                        var y1 = (int)(_curPoint.Y - routeControls[j][i].RouteRect.Y) / (len + lpadding) - 1;
-                        var y2 = (int)(_curPoint.X - routeControls[j][i].RouteRect.X) / (len + lpadding) - 1;
-                        if (y1 >= 0 && y2 >= 0)
+                        var rxChn = (int)(_curPoint.Y - routeControls[j][i].RouteRect.Y) / (len + lpadding) - 1;
+                        var txChn = (int)(_curPoint.X - routeControls[j][i].RouteRect.X) / (len + lpadding) - 1;
+                        if (rxChn >= 0 && txChn >= 0)
                         {
-                            var cb = routeControls[j][i].ConnectBases[y1][y2];
+                            var cb = routeControls[j][i].ConnectBases[rxChn][txChn];
                             // Routing a device to itself is never sent to the network.
                             if (routeControls[j][i].IsSameDevice == false)
                             {
-                                if (routeControls[j][i].IsConnects[y1][y2] == true)
+                                if (routeControls[j][i].IsConnects[rxChn][txChn] == true)
                                 {
                                     network_.Unsubscribe(cb);
                                 }
@@ -244,7 +244,7 @@ namespace DanteUi
                                 {
                                     // The source channel is passed by name from the transmitter
                                     // header, not by its number.
-                                    network_.CNetwork.Subscribe(cb.dst, cb.dstChId, cb.src, tDeviceControls[i].ChnNames[y2]);
+                                    network_.CNetwork.Subscribe(cb.dst, cb.dstChId, cb.src, tDeviceControls[i].ChnNames[txChn]);
                                 }
                             }
                         }
@@ -432,8 +432,8 @@ namespace DanteUi
 
                         if (IsContain(drect, false, _movePoint.Y))
                         {
-                            var xtmp = (int)(_movePoint.Y - rrect.Y) / (len + lpadding);
-                            var tmprect = new Rect(drect.X, drect.Y + (len + lpadding) * xtmp, len, len);
+                            var ytmp = (int)(_movePoint.Y - rrect.Y) / (len + lpadding);
+                            var tmprect = new Rect(drect.X, drect.Y + (len + lpadding) * ytmp, len, len);
 
                             drawingContext.DrawRectangle(overBrush, null, tmprect);
                         }
@@ -452,7 +452,7 @@ namespace DanteUi
                                     // column.
                                     var posrect = new Rect(x + (g + 1) * (len + lpadding), y + (k + 1) * (len + lpadding), len, len);
 
-                                    if (imagese != null) drawingContext.DrawImage(imagese, posrect);
+                                    if (checkImage != null) drawingContext.DrawImage(checkImage, posrect);
                                 }
                             }
                         }
@@ -484,8 +484,8 @@ namespace DanteUi
                     // stays as it was.
                     if (j == routeControls.Count - 1 && i == routeControls[j].Count - 1)
                     {
-                        width1 = x + colbase + 20;
-                        height1 = y + rowbase + 20;
+                        contentWidth = x + colbase + 20;
+                        contentHeight = y + rowbase + 20;
                         SetSize();
                     }
                 }
@@ -501,7 +501,7 @@ namespace DanteUi
 
         private void DrawDevices(DrawingContext drawingContext)
         {
-            var yy = 0;
+            var left = 0;
             var rstart = namelen + padding;
             var rslens = 0;
             for (int j = 0; j < rDeviceControls.Count; j++)
@@ -513,7 +513,7 @@ namespace DanteUi
                         // Channel labels sit one stride below the device label, like the channel
                         // rows inside the cells. Their y must follow the same formula as DrawRoute
                         // to line up.
-                        var rect = new Rect(yy + wpadding + len, rstart + j * (len + lpadding) + rslens + hpadding * j + (k + 1) * (len + lpadding), namelen, len);
+                        var rect = new Rect(left + wpadding + len, rstart + j * (len + lpadding) + rslens + hpadding * j + (k + 1) * (len + lpadding), namelen, len);
                         if (IsContain(rect, false, _movePoint.Y))
                         {
                             drawingContext.DrawRectangle(overBrush, null, rect);
@@ -532,10 +532,10 @@ namespace DanteUi
 
                 // The header box sits at the left edge. Its rectangle is stored for the header
                 // click test.
-                var mt = new Rect(yy, rstart + j * (len + lpadding) + rslens + hpadding * j, len, len);
+                var mt = new Rect(left, rstart + j * (len + lpadding) + rslens + hpadding * j, len, len);
                 rDeviceControls[j].MainRect = mt;
 
-                var mtname = new Rect(yy + wpadding + len, rstart + j * (len + lpadding) + rslens + hpadding * j, namelen, len);
+                var mtname = new Rect(left + wpadding + len, rstart + j * (len + lpadding) + rslens + hpadding * j, namelen, len);
                 var innermt = new Rect(mt.X + 2, mt.Y + 2, mt.Width - 4, mt.Height - 4);
 
                 drawingContext.DrawRectangle(null, blackPen, innermt);
@@ -571,7 +571,7 @@ namespace DanteUi
                 }
             }
 
-            yy = namelen + padding;
+            left = namelen + padding;
             var cstart = 0;
             var cslens = 0;
             for (int j = 0; j < tDeviceControls.Count; j++)
@@ -582,7 +582,7 @@ namespace DanteUi
                     {
                         // The x offset repeats DrawRoute's column formula, so each channel strip
                         // sits above its grid column.
-                        var rect = new Rect(yy + j * (len + lpadding) + cslens + wpadding * j + (k + 1) * (len + lpadding), cstart + len + hpadding, len, namelen);
+                        var rect = new Rect(left + j * (len + lpadding) + cslens + wpadding * j + (k + 1) * (len + lpadding), cstart + len + hpadding, len, namelen);
 
                         if (IsContain(rect, true, _movePoint.X))
                         {
@@ -604,10 +604,10 @@ namespace DanteUi
                     }
                 }
 
-                var mt = new Rect(yy + j * (len + lpadding) + cslens + wpadding * j, cstart, len, len);
+                var mt = new Rect(left + j * (len + lpadding) + cslens + wpadding * j, cstart, len, len);
                 tDeviceControls[j].MainRect = mt;
 
-                var mtname = new Rect(yy + j * (len + lpadding) + cslens + hpadding * j, cstart + len + hpadding, len, namelen);
+                var mtname = new Rect(left + j * (len + lpadding) + cslens + hpadding * j, cstart + len + hpadding, len, namelen);
                 var innermt = new Rect(mt.X + 2, mt.Y + 2, mt.Width - 4, mt.Height - 4);
 
                 drawingContext.DrawRectangle(null, blackPen, innermt);
@@ -659,10 +659,10 @@ namespace DanteUi
         /// </summary>
         private void SetSize()
         {
-            if (width1 > MinWidth)
+            if (contentWidth > MinWidth)
             {
-                if (Width != width1)
-                    Width = width1;
+                if (Width != contentWidth)
+                    Width = contentWidth;
             }
             else
             {
@@ -670,10 +670,10 @@ namespace DanteUi
                     Width = MinWidth;
             }
 
-            if (height1 > MinHeight)
+            if (contentHeight > MinHeight)
             {
-                if (Height != height1)
-                    Height = height1;
+                if (Height != contentHeight)
+                    Height = contentHeight;
             }
             else
             {
@@ -704,16 +704,16 @@ namespace DanteUi
                             routeControls[i].Add(route);
                         }
 
-                        var arr = new List<RouteControl>();
+                        var newRow = new List<RouteControl>();
                         // The new receiver row covers every device, including the new one at last
                         // - 1. That cell is the diagonal, where receiver and transmitter are the
                         // same device.
                         for (int j = 0; j < last; j++)
                         {
-                            var route1 = new RouteControl(devices[last - 1], devices[j], network_);
-                            arr.Add(route1);
+                            var route = new RouteControl(devices[last - 1], devices[j], network_);
+                            newRow.Add(route);
                         }
-                        routeControls.Add(arr);
+                        routeControls.Add(newRow);
 
                         // Add receiver control
                         var rDevControl = new UserControl1.DeviceControl(devices[last - 1], true);
@@ -791,19 +791,19 @@ namespace DanteUi
 
             for (int i = 0; i < _rowNum; i++)
             {
-                var row = new List<bool>();
-                var row1 = new List<ConnectBase>();
+                var connects = new List<bool>();
+                var bases = new List<ConnectBase>();
                 for (int j = 0; j < _colNum; j++)
                 {
                     // Channel numbers passed to the network are 1-based, while list indices are
                     // 0-based.
                     var cBase = new ConnectBase(nTx, j + 1, nRx, i + 1);
-                    row1.Add(cBase);
-                    bool same = _network.GetConnect(cBase) != null;
-                    row.Add(same);
+                    bases.Add(cBase);
+                    bool isConnect = _network.GetConnect(cBase) != null;
+                    connects.Add(isConnect);
                 }
-                IsConnects.Add(row);
-                ConnectBases.Add(row1);
+                IsConnects.Add(connects);
+                ConnectBases.Add(bases);
             }
         }
 

@@ -135,21 +135,21 @@ namespace DanteUi {
 			if( device == null ) return;
 			// Both indexes must be read before AddDeviceLabel appends tracks. Example: 5 rows plus
 			// two 2-channel devices gives 13 rows, so the next index is (13-5)/2 = 4.
-			int index = GridRowToRow(grid_.RowDefinitions.Count);
-			int index1 = GridRowToRow(grid_.ColumnDefinitions.Count);
+			int rowIndex = GridRowToRow(grid_.RowDefinitions.Count);
+			int columnIndex = GridRowToRow(grid_.ColumnDefinitions.Count);
 			// 扩展层保证唯一性
 			string name = device.GetName();
 			int primaryTxChannelCount = device.GetChannelCount(true);
 			int primaryRxChannelCount = device.GetChannelCount(false);
 
 			// 添加device名称标签
-			AddDeviceLabel(device , false , name , index , primaryTxChannelCount);
-			AddDeviceLabel(device , true , name , index1 , primaryRxChannelCount);
+			AddDeviceLabel(device , false , name , rowIndex , primaryTxChannelCount);
+			AddDeviceLabel(device , true , name , columnIndex , primaryRxChannelCount);
 			// 调整线条布局，将不在边沿的线延长
 			AdjustLines();
 			// 添加设备通道标签和checkbox
-			AddDevicePort(false , name , index , primaryTxChannelCount);
-			AddDevicePort(true , name , index1 , primaryRxChannelCount);
+			AddDevicePort(false , name , rowIndex , primaryTxChannelCount);
+			AddDevicePort(true , name , columnIndex , primaryRxChannelCount);
 			// Added last, so AddDevicePort pairs the new channels only with devices already shown
 			// and never with this one.
 			uiDevices_.Add(device);
@@ -354,9 +354,9 @@ namespace DanteUi {
 		private bool DelDevice(DanteDll.Device device) {
 			string name = device.GetName();
 			var delRow = -1;
-			var delRow2 = -1;
+			var delRowLast = -1;
 			var delCol = -1;
-			var delCol2 = -1;
+			var delColLast = -1;
 			// 找到要删除的 元素
 			var children = new List<UIElement>();
 			// Matches are collected first because Children cannot be changed while it is being
@@ -374,14 +374,14 @@ namespace DanteUi {
 						if( row == 3 ) {
 							if( delCol == -1 || delCol > col )
 								delCol = col;
-							if( delCol2 == -1 || delCol2 < col )
-								delCol2 = col;
+							if( delColLast == -1 || delColLast < col )
+								delColLast = col;
 						}
 						if( col == 3 ) {
 							if( delRow == -1 || delRow > row )
 								delRow = row;
-							if( delRow2 == -1 || delRow2 < row )
-								delRow2 = row;
+							if( delRowLast == -1 || delRowLast < row )
+								delRowLast = row;
 						}
 
 					}
@@ -406,13 +406,13 @@ namespace DanteUi {
 			}
 
 			// 删除的行数
-			var delRowCnt = delRow2 - delRow + 2;
-			var delColCnt = delCol2 - delCol + 2;
+			var delRowCnt = delRowLast - delRow + 2;
+			var delColCnt = delColLast - delCol + 2;
 			// 删除行列分组，从后往前删除，角标不会变
-			for( int i = delRow2 + 2 - 1 ; i >= delRow ; i-- ) {
+			for( int i = delRowLast + 2 - 1 ; i >= delRow ; i-- ) {
 				grid_.RowDefinitions.RemoveAt(i);
 			}
-			for( int i = delCol2 + 2 - 1 ; i >= delCol ; i-- ) {
+			for( int i = delColLast + 2 - 1 ; i >= delCol ; i-- ) {
 				grid_.ColumnDefinitions.RemoveAt(i);
 			}
 			// 移动剩余元素
@@ -420,9 +420,9 @@ namespace DanteUi {
 				int row = Grid.GetRow(chld);
 				int col = Grid.GetColumn(chld);
 				// Only elements past the removed range move back by the removed count.
-				if( delRow2 >= 0 && row > delRow2 )
+				if( delRowLast >= 0 && row > delRowLast )
 					Grid.SetRow(chld , row - delRowCnt);
-				if( delCol2 >= 0 && col > delCol2 )
+				if( delColLast >= 0 && col > delColLast )
 					Grid.SetColumn(chld , col - delColCnt);
 			}
 			uiDevices_.Remove(device);

@@ -49,17 +49,17 @@ namespace DanteUi
                                this.Dispatcher
                 );
             timer_.Start();
-            timer2 = new DispatcherTimer();
-            timer2.Interval = TimeSpan.FromMilliseconds(10000);
-            timer2.Tick += timer2_Tick;
+            reenableTimer = new DispatcherTimer();
+            reenableTimer.Interval = TimeSpan.FromMilliseconds(10000);
+            reenableTimer.Tick += ReenableTimer_Tick;
         }
 
         /// <summary>
         /// One-shot: it stops itself before re-enabling the window.
         /// </summary>
-        private void timer2_Tick(object sender, EventArgs e)
+        private void ReenableTimer_Tick(object sender, EventArgs e)
         {
-            timer2.Stop();
+            reenableTimer.Stop();
             this.IsEnabled = true;
         }
 
@@ -177,7 +177,7 @@ namespace DanteUi
         }
 
         private DispatcherTimer timer_;
-        private DispatcherTimer timer2;
+        private DispatcherTimer reenableTimer;
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {

@@ -18,9 +18,9 @@ namespace DanteUi
         /// Delegate fields keep the native callbacks reachable; a delegate passed only as a local
         /// could be collected while the library still calls it.
         /// </summary>
-        private CNetworkDll.CallbackFun _cfu;
-        private CNetworkDll.UpdateCallbackFun _cfu2;
-        private CNetworkDll.ErrorCallback _cfu3;
+        private CNetworkDll.CallbackFun _deviceMsgCallback;
+        private CNetworkDll.UpdateCallbackFun _updateCallback;
+        private CNetworkDll.ErrorCallback _errorCallback;
 
         private DrawingContext drawContext;
       
@@ -50,8 +50,8 @@ namespace DanteUi
 
         private Point _curPoint;
 
-        double width1 = 0;
-        double height1 = 0;
+        double contentWidth = 0;
+        double contentHeight = 0;
         int startX;
         int startY = 225;
 
@@ -66,9 +66,9 @@ namespace DanteUi
         private Brush fbrush = new SolidColorBrush(Color.FromArgb(255, 255, 0, 0));
         private Brush backBrush = new SolidColorBrush(Color.FromArgb(255, 204, 221, 240));
         private Brush overBrush = new SolidColorBrush(Color.FromArgb(90, 26, 77, 138));
-        private Brush backBursh2 = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
+        private Brush whiteBrush = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
         private Rect curRect;
-        private ImageSource imagese = null;
+        private ImageSource checkImage = null;
 
         public enum VisStatus
         {
@@ -95,12 +95,12 @@ namespace DanteUi
 
             startX = 225 + (int)(isDevPnlExpand ? devicePnlWidth : foldWidth);
             CNetworkDll.Listener_Create(listernNames, 1);
-            _cfu = new CNetworkDll.CallbackFun(Callback);
-            _cfu2 = new CNetworkDll.UpdateCallbackFun(Callback2);
-            _cfu3 = Callback3;
-            CNetworkDll.SetCallBackFun(_cfu);
-            CNetworkDll.SetCallBackUpdate(_cfu2);
-            CNetworkDll.SetCallBackError(_cfu3);
+            _deviceMsgCallback = new CNetworkDll.CallbackFun(OnDeviceMsg);
+            _updateCallback = new CNetworkDll.UpdateCallbackFun(OnDllUpdate);
+            _errorCallback = OnDllError;
+            CNetworkDll.SetCallBackFun(_deviceMsgCallback);
+            CNetworkDll.SetCallBackUpdate(_updateCallback);
+            CNetworkDll.SetCallBackError(_errorCallback);
             CControlMonDll.ConMonInstance = CControlMonDll.ControlMon_Create();
             NetWorkInstance = new Network(100,100);
 
@@ -114,7 +114,7 @@ namespace DanteUi
             Loaded += UserControl1_Loaded;
         }
 
-        private void Callback3(int errorCode)
+        private void OnDllError(int errorCode)
         {
             Dispatcher.BeginInvoke(new Action(() =>
             {
@@ -137,7 +137,7 @@ namespace DanteUi
         }
 
 
-        public static string IntToIp2(long ipInt)
+        public static string IntToIpHostOrder(long ipInt)
         {
 
             var sb = new System.Text.StringBuilder();
@@ -179,7 +179,7 @@ namespace DanteUi
 
         /// <summary>
         /// The language code read from Config\sys.xml selects the StringResource.&lt;code&gt;.xaml
-        /// file that replaces the first merged dictionary, which is where Callback3 looks up
+        /// file that replaces the first merged dictionary, which is where OnDllError looks up
         /// ReNameTip.
         /// </summary>
         private void ChangeLang()
@@ -197,14 +197,14 @@ namespace DanteUi
             }
         }
 
-        private void Callback2(string msg)
+        private void OnDllUpdate(string msg)
         {
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
             }));
         }
 
-        private void Callback(ref PoeDevMsg myparam)
+        private void OnDeviceMsg(ref PoeDevMsg myparam)
         {
             // Copies the ref struct before the lambda, because a ref parameter cannot be captured
             // and the caller's memory may be reused after the callback returns.
@@ -481,8 +481,8 @@ namespace DanteUi
                                 }
                                 // As with encodings, an unmatched current sample rate leaves the
                                 // previous selection in place.
-                                int index2 = Array.IndexOf(dSampl.Samplerate, dSampl.CurrentValue);
-                                if (index2 >= 0) device.DevModel.CurSamplerate = index2;
+                                int samplerateIndex = Array.IndexOf(dSampl.Samplerate, dSampl.CurrentValue);
+                                if (samplerateIndex >= 0) device.DevModel.CurSamplerate = samplerateIndex;
                                 break;
                             case QueryType.Clock:
                                 var dClock = (DanteClockStatus)Ixdenex.bas.Core.DataPack.ToStruct(data,
@@ -584,8 +584,8 @@ namespace DanteUi
                                     // example k=0, r=2 gives x+15, y+45.
                                     var temRect = new Rect(x + (k + 1) * (len + lpadding),
                                         y + (r + 1) * (len + lpadding), len, len);
-                                    if(imagese!=null)
-                                        drawingContext.DrawImage(imagese, temRect);
+                                    if(checkImage!=null)
+                                        drawingContext.DrawImage(checkImage, temRect);
                                 }
                             }
                         }
@@ -599,20 +599,20 @@ namespace DanteUi
 
                     // The expander glyph sits 2 units inside the cell; a minus is drawn when the
                     // cell is expanded and a plus otherwise.
-                    Rect mainRect2 = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
-                    drawingContext.DrawRectangle(null, blackPen, mainRect2);
+                    Rect glyphRect = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
+                    drawingContext.DrawRectangle(null, blackPen, glyphRect);
 
                     if (routeControls[j][i].IsHtlExpand && routeControls[j][i].IsVtlExpand)
                     {
-                        drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                            new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
+                        drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                            new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
                     }
                     else
                     {
-                        drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                            new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
-                        drawingContext.DrawLine(blackPen, new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Y + 2),
-                            new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Bottom - 2));
+                        drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                            new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
+                        drawingContext.DrawLine(blackPen, new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Y + 2),
+                            new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Bottom - 2));
                     }
                 }
 
@@ -717,8 +717,8 @@ namespace DanteUi
 
                         if (IsContain(mrect, true, _movePoint.X))
                         {
-                            var w2 = (int)(_movePoint.X - routeControls[j][i].RouteRect.X) / (len + lpadding);
-                            Rect temprect = new Rect(mrect.X + (len + lpadding) * w2,
+                            var col = (int)(_movePoint.X - routeControls[j][i].RouteRect.X) / (len + lpadding);
+                            Rect temprect = new Rect(mrect.X + (len + lpadding) * col,
                                 mrect.Y,
                                 len, len);
 
@@ -744,9 +744,9 @@ namespace DanteUi
 
                         if (IsContain(mrect, false, _movePoint.Y))
                         {
-                            var w2 = (int)(_movePoint.Y - routeControls[j][i].RouteRect.Y) / (len + lpadding);
+                            var row = (int)(_movePoint.Y - routeControls[j][i].RouteRect.Y) / (len + lpadding);
                             Rect temprect = new Rect(mrect.X,
-                                mrect.Y + (len + lpadding) * w2,
+                                mrect.Y + (len + lpadding) * row,
                                 len, len);
 
                             drawingContext.DrawRectangle(overBrush, null, temprect);
@@ -767,7 +767,7 @@ namespace DanteUi
             int rowpadding = 0;
             int wi = 0;
             Rect back2 = new Rect( w, startY, namelen, this.ActualHeight - startY);
-            drawingContext.DrawRectangle(backBursh2, null, back2);
+            drawingContext.DrawRectangle(whiteBrush, null, back2);
             for (int i = 0; i < rDeviceControls.Count; i++)
             {
                 if (rDeviceControls[i].IsExpand)
@@ -803,19 +803,19 @@ namespace DanteUi
                     startY + i * (len + lpadding) + rowpadding + hpadding * i, namelen, len);
                 rDeviceControls[i].NameRect = nameRect;
 
-                Rect mainRect2 = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
-                drawingContext.DrawRectangle(null, blackPen, mainRect2);
+                Rect glyphRect = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
+                drawingContext.DrawRectangle(null, blackPen, glyphRect);
                 if (rDeviceControls[i].IsExpand)
                 {
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                        new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                        new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
                 }
                 else
                 {
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                        new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Y + 2),
-                        new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Bottom - 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                        new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Y + 2),
+                        new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Bottom - 2));
                 }
                 if (IsContain(nameRect, false, _movePoint.Y))
                 {
@@ -826,12 +826,12 @@ namespace DanteUi
                     drawingContext.DrawRectangle(backBrush, null, nameRect);
                 }
                
-                    FormattedText ft2 = new FormattedText(rDeviceControls[i].DeviceName,
+                    FormattedText nameText = new FormattedText(rDeviceControls[i].DeviceName,
                         System.Globalization.CultureInfo.GetCultureInfo("zh-cn"),  //指定文字区域性
                         FlowDirection.LeftToRight,                                //指定文字方向，从左到右
                         new Typeface("Arial"), 10, Brushes.Black);          //文字属性 (字体,字号,画刷)
 
-                    drawingContext.DrawText(ft2, new Point(nameRect.X, nameRect.Y));
+                    drawingContext.DrawText(nameText, new Point(nameRect.X, nameRect.Y));
                    
                 if (rDeviceControls[i].IsExpand)
                 {
@@ -884,19 +884,19 @@ namespace DanteUi
                    namelen);
                 tDeviceControls[i].NameRect = nameRect;
 
-                Rect mainRect2 = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
-                drawingContext.DrawRectangle(null, blackPen, mainRect2);
+                Rect glyphRect = new Rect(mainRect.X + 2, mainRect.Y + 2, mainRect.Width - 4, mainRect.Height - 4);
+                drawingContext.DrawRectangle(null, blackPen, glyphRect);
                 if (tDeviceControls[i].IsExpand)
                 {
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                        new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                        new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
                 }
                 else
                 {
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + 2, mainRect2.Y + mainRect2.Height / 2),
-                        new Point(mainRect2.Right - 2, mainRect2.Y + mainRect2.Height / 2));
-                    drawingContext.DrawLine(blackPen, new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Y + 2),
-                        new Point(mainRect2.X + mainRect2.Width / 2, mainRect2.Bottom - 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + 2, glyphRect.Y + glyphRect.Height / 2),
+                        new Point(glyphRect.Right - 2, glyphRect.Y + glyphRect.Height / 2));
+                    drawingContext.DrawLine(blackPen, new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Y + 2),
+                        new Point(glyphRect.X + glyphRect.Width / 2, glyphRect.Bottom - 2));
                 }
                 if (IsContain(nameRect, true, _movePoint.X))
                 {
@@ -906,13 +906,13 @@ namespace DanteUi
                 {
                     drawingContext.DrawRectangle(backBrush, null, nameRect);
                 }
-                var ft2 = new FormattedText(tDeviceControls[i].DeviceName,
+                var nameText = new FormattedText(tDeviceControls[i].DeviceName,
                     System.Globalization.CultureInfo.GetCultureInfo("zh-cn"),  //指定文字区域性
                     FlowDirection.LeftToRight,                                //指定文字方向，从左到右
                     new Typeface("Arial"), 10, Brushes.Black);          //文字属性 (字体,字号,画刷)
 
                 drawingContext.PushTransform(new RotateTransform(90, nameRect.X, nameRect.Y));
-                    drawingContext.DrawText(ft2, new Point(nameRect.X, nameRect.Y - len));
+                    drawingContext.DrawText(nameText, new Point(nameRect.X, nameRect.Y - len));
                 drawingContext.Pop();
                 if (tDeviceControls[i].IsExpand)
                 {
@@ -927,24 +927,24 @@ namespace DanteUi
         /// </summary>
         private void GetWidthAndHeight()
         {
-            width1 = 0;
-            height1 = 0;
+            contentWidth = 0;
+            contentHeight = 0;
 
-            double w1 = 0;
-            double h1 = 0;
+            double expandedWidth = 0;
+            double expandedHeight = 0;
             for (int i = 0; i < tDeviceControls.Count; i++)
             {
                 if (tDeviceControls[i].IsExpand)
-                    w1 += tDeviceControls[i].ChnNum * (len + lpadding);
+                    expandedWidth += tDeviceControls[i].ChnNum * (len + lpadding);
             }
-            width1 = namelen + len + tDeviceControls.Count * (len + lpadding) + w1 + wpadding * tDeviceControls.Count + 14;
+            contentWidth = namelen + len + tDeviceControls.Count * (len + lpadding) + expandedWidth + wpadding * tDeviceControls.Count + 14;
 
             for (int j = 0; j < rDeviceControls.Count; j++)
             {
                 if (rDeviceControls[j].IsExpand)
-                    h1 += rDeviceControls[j].ChnNum * (len + lpadding);
+                    expandedHeight += rDeviceControls[j].ChnNum * (len + lpadding);
             }
-            height1 = namelen + len + rDeviceControls.Count * (len + lpadding) + h1 + hpadding * rDeviceControls.Count + 14;
+            contentHeight = namelen + len + rDeviceControls.Count * (len + lpadding) + expandedHeight + hpadding * rDeviceControls.Count + 14;
         }
 
         /// <summary>
@@ -957,9 +957,9 @@ namespace DanteUi
             Rect back0 = new Rect(0 + width, 0, (namelen + padding), (namelen + padding));
             Rect back1 = new Rect(namelen + padding + width, 0, this.ActualWidth - (namelen + padding), (namelen + padding));
             Rect back2 = new Rect(0 + width, namelen+padding, (namelen + padding), this.ActualHeight - (namelen+padding));
-            drawingContext.DrawRectangle(backBursh2, null, back0);
-            drawingContext.DrawRectangle(backBursh2, null, back1);
-            drawingContext.DrawRectangle(backBursh2, null, back2);
+            drawingContext.DrawRectangle(whiteBrush, null, back0);
+            drawingContext.DrawRectangle(whiteBrush, null, back1);
+            drawingContext.DrawRectangle(whiteBrush, null, back2);
 
         }
         /// <summary>
@@ -984,7 +984,7 @@ namespace DanteUi
         private void Init()
         {
 
-            imagese = new BitmapImage(new Uri(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @"Images\greencheck.png", UriKind.Absolute));
+            checkImage = new BitmapImage(new Uri(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @"Images\greencheck.png", UriKind.Absolute));
             devices.CollectionChanged += Devices_CollectionChanged;
             MouseDown += DanteRouteControl_MouseDown;
             MouseDoubleClick += UserControl1_MouseDoubleClick;
@@ -1107,7 +1107,7 @@ namespace DanteUi
         /// <summary>
         /// The collection-changed handler builds the route controls as soon as the device is added,
         /// so channel counts must be known before Add; the queries that follow fill the model
-        /// asynchronously through Callback.
+        /// asynchronously through OnDeviceMsg.
         /// </summary>
         private void AddDevice(Device device)
         {
@@ -1141,7 +1141,7 @@ namespace DanteUi
         /// </summary>
         private void GetConnectBase(Point point)
         {
-            bool flag = false;
+            bool found = false;
             string msg = "";
             for (int i = 0; i < routeControls.Count; i++)
             {
@@ -1165,7 +1165,7 @@ namespace DanteUi
                                       tDeviceControls[j].ChnNames[w] + "@" + tDeviceControls[j].DeviceName;
                             }
                             txt.Text = msg;
-                            flag = true;
+                            found = true;
                             // The break leaves only the inner loop; the outer rows are still
                             // scanned.
                             break;
@@ -1174,7 +1174,7 @@ namespace DanteUi
                 }
             }
 
-            if (!flag)
+            if (!found)
             {
                 pop1.IsOpen = false;
                 pop1.IsOpen = true;
@@ -1208,21 +1208,21 @@ namespace DanteUi
                             routeControls[i][j].IsHtlExpand = true;
                             routeControls[i][j].IsVtlExpand = true;
                         }
-                        bool flag2 = false;
-                        bool flag3 = false;
+                        bool colAlone = false;
+                        bool rowAlone = false;
                         List<RouteControl> remove = new List<RouteControl>();
                         remove.Add(routeControls[i][j]);
                         // When no other cell in the row is fully expanded, this cell's vertical
                         // state is spread across the row and its receiving device.
-                        flag3 =
+                        rowAlone =
                             !routeControls[i].Except(remove).Any(d => d.IsVtlExpand && d.IsHtlExpand);
                         // When no other cell in the column is fully expanded, the horizontal state
                         // is spread down the column.
-                        flag2 =
+                        colAlone =
                             !routeControls.Select(c => c[j]).Except(remove)
                                 .Any(d => d.IsVtlExpand && d.IsHtlExpand);
 
-                        if (flag3)
+                        if (rowAlone)
                         {
                             rDeviceControls[i].IsExpand = routeControls[i][j].IsVtlExpand;
                             for (int k = 0; k < routeControls[i].Count; k++)
@@ -1232,7 +1232,7 @@ namespace DanteUi
                             }
                         }
 
-                        if (flag2)
+                        if (colAlone)
                         {
                             tDeviceControls[j].IsExpand = routeControls[i][j].IsHtlExpand;
                             for (int k = 0; k < routeControls[i].Count; k++)
@@ -1307,18 +1307,18 @@ namespace DanteUi
         }
         private void SetSize()
         {
-            if (width1 > MinWidth)
+            if (contentWidth > MinWidth)
             {
-                if (Width != width1) Width = width1;
+                if (Width != contentWidth) Width = contentWidth;
             }
             else
             {
                 if (Width != MinWidth) Width = MinWidth;
             }
 
-            if (height1 > MinHeight)
+            if (contentHeight > MinHeight)
             {
-                if (Height != height1) Height = height1;
+                if (Height != contentHeight) Height = contentHeight;
             }
             else
             {
@@ -1356,10 +1356,10 @@ namespace DanteUi
                     }
                     routeControls.Add(items);
 
-                    var deviceControl1 = devices[count-1].DevModel.RxDeviceControl;
-                    var deviceControl2 = devices[count-1].DevModel.TxDeviceControl;
-                    rDeviceControls.Add(deviceControl1);
-                    tDeviceControls.Add(deviceControl2);
+                    var rxDeviceControl = devices[count-1].DevModel.RxDeviceControl;
+                    var txDeviceControl = devices[count-1].DevModel.TxDeviceControl;
+                    rDeviceControls.Add(rxDeviceControl);
+                    tDeviceControls.Add(txDeviceControl);
                     InvalidateVisual();
                     break;
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Remove:
@@ -1389,7 +1389,7 @@ namespace DanteUi
 
         private void BBar_Scroll(object sender, ScrollEventArgs e)
         {
-            startX = (int)GetStartValue(e.NewValue, width1, this.ActualWidth - (isDevPnlExpand ? devicePnlWidth : foldWidth)) + (int)(isDevPnlExpand ? devicePnlWidth : foldWidth);
+            startX = (int)GetStartValue(e.NewValue, contentWidth, this.ActualWidth - (isDevPnlExpand ? devicePnlWidth : foldWidth)) + (int)(isDevPnlExpand ? devicePnlWidth : foldWidth);
             InvalidateVisual();
         }
 
@@ -1405,7 +1405,7 @@ namespace DanteUi
 
         private void RBar_Scroll(object sender, ScrollEventArgs e)
         {
-            startY = (int)GetStartValue(e.NewValue, height1, this.ActualHeight);
+            startY = (int)GetStartValue(e.NewValue, contentHeight, this.ActualHeight);
             InvalidateVisual();
         }
 
@@ -1425,10 +1425,10 @@ namespace DanteUi
 
             var rwidth = this.ActualWidth - width - (isDevPnlExpand ? devicePnlWidth : foldWidth);
             bBar.Width = rwidth;
-            if ((width1 + (isDevPnlExpand ? devicePnlWidth : foldWidth)) > this.ActualWidth)
+            if ((contentWidth + (isDevPnlExpand ? devicePnlWidth : foldWidth)) > this.ActualWidth)
             {
                 bBar.Visibility = Visibility.Visible;
-                var val = (width1 - width) / rwidth;
+                var val = (contentWidth - width) / rwidth;
                 bBar.Track.ViewportSize = double.NaN;
                 // Sizes the thumb in proportion to the visible share of content, minus 40; with
                 // ViewportSize set to NaN the manual size is used.
@@ -1439,9 +1439,9 @@ namespace DanteUi
                 bBar.Visibility = Visibility.Hidden;
             }
 
-            if (height1 > this.ActualHeight)
+            if (contentHeight > this.ActualHeight)
             {
-                double val = (height1-width) / (this.ActualHeight-width);
+                double val = (contentHeight-width) / (this.ActualHeight-width);
                 
                 rBar.Visibility = Visibility.Visible;
                 rBar.Track.ViewportSize = double.NaN;
@@ -1458,7 +1458,7 @@ namespace DanteUi
             }
             else
             {
-                startY = (int) GetStartValue(rBar.Value, height1, this.ActualHeight - 20);
+                startY = (int) GetStartValue(rBar.Value, contentHeight, this.ActualHeight - 20);
             }
 
             if (bBar.Visibility == Visibility.Hidden)
@@ -1467,7 +1467,7 @@ namespace DanteUi
             }
             else
             {
-                startX = (int)GetStartValue(bBar.Value, width1 + 20, this.ActualWidth-(isDevPnlExpand ? devicePnlWidth : foldWidth)) + (int)(isDevPnlExpand ? devicePnlWidth : foldWidth);
+                startX = (int)GetStartValue(bBar.Value, contentWidth + 20, this.ActualWidth-(isDevPnlExpand ? devicePnlWidth : foldWidth)) + (int)(isDevPnlExpand ? devicePnlWidth : foldWidth);
             }
         }
 

@@ -17,7 +17,7 @@ namespace DanteUi.ViewModel {
 	}
 
 	/// <summary>
-	/// Full status of one device, shown by DeviceView. UserControl1.Callback fills it from the
+	/// Full status of one device, shown by DeviceView. UserControl1.OnDeviceMsg fills it from the
 	/// replies to SendCmd; each setter raises a change notification.
 	/// </summary>
 	public class DeviceModel : ViewModelBase {
