@@ -47,13 +47,13 @@ namespace DanteDll
             ConnectC connect = (ConnectC)Marshal.PtrToStructure(ptr, typeof(ConnectC));
 
             // Fixed-size byte fields carry zero padding, trimmed after UTF-8 decoding.
-            src = System.Text.Encoding.UTF8.GetString(connect.src).TrimEnd(new char[] { '\0' });
+            src = System.Text.Encoding.UTF8.GetString(connect.src).TrimEnd('\0');
             srcChId = connect.srcChId;
             srcFlowId = connect.srcFlowId;
             slotId = connect.slotId;
-            subSrc = System.Text.Encoding.UTF8.GetString(connect.subSrc).TrimEnd(new char[] { '\0' });
-            subSrcChName = System.Text.Encoding.UTF8.GetString(connect.subSrcChName).TrimEnd(new char[] { '\0' });
-            dst = System.Text.Encoding.UTF8.GetString(connect.dst).TrimEnd(new char[] { '\0' });
+            subSrc = System.Text.Encoding.UTF8.GetString(connect.subSrc).TrimEnd('\0');
+            subSrcChName = System.Text.Encoding.UTF8.GetString(connect.subSrcChName).TrimEnd('\0');
+            dst = System.Text.Encoding.UTF8.GetString(connect.dst).TrimEnd('\0');
             dstChId =  connect.dstChId;
             dstFlowId = connect.dstFlowId;
             sampleRate = connect.sampleRate;
@@ -65,7 +65,7 @@ namespace DanteDll
             if (obj is Connect)
             {
                 Connect c = obj as Connect;
-                bool equal = (srcChId == c.srcChId) &&
+                return (srcChId == c.srcChId) &&
                     (src == c.src) &&
                     (srcFlowId == c.srcFlowId) &&
                     (slotId == c.slotId) &&
@@ -76,16 +76,14 @@ namespace DanteDll
                     (dstFlowId == c.dstFlowId) &&
                     (sampleRate == c.sampleRate) &&
                     (encoding == c.encoding);
-                return equal;
             }
             else if (obj is ConnectBase)
             {
                 ConnectBase c =obj as ConnectBase;
-                bool equal = (c.src == src) &&
+                return (c.src == src) &&
                     (c.srcChId == srcChId)&&
                     (c.dst == dst) &&
                     (c.dstChId == dstChId);
-                return equal;
             }
             return false;
         }

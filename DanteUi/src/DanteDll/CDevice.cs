@@ -85,8 +85,8 @@ namespace DanteDll
 
             // The whole buffer is decoded, so zero padding is trimmed; "Mic 1" followed by 95 zero
             // bytes becomes "Mic 1".
-            name = Encoding.UTF8.GetString(pname, 0, pname.Length).TrimEnd(new char[] { (char)0x0});
-            label = Encoding.UTF8.GetString(plabel, 0, plabel.Length).TrimEnd(new char[] { (char)0x0 });
+            name = Encoding.UTF8.GetString(pname, 0, pname.Length).TrimEnd('\0');
+            label = Encoding.UTF8.GetString(plabel, 0, plabel.Length).TrimEnd('\0');
         }
 
         public void SetChMuted(bool isRx, int channel, bool mute)

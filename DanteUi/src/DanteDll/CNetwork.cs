@@ -44,8 +44,7 @@ namespace DanteDll
         public Connect GetConnect(int index)
         {
             IntPtr ptr = CNetworkDll.Network_GetConnect(cNetwork_, index);
-            Connect connect = new Connect(ptr);
-            return connect;
+            return new Connect(ptr);
         }
 
         public int GetConnectCount()
@@ -258,8 +257,7 @@ namespace DanteDll
         /// </summary>
         public bool GetNetworkChanged()
         {
-            bool rtn = CNetworkDll.Network_GetNetworkChanged(cNetwork_) != 0;
-            return rtn;
+            return CNetworkDll.Network_GetNetworkChanged(cNetwork_) != 0;
         }
 
         /// <summary>
@@ -287,8 +285,7 @@ namespace DanteDll
         /// </summary>
         public IntPtr GetDevice(int index)
         {
-            IntPtr ptr = CNetworkDll.Network_GetDeviceByIndex(cNetwork_, index);
-            return ptr;
+            return CNetworkDll.Network_GetDeviceByIndex(cNetwork_, index);
         }
 
         public void PrintDevices()

@@ -13,8 +13,7 @@ namespace DanteDll
             String sText=Marshal.PtrToStringUni(intPtr);
             sText = sText.TrimEnd();
             byte[] UnicodeBytes = System.Text.Encoding.Unicode.GetBytes(sText);
-            string utf8cCureTypeText = System.Text.Encoding.UTF8.GetString(UnicodeBytes);
-            return utf8cCureTypeText;
+            return System.Text.Encoding.UTF8.GetString(UnicodeBytes);
         }
     }
 }

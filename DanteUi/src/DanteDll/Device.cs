@@ -157,7 +157,7 @@ namespace DanteDll
                     if (value == null)
                         Console.WriteLine(ch.name);
                     else
-                        cDevice_.SetRxChName2((int)id, value);
+                        cDevice_.SetRxChName2(id, value);
                     break;
                 case "label":
                     if (isRx) return;

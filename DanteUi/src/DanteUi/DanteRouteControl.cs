@@ -146,17 +146,12 @@ namespace DanteUi
             if (device == null)
                 return;
 
-            var n = device.GetName();
-            var rc = device.GetChannelCount(true);
-            var tc = device.GetChannelCount(false);
-
             // This raises CollectionChanged, which builds the new row, column and headers.
             devices.Add(device);
         }
 
         private bool DelDevice(Device device)
         {
-            var n = device.GetName();
             devices.Remove(device);
             return true;
         }
@@ -176,8 +171,7 @@ namespace DanteUi
                     {
                         // When both flags agree, both are toggled. A cell expanded along only one
                         // axis is opened fully instead.
-                        var same = routeControls[j][i].IsVtlExpand && routeControls[j][i].IsHtlExpand || !routeControls[j][i].IsVtlExpand && !routeControls[j][i].IsHtlExpand;
-                        if (same)
+                        if (routeControls[j][i].IsVtlExpand && routeControls[j][i].IsHtlExpand || !routeControls[j][i].IsVtlExpand && !routeControls[j][i].IsHtlExpand)
                         {
                             routeControls[j][i].IsHtlExpand = !routeControls[j][i].IsHtlExpand;
                             routeControls[j][i].IsVtlExpand = !routeControls[j][i].IsVtlExpand;
@@ -190,13 +184,11 @@ namespace DanteUi
 
                         }
 
-                        var colAlone = false;
-                        var rowAlone = false;
                         var list = new List<RouteControl>() { routeControls[j][i] };
                         // A row or column keeps its open state while any other cell in it is still
                         // fully expanded. Only the last such cell closes it and its header.
-                        rowAlone = false == routeControls[j].Except(list).Any(d => d.IsVtlExpand && d.IsHtlExpand);
-                        colAlone = false == routeControls.Select(c => c[i]).Except(list).Any(d => d.IsVtlExpand && d.IsHtlExpand);
+                        var rowAlone = false == routeControls[j].Except(list).Any(d => d.IsVtlExpand && d.IsHtlExpand);
+                        var colAlone = false == routeControls.Select(c => c[i]).Except(list).Any(d => d.IsVtlExpand && d.IsHtlExpand);
 
                         if (rowAlone) // hor
                         {
@@ -732,7 +724,6 @@ namespace DanteUi
                         // covers it.
                         if (e.OldItems.Count > 0)
                         {
-                            var item = (Device)e.OldItems[0];
                             var index = e.OldStartingIndex;
 
                             // The removed device has the same index in devices, both header lists
@@ -799,8 +790,7 @@ namespace DanteUi
                     // 0-based.
                     var cBase = new ConnectBase(nTx, j + 1, nRx, i + 1);
                     bases.Add(cBase);
-                    bool isConnect = _network.GetConnect(cBase) != null;
-                    connects.Add(isConnect);
+                    connects.Add(_network.GetConnect(cBase) != null);
                 }
                 IsConnects.Add(connects);
                 ConnectBases.Add(bases);

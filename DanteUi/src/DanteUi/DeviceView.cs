@@ -31,7 +31,6 @@ namespace DanteUi
         public DeviceView(DeviceModel deviceModel)
         {
             this.InitializeComponent();
-            var mainWindow = WindowsHelper.WinformMainWindow;
             var wih = new System.Windows.Interop.WindowInteropHelper(this);
             // Owner takes a native handle, which lets a WinForms window own this WPF dialog.
             wih.Owner = WindowsHelper.WinformMainWindow;
@@ -113,7 +112,7 @@ namespace DanteUi
                     DeviceViewModel t_DeviceViewModel = this.DataContext as DeviceViewModel;
                     t_DeviceViewModel.LoadData(p);
                 }
-            }), new object[0]);
+            }));
         }
 
         private void ChangeLang()

@@ -121,8 +121,7 @@ namespace DanteUi
                 switch ((DanteDllErrorCode) errorCode)
                 {
                     case DanteDllErrorCode.ReNameError:
-                        string txt = Resources.MergedDictionaries[0]["ReNameTip"] as string;
-                        MessageBox.Show(txt);
+                        MessageBox.Show(Resources.MergedDictionaries[0]["ReNameTip"] as string);
                         break;
                     case DanteDllErrorCode.ReNameSucess:
                         break;
@@ -765,7 +764,6 @@ namespace DanteUi
         {
             int w = (int) (isDevPnlExpand ? devicePnlWidth : foldWidth);
             int rowpadding = 0;
-            int wi = 0;
             Rect back2 = new Rect( w, startY, namelen, this.ActualHeight - startY);
             drawingContext.DrawRectangle(whiteBrush, null, back2);
             for (int i = 0; i < rDeviceControls.Count; i++)
@@ -791,8 +789,6 @@ namespace DanteUi
                             System.Globalization.CultureInfo.GetCultureInfo("zh-cn"), FlowDirection.LeftToRight,
                             new Typeface("Arial"), 10, Brushes.Black);
                         drawingContext.DrawText(ft, new Point(chn.X + testPadding, chn.Y));
-                        if (i == rDeviceControls.Count - 1 && j == rDeviceControls[i].ChnNum - 1)
-                            wi = namelen + padding + i * (len + lpadding) + rowpadding + hpadding * i + (j + 1) * (len + lpadding) + len;
                     }
                 }
 
@@ -842,7 +838,6 @@ namespace DanteUi
             }
 
             int wpadding2 = 0;
-            int hpadding2 = 0;
             int toppadding = 0;
             for (int i = 0; i < tDeviceControls.Count; i++)
             {
@@ -870,8 +865,6 @@ namespace DanteUi
                         drawingContext.PushTransform(new RotateTransform(90, chn.X - testPadding, chn.Y));
                         drawingContext.DrawText(ft, new Point(chn.X, chn.Y - len - testPadding));
                         drawingContext.Pop();
-                        if (i == tDeviceControls.Count - 1 && j == tDeviceControls[i].ChnNum - 1)
-                            hpadding2 = (namelen + len) + i * (len + lpadding) + wpadding2 + wpadding * i + (j + 1) * (len + lpadding)+len;
                     }
                 }
 
@@ -1002,7 +995,6 @@ namespace DanteUi
         /// </summary>
         private int GetDeviceControlIndex(Point point)
         {
-            int index = -1;
             for (int i = 0; i < rDeviceControls.Count; i++)
             {
                 if (rDeviceControls[i].NameRect.Contains(point))
@@ -1017,7 +1009,7 @@ namespace DanteUi
                     return i;
                 }
             }
-            return index;
+            return -1;
         }
         System.Collections.ObjectModel.ObservableCollection<Device> devices = new System.Collections.ObjectModel.ObservableCollection<Device>();
 
@@ -1112,9 +1104,6 @@ namespace DanteUi
         private void AddDevice(Device device)
         {
             if (device == null) return;
-            var str = device.GetName();
-            int rChnCount = device.GetChannelCount(true);
-            int tChnCount = device.GetChannelCount(false);
 
             devices.Add(device);
             DanteDeviceViewModels.Add(new ViewModel.DanteDeviceViewModel(device.SmlDevModel));
@@ -1129,7 +1118,6 @@ namespace DanteUi
 
         private bool DelDevice(Device device)
         {
-            var str = device.GetName();
             if (DanteDeviceViewModels.First(d => d.DanteDevModel.DanteDevice.Equals(device))!=null) DanteDeviceViewModels.Remove(DanteDeviceViewModels.First(d => d.DanteDevModel.DanteDevice.Equals(device)));
             devices.Remove(device);
             return true;
@@ -1197,8 +1185,7 @@ namespace DanteUi
                     {
                         // A cell that is expanded on both axes or on neither toggles; a
                         // half-expanded cell always becomes fully expanded.
-                        var isexpand = (routeControls[i][j].IsVtlExpand && routeControls[i][j].IsHtlExpand) || (!routeControls[i][j].IsVtlExpand && !routeControls[i][j].IsHtlExpand);
-                        if (isexpand)
+                        if ((routeControls[i][j].IsVtlExpand && routeControls[i][j].IsHtlExpand) || (!routeControls[i][j].IsVtlExpand && !routeControls[i][j].IsHtlExpand))
                         {
                             routeControls[i][j].IsHtlExpand = !routeControls[i][j].IsHtlExpand;
                             routeControls[i][j].IsVtlExpand = !routeControls[i][j].IsVtlExpand;
@@ -1208,17 +1195,15 @@ namespace DanteUi
                             routeControls[i][j].IsHtlExpand = true;
                             routeControls[i][j].IsVtlExpand = true;
                         }
-                        bool colAlone = false;
-                        bool rowAlone = false;
                         List<RouteControl> remove = new List<RouteControl>();
                         remove.Add(routeControls[i][j]);
                         // When no other cell in the row is fully expanded, this cell's vertical
                         // state is spread across the row and its receiving device.
-                        rowAlone =
+                        bool rowAlone =
                             !routeControls[i].Except(remove).Any(d => d.IsVtlExpand && d.IsHtlExpand);
                         // When no other cell in the column is fully expanded, the horizontal state
                         // is spread down the column.
-                        colAlone =
+                        bool colAlone =
                             !routeControls.Select(c => c[j]).Except(remove)
                                 .Any(d => d.IsVtlExpand && d.IsHtlExpand);
 
@@ -1366,7 +1351,6 @@ namespace DanteUi
                   
                     if (e.OldItems.Count > 0)
                     {
-                        Device device = (Device) e.OldItems[0];
                         var ind = e.OldStartingIndex;
 
                         // Removal uses OldStartingIndex to drop the same position from both device
@@ -1544,8 +1528,7 @@ namespace DanteUi
                         // 0.
                         ConnectBase connectBase = new ConnectBase(tName, col + 1, rName, row + 1);
                         bases.Add(connectBase);
-                        bool isConnect = _network.GetConnect(connectBase) != null;
-                        connects.Add(isConnect);
+                        connects.Add(_network.GetConnect(connectBase) != null);
                     }
                     IsConnects.Add(connects);
                     ConnectBases.Add(bases);
