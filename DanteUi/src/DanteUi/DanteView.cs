@@ -234,11 +234,11 @@ namespace DanteUi {
 		static int RowToGridRow(int row) {
 			// Content index 0 maps to grid track 5 and 1 maps to 7; tracks 6 and 8 are the 1-pixel
 			// lines after them.
-			return 5 + row * 2;
+			return InfoRows + row * 2;
 		}
 
 		int GridRowToRow(int gridRow) {
-			return (gridRow - 5) / 2;
+			return (gridRow - InfoRows) / 2;
 		}
 
 		// 画设备标签
@@ -249,7 +249,7 @@ namespace DanteUi {
 				// labels. The others start at track 3 and divide only the port area.
 				var l = NewLine(name , isX);
 				var ri = RowToGridRow(index + i) + 1; // index是数组下标，从0开始，且只算设备占用。grid二维数组算上了竖线占用，并且防止设备标签挡住设备间连线，所以加1.
-				var x = i == ports - 1 ? 1 : 3;
+				var x = i == ports - 1 ? DevRow : PortRow;
 				if( isX ) {
 					grid_.ColumnDefinitions.Add(new ColumnDefinition());
 					grid_.ColumnDefinitions.Add(new ColumnDefinition() {
@@ -284,8 +284,8 @@ namespace DanteUi {
 			// 要包换横线和间隔行
 			WpfUtil.SetGrid(
 				dnode ,
-				isX ? 1 : RowToGridRow(index) ,
-				isX ? RowToGridRow(index) : 1 ,
+				isX ? DevRow : RowToGridRow(index) ,
+				isX ? RowToGridRow(index) : DevRow ,
 				isX ? 1 : ports * 2 ,
 				isX ? ports * 2 : 1
 				);
@@ -326,8 +326,8 @@ namespace DanteUi {
 			};
 			WpfUtil.SetGrid(
 				pnode ,
-				isX ? 3 : RowToGridRow(index) ,
-				isX ? RowToGridRow(index) : 3 ,
+				isX ? PortRow : RowToGridRow(index) ,
+				isX ? RowToGridRow(index) : PortRow ,
 				1 , 1);
 			grid_.Children.Add(pnode);
 		}
@@ -371,13 +371,13 @@ namespace DanteUi {
 						int col = Grid.GetColumn(chld);
 						// Port labels in track 3 give this device's column range; those in track 3
 						// of the other axis give its row range.
-						if( row == 3 ) {
+						if( row == PortRow ) {
 							if( delCol == -1 || delCol > col )
 								delCol = col;
 							if( delColLast == -1 || delColLast < col )
 								delColLast = col;
 						}
-						if( col == 3 ) {
+						if( col == PortRow ) {
 							if( delRow == -1 || delRow > row )
 								delRow = row;
 							if( delRowLast == -1 || delRowLast < row )

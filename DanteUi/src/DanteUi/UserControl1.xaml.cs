@@ -946,7 +946,7 @@ namespace DanteUi
         /// </summary>
         private void DrawRect(DrawingContext drawingContext)
         {
-            double width = isDevPnlExpand ? devicePnlWidth : 20;
+            double width = isDevPnlExpand ? devicePnlWidth : foldWidth;
             Rect back0 = new Rect(0 + width, 0, (namelen + padding), (namelen + padding));
             Rect back1 = new Rect(namelen + padding + width, 0, this.ActualWidth - (namelen + padding), (namelen + padding));
             Rect back2 = new Rect(0 + width, namelen+padding, (namelen + padding), this.ActualHeight - (namelen+padding));
@@ -1460,7 +1460,7 @@ namespace DanteUi
             var cb = e.Source as CheckBox;
             isDevPnlExpand = !cb.IsChecked.Value;
             listItems.Visibility = isDevPnlExpand ? Visibility.Visible : Visibility.Collapsed;
-            listGrid.Width = isDevPnlExpand ? devicePnlWidth : 20;
+            listGrid.Width = isDevPnlExpand ? devicePnlWidth : foldWidth;
             eCheckbox.Margin = isDevPnlExpand ? new Thickness(320, 0, 0, 0) : new Thickness(0, 0, 0, 0);
             this.InvalidateVisual();
         }
