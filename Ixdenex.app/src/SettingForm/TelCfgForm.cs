@@ -151,7 +151,7 @@ namespace Ixdenex.app.SettingForm
 			{
 				return;
 			}
-			Protocal.SendTelConf(DevManager.CurrentDevice.Ip, telconf, (EMsgTel)33);
+			Protocal.SendTelConf(DevManager.CurrentDevice.Ip, telconf, EMsgTel.MsgTelConfSetReq);
 		}
 
 		private void TelConfGet()
@@ -160,7 +160,7 @@ namespace Ixdenex.app.SettingForm
 			{
 				return;
 			}
-			Protocal.SendTelData(DevManager.CurrentDevice.Ip, 0, (EMsgTel)35);
+			Protocal.SendTelData(DevManager.CurrentDevice.Ip, 0, EMsgTel.MsgTelConfGetReq);
 		}
 
 		protected override void Dispose(bool disposing)
