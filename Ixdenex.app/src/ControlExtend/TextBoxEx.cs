@@ -233,8 +233,8 @@ namespace Ixdenex.app.ControlExtend
                     e.Handled = true;
 
                 // A dot is refused on empty text. Otherwise it is refused when the current text
-                // parses as a float but the text with the dot appended does not. Parsing follows
-                // the current culture.
+                // already ends with a dot and the text with the dot appended does not parse as a
+                // float. Parsing follows the current culture.
                 if (e.KeyChar == '.')
                 {
                     if (this.textBox1.Text.Length <= 0)
@@ -244,7 +244,7 @@ namespace Ixdenex.app.ControlExtend
                         float testNum;
                         bool isBol = false;
                         bool isBol2 = false;
-                        isBol = float.TryParse(this.textBox1.Text, out testNum);
+                        isBol = this.textBox1.Text.EndsWith(".");
                         isBol2 = float.TryParse(this.textBox1.Text + e.KeyChar, out testNum);
 
                         if (isBol2 == false)
