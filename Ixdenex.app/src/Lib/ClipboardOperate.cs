@@ -154,7 +154,7 @@ namespace Ixdenex.app.Lib
                 foreach (ISelectedable v in SelectedBinding.SelectedList)
                 {
                     if (
-                        (v as BaseView).CopyViewDataList.Select(vd => vd.Clone() as IViewData)
+                        (v as BaseView).CopyViewDataList
                         != null)
                     {
                         // A view whose list is null or holds any null item adds nothing.
@@ -166,9 +166,10 @@ namespace Ixdenex.app.Lib
                 }
 
 
-                // Replaces the clipboard wholesale, even with an empty list. CanPaste is not
-                // recomputed here; it updates on the next selection change.
+                // Replaces the clipboard wholesale, even with an empty list. CanPaste is
+                // recomputed here as well as on each selection change.
                 _clipboardData = clipboardData;
+                CanPaste = IsCanPaste();
             }
 
         }
