@@ -827,7 +827,7 @@ namespace Ixdenex.app
                 // and the offset turns them into form-relative coordinates.
                 case 0x84://WM_NCHITTEST：判断鼠标位置
                     base.WndProc(ref m);
-                    Point vPoint = new Point((int)m.LParam);
+                    Point vPoint = new Point(unchecked((short)(long)m.LParam), unchecked((short)((long)m.LParam >> 16)));
                     vPoint.Offset(-this.Left, -this.Top);
 
                     //アプリケーション画面上端
