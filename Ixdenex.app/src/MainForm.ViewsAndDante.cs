@@ -411,7 +411,7 @@ namespace Ixdenex.app
                             if (BasicConfig.ModuleConfig.ModuleInfo.IsDante1616)
                             {
                                 var views = Service.ViewCollection.GetView<MatrixMixerView>("MatrixMixerView");
-                                views.ShowSelChnName(i);
+                                views.ShowSelChnName(index);
                             }
                         }
                         // This chains the next page of receive channels in the same way as the
