@@ -198,7 +198,7 @@ namespace Ixdenex.app.Presenters
             if (DevManager.CurrentDevice != null)
             {
                 object value = DataPack.ToBytes(dEnc);
-                Protocal.SendDanteData(DevManager.CurrentDevice.Ip, value, EMsgDante.DANTE_GET_ENCODING);
+                Protocal.SendDanteData(DevManager.CurrentDevice.Ip, value, EMsgDante.DANTE_LOCAL_PACK_CHG);
             }
         }
 
