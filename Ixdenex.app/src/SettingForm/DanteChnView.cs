@@ -248,6 +248,14 @@ namespace Ixdenex.app.SettingForm
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && MixerViewData != null)
+            {
+                for (int i = 0; i < 16; i++)
+                {
+                    MixerViewData.DanteInChanName[i].PropertyChanged -= InputNameChanged;
+                    MixerViewData.DanteOutChanName[i].PropertyChanged -= OutputNameChanged;
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
