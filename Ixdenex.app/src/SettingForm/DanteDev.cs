@@ -77,7 +77,7 @@ namespace Ixdenex.app.SettingForm
 
                 return;
             }
-            if (dNameBox.Text.ElementAt(0) == '-')
+            if (dNameBox.Text.ElementAt(0) == '-' && !Regex.IsMatch(dNameBox.Text, _pattern) && dNameBox.Text.Length < 16)
             {
                 _param1 = dNameBox.Text;
                 return;
