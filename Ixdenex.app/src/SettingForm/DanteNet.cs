@@ -471,7 +471,7 @@ namespace Ixdenex.app.SettingForm
         }
 
         /// <summary>
-        /// Port 0 is always sent. Port 2's settings are gated on tblnet2.Visible.
+        /// Port 0 is always sent. Port 2's settings are sent only in redundant mode.
         /// </summary>
         private void btnApply_Click(object sender, EventArgs e)
         {
@@ -486,7 +486,7 @@ namespace Ixdenex.app.SettingForm
                     SetStaticIp1();
                  
                 }
-            if (tblnet2.Visible)
+            if (_dMode == 1)
                 if (autoRbtn2.Checked)
                 {
                     var danteConf = new DanteLocalAddr { Index = 1, Dynamic = 1 };
