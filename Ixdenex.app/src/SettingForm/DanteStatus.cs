@@ -76,6 +76,7 @@ namespace Ixdenex.app.SettingForm
         void RegistEvent()
         {
             DevManager.DanteEvent += new EventHandler<NetEventArgs>(DResHandle);
+            this.FormClosed += (s, args) => DevManager.DanteEvent -= new EventHandler<NetEventArgs>(DResHandle);
         }
         void DanteGetInfoHandle(NetEventArgs danteResArgs)
         {
