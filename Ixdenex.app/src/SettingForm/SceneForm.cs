@@ -419,6 +419,10 @@ namespace Ixdenex.app.SettingForm
             DevManager.PresetNewAdded -= new System.EventHandler<NetEventArgs>(Dev_PresetNewAdded);
             DevManager.PresetNewDeleted -= new System.EventHandler<NetEventArgs>(Dev_PresetNewDeleted);
             DevManager.PresetSetName -= new System.EventHandler<NetEventArgs>(Dev_PresetSetName);
+            DevManager.PresetSetDef -= new System.EventHandler<NetEventArgs>(Dev_PresetSetDef);
+            DevManager.PresetNameSeted -= new EventHandler<NetEventArgs>(DevManager_PresetNameSeted);
+            DevManager.PresetSetDefaultPreset -= new EventHandler<NetEventArgs>(DevManager_PresetSetDefaultPreset);
+            DevManager.PresetGetStartDefaultPreset -= new EventHandler<NetEventArgs>(DevManager_PresetGetStartDefaultPreset);
         }
         /// <summary>
         /// 设备离线。
@@ -526,9 +530,10 @@ namespace Ixdenex.app.SettingForm
             btnRecover.Visible = false;
             button_SetDefault.Visible = false;
 
-            // Only the rows are cleared here, not _sceneName.
+            // The rows and _sceneName are cleared together, since the rows added here get no Name.
             listView_Scenes.Items.Clear();
-            if (e.Result == StrCode.STR_AUTHORIZATION_FAILED)
+            _sceneName.Clear();
+            if (e.Result == StrCode.STR_SUCCESS || e.Result == StrCode.STR_AUTHORIZATION_FAILED)
             {
                 _groupInfo = (GroupPresetInfoT)e.Obj;
                 // Only the low byte of MsgTag is kept, then made zero-based. A low byte of 3 gives
@@ -591,7 +596,7 @@ namespace Ixdenex.app.SettingForm
                 if (_currentScene >= 0 && _currentScene <= 8)
                     Index = _currentScene;
             }
-            if (Index != -1)
+            if (Index != -1 && Index < listView_Scenes.Items.Count)
             {
                 listView_Scenes.Items[Index].Selected = true;
                 listView_Scenes.FocusedItem = listView_Scenes.Items[Index];
