@@ -165,6 +165,12 @@ namespace Ixdenex.app.SettingForm
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				DevManager.TelEvent -= this.TelResPross;
+				TelCfgForm.TelGetResEvent -= this.TelGetResHandle;
+				TelCfgForm.TelSetResEvent -= this.TelSetResHandle;
+			}
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
