@@ -62,6 +62,10 @@ namespace Ixdenex.app.SettingForm
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                DevManager.UsbPlayStatusGetted -= new EventHandler<NetEventArgs>(this.DevManager_USBPlayStatusGetted);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
