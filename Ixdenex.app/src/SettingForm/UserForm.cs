@@ -224,7 +224,7 @@ namespace Ixdenex.app.SettingForm
                 {
                     if (DevManager.ConnState && _userInfos[i].Name == DevManager.CurrentUser.Name)
                     {
-                        ListView_User.Items[i].Focused = true;
+                        ListView_User.Items[listIndex].Focused = true;
                         int typeIndex = (int)_userInfos[i].UserType - 1;
                         if (typeIndex > -1 && typeIndex < comboBox_UserType.Items.Count)
                             comboBox_UserType.SelectedIndex = typeIndex;
