@@ -190,13 +190,13 @@ namespace Ixdenex.app.SettingForm
         {
             try
             {
-                int curTxt = int.Parse(uTextBox_cbInter.Text);
-                int newValue = curTxt;
+                Double curTxt = Double.Parse(uTextBox_cbInter.Text);
+                int newValue = (int)(curTxt * 1000);
                 newValue = trackBar_cbInter.Maximum < newValue ? trackBar_cbInter.Maximum : newValue;
                 newValue = trackBar_cbInter.Minimum > newValue ? trackBar_cbInter.Minimum : newValue;
-                trackBar_cbInter.Value = newValue * 1000;
-                if (trackBar_cbInter.Value != curTxt)
-                    uTextBox_cbInter.Text = trackBar_cbInter.Value.ToString();
+                trackBar_cbInter.Value = newValue;
+                if (trackBar_cbInter.Value != (int)(curTxt * 1000))
+                    uTextBox_cbInter.Text = string.Format("{0:N1}", trackBar_cbInter.Value / 1000f);
             }
             catch (Exception ee)
             {
