@@ -14,7 +14,7 @@ namespace Ixdenex.app.ThemeForm
     public class ContactForm : Form
     {
         #region 变量
-        private readonly string _pattern = @"[0-9]+$";
+        private readonly string _pattern = @"^[0-9]+$";
         private string _param1;
 
         private readonly byte[] _recName = new byte[12];
