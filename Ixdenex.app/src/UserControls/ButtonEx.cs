@@ -236,7 +236,7 @@ namespace Ixdenex.app.UserControls
         {
             if (this.IsShowTip)
             {
-                _tip.SetToolTip(this, this.Btn_text);
+                _tip.SetToolTip((Control)sender, this.Btn_text);
 
             }
         }
