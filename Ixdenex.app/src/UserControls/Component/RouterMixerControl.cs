@@ -120,7 +120,7 @@ namespace Ixdenex.app.UserControls.Component
                 // against its length.
                 for (int index = 0; index < BasicConfig.ModuleInfo.InChnnNum; index++)
                 {
-                    if (index < _inputChanName.Length)
+                    if (_inputChanName != null && index < _inputChanName.Length)
                         _inputChanName[index].PropertyChanged -= RouterMixerControl_PropertyChanged;
                 }
             }
