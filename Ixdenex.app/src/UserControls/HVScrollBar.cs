@@ -341,7 +341,7 @@ namespace Ixdenex.app.UserControls
             {
                 // At a limit, moving further in that direction does nothing, and returning here
                 // also skips the repaint.
-                if ((e.X - StartPoint.X > 0 && Value == Maximum) || (e.X - StartPoint.X < 0 && Value == 0) || (e.Y - StartPoint.Y > 0 && Value == Maximum) || (e.Y - StartPoint.Y < 0 && Value == 0))//鼠标不能再动
+                if (DOrientation == Orientation.horizontal ? ((e.X - StartPoint.X > 0 && Value == Maximum) || (e.X - StartPoint.X < 0 && Value == 0)) : ((e.Y - StartPoint.Y > 0 && Value == Maximum) || (e.Y - StartPoint.Y < 0 && Value == 0)))//鼠标不能再动
                     return;
                 int sliderSize = GetSliderSize();
                 int sliderlen = DOrientation == Orientation.horizontal ? this.Width - sliderSize : this.Height - sliderSize;
@@ -457,9 +457,9 @@ namespace Ixdenex.app.UserControls
             // A positive Delta raises Value by one MinStep and a negative one lowers it. A wheel
             // step toward an end is ignored while the pointer is over that end's arrow.
             if (e.Delta > 0 && Value < Maximum && !isOnRightDown)
-                Value += MinStep;
+                Value = Math.Min(Value + MinStep, Maximum);
             else if (e.Delta < 0 && Value > 0 && !isOnLeftUp)
-                Value -= MinStep;
+                Value = Math.Max(Value - MinStep, 0);
             this.Invalidate();
         }
 
