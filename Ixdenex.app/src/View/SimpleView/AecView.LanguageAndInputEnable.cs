@@ -147,6 +147,16 @@ namespace Ixdenex.app.View.SimpleView
                         _checkedButtonList[i].Enabled = true;
                     }
                 }
+            else
+            {
+                for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
+                {
+                    bool wasEnable = _checkedButtonList[i].Enabled;
+                    if (!wasEnable)
+                        _localAecMixerData.LocalMixerValues[i].Value = _saveStatus[i];
+                    _checkedButtonList[i].Enabled = true;
+                }
+            }
 
             //Dante IN
             if (_localAecMixerData != null && (_localAecMixerData.DuckerMixerValues.Value || _localAecMixerData.SplMixerValues.Value))
