@@ -481,7 +481,8 @@ namespace Ixdenex.app.View.SimpleView
                         _danteInBtnList[i].Value.Value = false;
                     }
 
-                    _danteInBtnList[i].Enabled = !_localAecMixerData.DanteRemoteMixerValues[i].Value;
+                    _danteInBtnList[i].Enabled = !_localAecMixerData.DanteRemoteMixerValues[i].Value &&
+                                                 !(danteRtmValue && _localAecMixerData.ExtMixerValues[danteRtmIndex][i].Value);
                     if (_danteInBtnList[i].Enabled && !up)
                         _danteInBtnList[i].Value.Value = _saveDanteStatus[i];
                 }
