@@ -80,16 +80,16 @@ namespace Ixdenex.app.View.SimpleView
                 mBrush1.Dispose();
                 // Ignores its argument and paints the same fixed rectangle on every pass.
                 drawDeviceInputChannelSource(new Point(0, 0));
-                // X steps one cell width per channel. After every _Channel2 channels, X and Y
+                // Y steps one cell height per channel. After every _Channel2 channels, X and Y
                 // return to the start, so each group is painted over the same span.
-                pSource.X += wA;
+                pSource.Y += hA;
                 if ((i + 1) % _Channel2 == 0)
                 {
                     pSource.Y = iB;
                     pSource.X = 13;
                 }
             }
-            // Output columns begin after _outputCount cell widths and step right, while j counts
+            // Output columns begin after _outputCount cell widths and step left as j counts
             // down. Even-numbered columns get the lighter fill, the reverse of the input groups.
             pSource.X = wA * _outputCount + 13;
             pSource.Y = iB;
@@ -109,7 +109,7 @@ namespace Ixdenex.app.View.SimpleView
                 drawDeviceOutputSource(pSource);
                 // Y returns to the top row so the next column starts level with this one.
                 pSource.Y = iB;
-                pSource.X += wA;
+                pSource.X -= wA;
             }
             // Only the Graphics is released. The bitmap stays alive because the view's background
             // still refers to it.
