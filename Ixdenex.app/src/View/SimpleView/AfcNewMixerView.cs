@@ -500,7 +500,8 @@ namespace Ixdenex.app.View.SimpleView
             BindValue();
 
             // UpdateData offers only types 1 and 4. The panel hides only when the type is 0.
-            panelafc.Visible = _afcMixerData.AfcType.Value != 0;
+            if (_afcMixerData != null)
+                panelafc.Visible = _afcMixerData.AfcType.Value != 0;
             
 
             // Layout runs last, after every Visible flag above has been set.
