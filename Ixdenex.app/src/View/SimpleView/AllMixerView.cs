@@ -52,8 +52,8 @@ namespace Ixdenex.app.View.SimpleView
         private readonly List<Int32> _mixeBtnWidths = new List<Int32>();
 
         /// <summary>
-        /// Routing state saved when a bus disables a crosspoint, indexed by bus column minus 16,
-        /// then output row, then input column. It is restored when the crosspoint is enabled again.
+        /// Routing state saved when a bus disables a crosspoint, kept in the first slot, then
+        /// output row, then input column. It is restored when the crosspoint is enabled again.
         /// </summary>
         private readonly bool[, ,] _saveStatus = new bool[5, 22, 18];
         private Boolean _isSaveInit;
@@ -1177,18 +1177,18 @@ namespace Ixdenex.app.View.SimpleView
                         (_allMixerData.ExtMixer[0][16].Value && _allMixerData.MixerValues[j][16].Value && _allMixerData.ExtMixer[3][i].Value) ||
                         (_allMixerData.ExtMixer[1][16].Value && _allMixerData.MixerValues[j][17].Value && _allMixerData.ExtMixer[3][i].Value) ||
                         (_allMixerData.ExtMixer[2][16].Value && _allMixerData.MixerValues[j][TotalRow].Value && _allMixerData.ExtMixer[3][i].Value));
-                    // When a bus starts blocking this crosspoint, remember its routing in the slot
-                    // for bus k and switch it off, so the input is not routed twice.
+                    // When a bus starts blocking this crosspoint, remember its routing in the
+                    // first slot and switch it off, so the input is not routed twice.
                     if ( b && !_checkedButton[j, i].Enabled)
                     {
-                        _saveStatus[k - 16, j, i] = _allMixerData.MixerValues[j][i].Value;
+                        _saveStatus[0, j, i] = _allMixerData.MixerValues[j][i].Value;
                         _allMixerData.MixerValues[j][i].Value = false;
                     }
                     // When the block lifts, put back the routing that was saved when it was
                     // switched off, rather than leaving it cleared.
                     if (!b && _checkedButton[j, i].Enabled)
                     {
-                        _allMixerData.MixerValues[j][i].Value = _saveStatus[k - 16, j, i];
+                        _allMixerData.MixerValues[j][i].Value = _saveStatus[0, j, i];
                     }
                        
                 }
