@@ -1648,7 +1648,7 @@ namespace Ixdenex.app.View.SimpleView
             if (isign) return;
             ViewCollection.UpdateViewData(typeof(AllMixerViewControl), CurMatrixParm, CurViList);
 
-            UpdateGain(_curOutIndex);
+            UpdateGain(_lastOutIndex);
             UpdateMixerStatus();
             _isInSelChange = false;
         }
@@ -1667,7 +1667,7 @@ namespace Ixdenex.app.View.SimpleView
                 CurMatrixParm.CurOutIndex = 1;
             }
             ViewCollection.UpdateViewData(typeof(AllMixerViewControl), CurMatrixParm, CurViList);
-            UpdateGain(_curOutIndex);
+            UpdateGain(_lastOutIndex);
             UpdateMixerStatus();
             _isOutSelChange = false;
         }
