@@ -532,6 +532,7 @@ namespace Ixdenex.app.View.SimpleView
             // that are being torn down.
             base.ViewDispose();
             UnBindValue();
+            DevManager.DeviceLogoff -= new EventHandler<NetEventArgs>(Dev_logoff);
             ancMixerView.Dispose();
             this.Dispose();
         }
