@@ -674,13 +674,6 @@ namespace Ixdenex.app.View.SimpleView
                         for (int j = 0; j < clipboardDataList.Count; j++)
                             if (clipboardDataList[j] != null && clipboardDataList[j].CanPaste(CopyViewDataList[i]))
                                 CopyViewDataList[i].Paste(clipboardDataList[j]);
-                            else
-                                for (int m = 0; m < clipboardDataList.Count; m++)
-                                {
-                                    for (int k = 0; k < CopyViewDataList.Count; k++)
-                                        if (clipboardDataList[m] != null && clipboardDataList[m].CanPaste(CopyViewDataList[k]))
-                                            CopyViewDataList[k].Paste(clipboardDataList[m]);
-                                }
                     }
                 }
             }
