@@ -213,6 +213,9 @@ namespace Ixdenex.app.View.SimpleView.CollectionView
             ViewList.Clear();
             InputViewAllList.Clear();
             DcaviewList.Clear();
+            SelectedBinding.UnBinding("Inputs", DanteViewList.Where(info => info is InputView).ToArray());
+            CurrentIoView.UnBinding("Inputs", DanteViewList.Where(info => info is InputView).ToArray());
+            DanteViewList.Clear();
 
             for (int i = 0; i < 16; i++)
             {
