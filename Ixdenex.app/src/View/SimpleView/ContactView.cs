@@ -173,12 +173,15 @@ namespace Ixdenex.app.View.SimpleView
             dataGridView12.Columns[0].HeaderText = Ixdenex.app.Properties.Resources.TEL_Contact;
             dataGridView12.Columns[1].HeaderText = Ixdenex.app.Properties.Resources.TEL_Num;
 
-            Mytablel.Columns.Add("Contact");
-            Mytablel.Columns.Add("Number");
-            Mytablel.Columns.Add("UnqId");
-            // UnqId is the key used by every Rows.Find in this view, and the key that rejects
-            // duplicate ids.
-            Mytablel.PrimaryKey = new DataColumn[] { Mytablel.Columns[2] };
+            if (!Mytablel.Columns.Contains("Contact"))
+            {
+                Mytablel.Columns.Add("Contact");
+                Mytablel.Columns.Add("Number");
+                Mytablel.Columns.Add("UnqId");
+                // UnqId is the key used by every Rows.Find in this view, and the key that rejects
+                // duplicate ids.
+                Mytablel.PrimaryKey = new DataColumn[] { Mytablel.Columns[2] };
+            }
 
 
             dataGridView12.DataSource = bindingSource1;
@@ -195,6 +198,7 @@ namespace Ixdenex.app.View.SimpleView
 
             // These handlers keep the search box's autocomplete list in step with the table.
             Mytablel.RowChanged += MytableRowsChange;
+            Mytablel.RowDeleting += MytableRowsChange;
             Mytablel.TableCleared += MytableRowsClear;
         }
 
