@@ -40,6 +40,13 @@ namespace Ixdenex.app.View.SimpleView
 
        public Image[] DisImages { get; set; }
 
+       public override object Clone()
+       {
+           DataGridViewPicCell cell = (DataGridViewPicCell)base.Clone();
+           cell.DisImages = this.DisImages;
+           return cell;
+       }
+
        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue,
                                      string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
        {
