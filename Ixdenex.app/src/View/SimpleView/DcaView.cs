@@ -108,7 +108,7 @@ namespace Ixdenex.app.View.SimpleView
             // a decimal offset of 1. The same ranges are used in ViewUiChange.
             if (DViewData.DcAerParam.ChanType.Value <= 1)//普通IO
             {
-                myTextBox_ChnnName.DecimalOffset = 0;
+                myTextBox_Gain.DecimalOffset = 0;
                 levelTrackBar_Gain.ValueDecimalOffset = 0;
                 levelTrackBar_Gain.MaxValue = 100;
                 levelTrackBar_Gain.MinValue = 0;
@@ -121,7 +121,7 @@ namespace Ixdenex.app.View.SimpleView
             }
             else//ndanteIO
             {
-                myTextBox_ChnnName.DecimalOffset = 1;
+                myTextBox_Gain.DecimalOffset = 1;
                 levelTrackBar_Gain.ValueDecimalOffset = 1;
                 levelTrackBar_Gain.MaxValue = 0;
                 levelTrackBar_Gain.MinValue = -8400;
@@ -321,6 +321,7 @@ namespace Ixdenex.app.View.SimpleView
                 foreach (var t in DViewData.DcAerParam.ChanValueList)
                     t.PropertyChanged -= chanChecked_PropertyChanged;
                 DViewData.DcAerParam.ChanType.PropertyChanged -= chanChecked_PropertyChanged;
+                DViewData.DcAerParam.ChanType.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(ChnTypeChanged);
                 DViewData.DcAerParam.DCAName.PropertyChanged -= ChanName_PropertyChanged;
             }
         }
