@@ -374,11 +374,11 @@ namespace Ixdenex.app.View.SimpleView
             // nextindex counts the rows scrolled past, and step counts the rows that fit.
             // Scrolling down makes the last row of the window visible, and scrolling up makes the
             // first row visible. For example, a 356-pixel list with 36-pixel rows gives step 9;
-            // Value 72 gives nextindex 2, and moving down ensures item 10. At Value 0 nothing
-            // scrolls and currindex keeps its last value.
+            // Value 72 gives nextindex 2, and moving down ensures item 10. Returning to Value 0
+            // makes the first row visible again.
             int nextindex = hvScrollBar_list.Value / hvScrollBar_list.MinStep;
             int step= _ListView.Height / (hvScrollBar_list.MinStep);
-            if (nextindex > 0)
+            if (nextindex > 0 || currindex > 0 && _ListView.Items.Count > 0)
             {
                
                 if (nextindex >= currindex)
