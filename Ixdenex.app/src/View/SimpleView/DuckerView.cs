@@ -225,6 +225,8 @@ namespace Ixdenex.app.View.SimpleView
             // Unbinds before Dispose, so the data object no longer holds this view's handler.
             UnBindValue();
 
+            Manager.DevManager.DeviceLogoff -= Dev_logoff;
+
             ancMixerView.Dispose();
 
             Dispose();
