@@ -253,9 +253,9 @@ namespace Ixdenex.app.View.SimpleView
 
         public void XOVERParam_Changed(object sender, EventArgs args)
         {
-            // Only XoverParam is checked for null. _eqViewData itself must already be set, and the
-            // ViewData setter only calls this once it is.
-            if (_eqViewData.XoverParam != null)
+            // Does nothing unless both _eqViewData and its XoverParam are set. The ViewData
+            // setter calls this once data is set.
+            if (_eqViewData?.XoverParam != null)
             {
                 // The diagram flags get the negation of the ByPass values. The same holds for
                 // LBypass and HBypass below.
