@@ -22,6 +22,8 @@ namespace Ixdenex.app.View.SimpleView
 
         #region PRIVATE METHODS
 
+        private readonly Dictionary<int, bool> _danteSaveStatus = new Dictionary<int, bool>();
+
         private void UpdateData()
         {
 
@@ -161,12 +163,12 @@ namespace Ixdenex.app.View.SimpleView
                 coboxEx_level.AddDropItems(_levelName[index], index);
             }
 
-            // This loop starts at 1, so after a language change _levelDic has no key 0, and
-            // coboxEx_level maps value i-1 to item i.
-            for (var i = 1; i < _levelName.Length; i++)
+            // This loop starts at 0, so after a language change _levelDic keeps every key, and
+            // coboxEx_level maps value i to item i.
+            for (var i = 0; i < _levelName.Length; i++)
             {
                 _levelDic.Add((Int16)i, _levelName[i]);
-                coboxEx_level.AddValues(i- 1, i);
+                coboxEx_level.AddValues(i, i);
             }
 
             // The selection is looked up again by its new name, because the displayed text
@@ -309,7 +311,7 @@ namespace Ixdenex.app.View.SimpleView
                     {
                         if (isEnable)
                         {
-                            _saveStatus[i] = _afcMixerData.DanteMixerValues[i].Value;
+                            _danteSaveStatus[i] = _afcMixerData.DanteMixerValues[i].Value;
                             _afcMixerData.DanteMixerValues[i].Value = false;
                         }
                         _danteInBtnList[i].Enabled = false;
@@ -318,14 +320,14 @@ namespace Ixdenex.app.View.SimpleView
                     {
                         if (isEnable)
                         {
-                            _saveStatus[i] = _afcMixerData.DanteMixerValues[i].Value;
+                            _danteSaveStatus[i] = _afcMixerData.DanteMixerValues[i].Value;
                             _afcMixerData.DanteMixerValues[i].Value = false;
                         }
                         _danteInBtnList[i].Enabled = false;
                     }
                     else
                     {
-                        if (!isEnable) _afcMixerData.DanteMixerValues[i].Value = _saveStatus[i];
+                        if (!isEnable) _afcMixerData.DanteMixerValues[i].Value = _danteSaveStatus.ContainsKey(i) && _danteSaveStatus[i];
                         _danteInBtnList[i].Enabled = true;
                     }
                 }
@@ -335,7 +337,7 @@ namespace Ixdenex.app.View.SimpleView
                 for (var i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                 {
                     var isEnable = _danteInBtnList[i].Enabled;
-                    if (!isEnable) _afcMixerData.DanteMixerValues[i].Value = _saveStatus[i];
+                    if (!isEnable) _afcMixerData.DanteMixerValues[i].Value = _danteSaveStatus.ContainsKey(i) && _danteSaveStatus[i];
                     _danteInBtnList[i].Enabled = true;
                 }
             }
