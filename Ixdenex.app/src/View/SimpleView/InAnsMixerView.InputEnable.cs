@@ -1,5 +1,6 @@
 namespace Ixdenex.app.View.SimpleView
 {
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
@@ -10,6 +11,8 @@ namespace Ixdenex.app.View.SimpleView
 
     public partial class InAnsMixerView : BaseView
     {
+        private readonly Dictionary<int, bool> _danteSaveStatus = new Dictionary<int, bool>();
+
         /// <summary>
         /// Runs when the ducker mixer button changes. It is also called directly with null
         /// arguments, which are never read.
@@ -85,9 +88,9 @@ namespace Ixdenex.app.View.SimpleView
                     //automixer have many channels
                     for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
                     {
-                        if (_ansMixerViewData.InAutoMixerValues[i].Value)
+                        if (_ansMixerViewData.InAutoMixerValues[i].Value && !_myCheckButtonList[i].Enabled)
                         {
-                            _ansMixerViewData.MixerValues[i].Value = true;
+                            _ansMixerViewData.MixerValues[i].Value = false;
                         }
                     }
                 }
@@ -162,7 +165,7 @@ namespace Ixdenex.app.View.SimpleView
 
             if (_ansMixerViewData != null && (_ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value))
             {
-                // Network inputs follow the same save and restore rule, using the same _saveStatus
+                // Network inputs follow the same save and restore rule, using their own saved
                 // slots by index and the analog ducker and ANC assignments at index i.
                 for (int i = 0; i < BasicConfig.ModuleInfo.InDigitChnNum; i++)
                 {
@@ -176,7 +179,7 @@ namespace Ixdenex.app.View.SimpleView
                     {
                         if (tempIsEnabled)
                         {
-                            _saveStatus[i] = _ansMixerViewData.DanteMixerValues[i].Value;
+                            _danteSaveStatus[i] = _ansMixerViewData.DanteMixerValues[i].Value;
                             _ansMixerViewData.DanteMixerValues[i].Value = false;
                         }
 
@@ -186,7 +189,9 @@ namespace Ixdenex.app.View.SimpleView
                     {
                         if (!tempIsEnabled)
                         {
-                            _ansMixerViewData.DanteMixerValues[i].Value = _saveStatus[i];
+                            bool savedValue;
+                            _danteSaveStatus.TryGetValue(i, out savedValue);
+                            _ansMixerViewData.DanteMixerValues[i].Value = savedValue;
                         }
 
                         _danteInBtnList[i].Enabled = true;
@@ -201,7 +206,9 @@ namespace Ixdenex.app.View.SimpleView
 
                     if (!tempIsEnabled)
                     {
-                        _ansMixerViewData.DanteMixerValues[i].Value = _saveStatus[i];
+                        bool savedValue;
+                        _danteSaveStatus.TryGetValue(i, out savedValue);
+                        _ansMixerViewData.DanteMixerValues[i].Value = savedValue;
                     }
 
                     _danteInBtnList[i].Enabled = true;
