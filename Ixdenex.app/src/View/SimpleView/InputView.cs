@@ -113,7 +113,7 @@ namespace Ixdenex.app.View.SimpleView {
         protected override void OnPaint(PaintEventArgs e) {
             // Two 1-pixel lines under the name label, darker on top and lighter one pixel below,
             // inset 3 pixels left and 4 right.
-            Graphics g = this.CreateGraphics();
+            Graphics g = e.Graphics;
             System.Drawing.Pen ppen = new Pen(ColorTranslator.FromHtml("#676363"), 1);
             Point pstart = new Point(3, lbl_chnindex.Bottom);
             Point pend = new Point(this.Width - 4, lbl_chnindex.Bottom);
@@ -123,6 +123,8 @@ namespace Ixdenex.app.View.SimpleView {
             g.DrawLine(ppen, pstart, pend);
             System.Drawing.Pen ppen2 = new Pen(ColorTranslator.FromHtml("#929292"), 1);
             g.DrawLine(ppen2, pstart2, pend2);
+            ppen.Dispose();
+            ppen2.Dispose();
           
             base.OnPaint(e);
         }
