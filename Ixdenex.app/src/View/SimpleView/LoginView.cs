@@ -218,8 +218,8 @@ namespace Ixdenex.app.View.SimpleView
             {
                 this.Visible = true;
                 this.userComboBox.Text = string.Empty;
-                this.ipTextBox_IP.Text = _curlogdev.Ip.ToString();
-                UpdateUserList(this._curlogdev.Ip.ToString());
+                this.ipTextBox_IP.Text = device.Ip.ToString();
+                UpdateUserList(device.Ip.ToString());
                 PwdTextBox.WVisible = true;
             }
         }
@@ -308,6 +308,8 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     MessageBoxEx2.Show(Properties.Resources.DeviceLink_TimeOut);
                     btnOK.Enabled = true;
+                    _isLogining = false;
+                    this.Parent.Visible = true;
                 }
                 else
                 {
@@ -334,9 +336,15 @@ namespace Ixdenex.app.View.SimpleView
             }
             else
             {
+                IPAddress ip;
+                if (!IPAddress.TryParse(ipTextBox_IP.Text, out ip))
+                {
+                    MessageBoxEx2.Show(Properties.Resources.LoginView_Ip);
+                    return;
+                }
                 this.Parent.Visible = false;
                 _isLogining = true;
-                DevManager.GetSpecialDevInfo(IPAddress.Parse(ipTextBox_IP.Text));
+                DevManager.GetSpecialDevInfo(ip);
             }
         }
 
