@@ -135,17 +135,15 @@ namespace Ixdenex.app.View.SimpleView
                     // Maps the page and output column to a channel index. On any page before the
                     // last it is page*16+oc. The last page is pulled back so it ends at the last
                     // channel. With TotalInNum 24, (24-1)/16 = 1, so page 1 is last and gives
-                    // 16+oc-(16-8) = oc+8, covering channels 8..23.
+                    // 24-16+oc = oc+8, covering channels 8..23.
                     int chnIndex = ( CurMatrixParm.CurInIndex < (( CurMatrixParm.TotalInNum - 1 ) / 16) )
                         ? ( CurMatrixParm.CurInIndex * _outCol + oc )
-                        : ( CurMatrixParm.CurInIndex * _outCol + oc -
-                            ( _outCol - CurMatrixParm.TotalInNum % _outCol ) );
+                        : ( Math.Max( 0 , CurMatrixParm.TotalInNum - _outCol ) + oc );
 
                     // Same paging rule for outputs, by ir. With TotalOutnum 24, page 1 gives ir+8.
                     int newIOindex = ( CurMatrixParm.CurOutIndex < (( CurMatrixParm.TotalOutnum - 1 ) / 16) )
                         ? ( CurMatrixParm.CurOutIndex * _inRow + ir )
-                        : ( CurMatrixParm.CurOutIndex * _inRow + ir -
-                            ( _inRow - CurMatrixParm.TotalOutnum % _inRow ) );
+                        : ( Math.Max( 0 , CurMatrixParm.TotalOutnum - _inRow ) + ir );
 
                     int extatt = chnIndex;
 
@@ -207,12 +205,12 @@ namespace Ixdenex.app.View.SimpleView
                         {
                             chnIndex = ( oc1 < (( CurMatrixParm.TotalInNum - 1 ) / 16) )
                                 ? ( oc1 * _outCol + oc )
-                                : ( oc1 * _outCol + oc - ( _outCol - CurMatrixParm.TotalInNum % _outCol ) );
+                                : ( Math.Max( 0 , CurMatrixParm.TotalInNum - _outCol ) + oc );
 
 
                             newIOindex = ( ir1 < (( CurMatrixParm.TotalOutnum - 1 ) / 16) )
                                 ? ( ir1 * _inRow + ir )
-                                : ( ir1 * _inRow + ir - ( _inRow - CurMatrixParm.TotalOutnum % _inRow ) );
+                                : ( Math.Max( 0 , CurMatrixParm.TotalOutnum - _inRow ) + ir );
 
 
                             // Packs the pair as chnIndex*100+newIOindex, so channel 20 and index 5
@@ -1826,6 +1824,8 @@ namespace Ixdenex.app.View.SimpleView
 					return;
 				}
 			}
+			if ( e.Node.Parent == null )
+				return;
 			// Device name comes from the parent node and channel name from the clicked node. Each
 			// is packed into 16 bytes.
 			DanteRxChannel dante = new DanteRxChannel {
@@ -2684,11 +2684,12 @@ namespace Ixdenex.app.View.SimpleView
                     ansIndex = _allMixerData.AnsIndex.Value;
                     aecIndex = _allMixerData.AecIndex.Value;
                     amIndex = _allMixerData.AmIndex.Value;
-                    // Allocated only on the first non-null data. Its size stays at the first
-                    // TotalInNum by TotalOutnum, and UpdateMixerStatus indexes it with chnIndex
-                    // and newIOindex.
-                    if( _saveStatus == null )
-                        this._saveStatus = new bool[CurMatrixParm.TotalInNum , CurMatrixParm.TotalOutnum];
+                    // Allocated on the first non-null data and grown when later data reports
+                    // larger totals, keeping the saved routes. UpdateMixerStatus indexes it with
+                    // chnIndex and newIOindex.
+                    if( _saveStatus == null || _saveStatus.GetLength( 0 ) < CurMatrixParm.TotalInNum
+                        || _saveStatus.GetLength( 1 ) < CurMatrixParm.TotalOutnum )
+                        this._saveStatus = GrowSaveStatus( _saveStatus , CurMatrixParm.TotalInNum , CurMatrixParm.TotalOutnum );
 
                     InBtnStatus();
                     OutBtnStatus();
@@ -2826,13 +2827,27 @@ namespace Ixdenex.app.View.SimpleView
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             base.OnPaint(e);
-            Graphics g = CreateGraphics();
-            // Fills black behind the grid, from the first output label's right edge to the PLAY
-            // label's right edge and down to the REC label's bottom plus 2 px.
-            g.FillRectangle(new SolidBrush(Color.Black),
-                _lblOut[0].Right, _lblIn[0].Bottom,
-                _lblIn[_lblIn.Count - 1].Right - _lblOut[0].Right,
-                _lblOut[_lblOut.Count - 1].Bottom - _lblIn[0].Bottom + 2);
+            using (Graphics g = CreateGraphics())
+            using (SolidBrush brush = new SolidBrush(Color.Black))
+            {
+                // Fills black behind the grid, from the first output label's right edge to the PLAY
+                // label's right edge and down to the REC label's bottom plus 2 px.
+                g.FillRectangle(brush,
+                    _lblOut[0].Right, _lblIn[0].Bottom,
+                    _lblIn[_lblIn.Count - 1].Right - _lblOut[0].Right,
+                    _lblOut[_lblOut.Count - 1].Bottom - _lblIn[0].Bottom + 2);
+            }
+        }
+
+        private static bool[,] GrowSaveStatus( bool[,] old , int inNum , int outNum )
+        {
+            if( old == null )
+                return new bool[inNum , outNum];
+            bool[,] grown = new bool[Math.Max( old.GetLength( 0 ) , inNum ) , Math.Max( old.GetLength( 1 ) , outNum )];
+            for( int i = 0; i < old.GetLength( 0 ); i++ )
+                for( int j = 0; j < old.GetLength( 1 ); j++ )
+                    grown[i , j] = old[i , j];
+            return grown;
         }
 
         private void Mixer_PropertyChanged( object sender , PropertyChangedEventArgs e ) {
