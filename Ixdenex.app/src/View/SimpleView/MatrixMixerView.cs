@@ -408,6 +408,9 @@ namespace Ixdenex.app.View.SimpleView
         public override void ViewDispose()
         {
             // The base teardown runs before this control is disposed.
+            DevManager.TopoAnalysised -= PresetManager_TopoDownLoaded;
+            DevManager.DeviceLogoff -= Dev_Logoff;
+            DevManager.DanteEvent -= DanteEventPro;
             base.ViewDispose();
             Dispose();
         }
@@ -474,7 +477,7 @@ namespace Ixdenex.app.View.SimpleView
                     };
                     DantePresenters.DanteSetRoute(danteRxChn);
                 }
-                else
+                else if (e.Node.Parent != null)
                 {
                     // The device name comes from the parent node and the channel name from the
                     // leaf. Each is packed into 16 bytes.
@@ -1319,14 +1322,16 @@ namespace Ixdenex.app.View.SimpleView
             // Under Mono the view also paints while Init builds the grid (see Visible_Changed).
             if (_lblOut == null) return;
 
-            var g = CreateGraphics();
+            using (var g = CreateGraphics())
             ////UI美化
-            var br = new SolidBrush(Color.Black);
+            using (var br = new SolidBrush(Color.Black))
+            {
             // Fills black behind the grid. The area runs from the first output label's right edge
             // and the first input label's bottom to the last input label's right edge, and 2 px
             // past the last output label's bottom.
             g.FillRectangle(br, _lblOut[0].Right, _lblIn[0].Bottom, _lblIn[_lblIn.Count-1].Right - _lblOut[0].Right,
                 _lblOut[_lblOut.Count - 1].Bottom - _lblIn[0].Bottom+2);
+            }
 
         }
 
@@ -2532,12 +2537,12 @@ namespace Ixdenex.app.View.SimpleView
                     int outIndex = outChnIndex1 < 16
                         ? outChnIndex1
                         : outChnIndex1;
-                    // Input channels 16 to 22 are never blocked. Every row in this column maps to
-                    // the same input, so break ends work on the column after its first row.
+                    // Input channels 16 to 22 are never blocked, so every row in this column is
+                    // enabled and the blocking rules below are skipped.
                     if (inChnIndex1 >= 16 && inChnIndex1 < 23)
                     {
                         _checkedButton[inChnIndex, outChnIndex].Enabled = true;
-                        break;
+                        continue;
                     }
                     
                     // If any of paths 0 to 2 has slot 16 set in ExtMixer and is routed to this
