@@ -106,6 +106,7 @@ namespace Ixdenex.app.View.SimpleView
                     ansIndex = _allMixerData.AnsIndex.Value;
                     aecIndex = _allMixerData.AecIndex.Value;
                     amIndex = _allMixerData.AmIndex.Value;
+                    UpdateMixerStatus();
                     for (var i = 0; i < _inNum; ++i)
                     {
                         for (var j = 0; j < _outNum; ++j)
@@ -336,8 +337,8 @@ namespace Ixdenex.app.View.SimpleView
                 }
                 // Gain controls follow the cell's lock, so a route held by a module can't have its
                 // gain edited here.
-                _levelTrackBars[i].Enabled = _listMixerButtons[i][index].IsEnabled;
-                _myTextBoxs[i].Enabled = _listMixerButtons[i][index].IsEnabled;
+                _levelTrackBars[i].Enabled = _listMixerButtons.Count > i && _listMixerButtons[i][index].IsEnabled;
+                _myTextBoxs[i].Enabled = _listMixerButtons.Count > i && _listMixerButtons[i][index].IsEnabled;
             }
             for (var i = 0; i < _outNum; i++)
             {
