@@ -262,6 +262,11 @@ namespace Ixdenex.app.View.SimpleView
 
         public override void ViewDispose()
         {
+            DevManager.DeviceLogined -= DevLoginedHandle;
+            DevManager.DeviceLogoff -= DevLoginedHandle;
+            DevManager.DeviceLogined -= DevManager_DeviceLogined;
+            DevManager.DeviceLogoff -= DevManager_DeviceLogined;
+            CurrentIoView.InOrOutChannelChange -= UpdateAllMixerData;
             base.ViewDispose();
             UnBindValue();
             Dispose();
@@ -310,6 +315,7 @@ namespace Ixdenex.app.View.SimpleView
         /// </summary>
         private void UnRegistEvent()
         {
+            _outpViewData.ChanName.PropertyChanged -= ChanName_PropertyChanged;
             _outpViewData.ChanGain.PropertyChanged -= ChanGain_PropertyChanged;
             levelDisplay_Meter.Value.PropertyChanged -= Value_PropertyChanged;
         }
@@ -675,6 +681,11 @@ namespace Ixdenex.app.View.SimpleView
             get { return _outpViewData; }
             set
             {
+                if (_outpViewData != null)
+                {
+                    UnRegistEvent();
+                    _outpViewData.ShowTip.PropertyChanged -= ShowTip_PropertyChanged;
+                }
                 _outpViewData = value;
                 UpdateParam();
             }
@@ -811,15 +822,17 @@ namespace Ixdenex.app.View.SimpleView
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Graphics g = CreateGraphics();
+            Graphics g = e.Graphics;
             Point p1 = new Point(3, this.lbl_chnindex.Bottom);
             Point p2 = new Point(this.Width - 4, this.lbl_chnindex.Bottom);
             Point p3 = new Point(3, this.lbl_chnindex.Bottom + 1);
             Point p4 = new Point(this.Width - 4, this.lbl_chnindex.Bottom + 1);
             // A dark line over a light one, one pixel apart, forms the divider under the channel
             // name.
-            g.DrawLine(new Pen(ColorTranslator.FromHtml("#676363"), 1f), p1, p2);
-            g.DrawLine(new Pen(ColorTranslator.FromHtml("#929292"), 1f), p3, p4);
+            using (Pen pen1 = new Pen(ColorTranslator.FromHtml("#676363"), 1f))
+                g.DrawLine(pen1, p1, p2);
+            using (Pen pen2 = new Pen(ColorTranslator.FromHtml("#929292"), 1f))
+                g.DrawLine(pen2, p3, p4);
 
             base.OnPaint(e);
         }
