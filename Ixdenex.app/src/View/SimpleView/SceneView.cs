@@ -243,7 +243,7 @@ namespace Ixdenex.app.View.SimpleView
             // reply does not toggle the current row off again.
             if (tmpScene == CurrSelectIndex)
                 return;
-            if (CurrSelectIndex < dataGridView12.Rows.Count)
+            if (CurrSelectIndex >= 0 && CurrSelectIndex < dataGridView12.Rows.Count)
             {
                 var cell = dataGridView12.Rows[CurrSelectIndex].Cells["checkbox"] as DataGridViewDisableCheckBoxCell;
                 // A disabled checkbox cell keeps its state, and the device-driven change is then
@@ -561,7 +561,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     cell2.Value = status;
                 }
-                else
+                else if (dataGridView12.Rows[i].Cells["Pid"].Value != null)
                 {
                     ushort index = (ushort)dataGridView12.Rows[i].Cells["Pid"].Value;
                     devlist.SetSceneIndex(index);
