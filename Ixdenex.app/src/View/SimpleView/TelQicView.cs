@@ -114,7 +114,7 @@ namespace Ixdenex.app.View.SimpleView
         private void TelStatusHandle(NetEventArgs e)
         {
             // Only successful notifications from the current device's IP change the panel.
-            // _curCallinfo is assigned only here, and the click handlers act on it.
+            // _curCallinfo is assigned here and by the status query handler, and the click handlers act on it.
             if (e.Result == StrCode.CMD_SUCCESS && e.Ip.Equals(DevManager.CurrentDevice.Ip))
             {
                 _curCallinfo = (CallInfo)e.Obj;
@@ -155,11 +155,16 @@ namespace Ixdenex.app.View.SimpleView
         private void TelGetStatusHandle(NetEventArgs e)
         {
             // The entries are applied in order, so the last one decides the final buttons and
-            // TelCallState. An empty array changes nothing. This handler does not update
+            // TelCallState. An empty array changes nothing. This handler also updates
             // _curCallinfo.
+            if (e.Result != StrCode.CMD_SUCCESS || !e.Ip.Equals(DevManager.CurrentDevice.Ip))
+                return;
             var callInfos = (CallInfo[])e.Obj;
+            if (callInfos == null)
+                return;
             foreach (var callInfo in callInfos)
             {
+                _curCallinfo = callInfo;
                 TelView.TelCallState = callInfo.callState;
                 switch (callInfo.callState)
                 {
@@ -252,6 +257,7 @@ namespace Ixdenex.app.View.SimpleView
             this.TelLblIn.MyText = Resources.AllMixerView_Input;
             
             TelLblOut.MyText = Resources.AllMixerView_Output;
+            ResumeLayout();
             base.ChangeLanguage();
         }
 
