@@ -389,7 +389,10 @@ namespace Ixdenex.app.View.SimpleView
 
         private void UnBindValue()
         {
-
+            DevManager.DeviceLogoff -= DevManager_DeviceLogoff;
+            DevManager.TopoAnalysised -= DevManager_DeviceLogined;
+            DevManager.UsbPlayStatusGetted -= DevManager_USBPlayStatusGetted;
+            Service.CurrentIoView.InOrOutChannelChange -= UpdateAllMixerData;
         }
 
         #endregion
@@ -503,6 +506,11 @@ namespace Ixdenex.app.View.SimpleView
         #region IDisposable 成员
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                _recButtonTim.Stop();
+                _recButtonTim.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
