@@ -140,7 +140,7 @@ namespace Ixdenex.bas.Configuration
                 instanc.moduleConfig = ConfigFile.ReadConfig<ModuleConfig>(ModuleConfigFileName);
                 // Reading ModuleInfo here caches the matching VersionModuleInfo, so the changes
                 // below edit the same object that a later SaveModuleConfig writes back.
-                if (instanc.moduleConfig.ModuleInfo.IsHaveDante)
+                if (instanc.moduleConfig.ModuleInfo != null && instanc.moduleConfig.ModuleInfo.IsHaveDante)
                 {
                     if (!instanc.moduleConfig.ModuleInfo.IsHaveDoubleDsp)   //非 1616 需要去查询 dante通道数
                     {
@@ -162,11 +162,11 @@ namespace Ixdenex.bas.Configuration
                 }
                 // IsDante1616 is not serialized, so it is recomputed on every load: true only when
                 // Dante, the second DSP and no TEL all hold.
-                if (instanc.moduleConfig.ModuleInfo.IsHaveDante && (instanc.moduleConfig.ModuleInfo.IsHaveDoubleDsp && !instanc.moduleConfig.ModuleInfo.IsHaveTEL))
+                if (instanc.moduleConfig.ModuleInfo != null && instanc.moduleConfig.ModuleInfo.IsHaveDante && (instanc.moduleConfig.ModuleInfo.IsHaveDoubleDsp && !instanc.moduleConfig.ModuleInfo.IsHaveTEL))
                 {
                     instanc.moduleConfig.ModuleInfo.IsDante1616 = true;
                 }
-                else
+                else if (instanc.moduleConfig.ModuleInfo != null)
                 {
                     instanc.moduleConfig.ModuleInfo.IsDante1616 = false;
                 }
