@@ -161,7 +161,11 @@ namespace Ixdenex.bas.Core
                 {
                     if (msg.MsgSub == (byte)EDataRes.TopoResFail)//外设主动放弃 
                     {
+                        lastRcd.Timer.Stop();
+                        lastRcd.Timer.Enabled = false;
+                        _recvRecords.Remove(lastRcd);
                         data.Result = StrCode.Interrupt;
+                        return data;
                     }
                     else if (msg.MsgSub == (byte) EDataRes.TopoResDisconnect)//外设差错
                     {
