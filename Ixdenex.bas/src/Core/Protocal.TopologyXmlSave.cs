@@ -114,9 +114,12 @@ namespace Ixdenex.bas.Core
                             control.SetAttributeValue("lable", _topologicalStruct.VertexArray[i].PType.ToString());
                             topo.Add(control);
                         }
-                        // When the CIndex already exists, control still points at the most
-                        // recently created element, so the proc joins that element and not
-                        // necessarily the one whose id matches.
+                        else
+                        {
+                            control = topo.Elements("control").First(e => Convert.ToInt32(e.Attribute("id").Value) == _topologicalStruct.VertexArray[i].CIndex);
+                        }
+                        // When the CIndex already exists, control points at the element whose
+                        // id matches, so the proc joins that element.
                         if (control != null)
                         {
                             var proc = new XElement("proc");
