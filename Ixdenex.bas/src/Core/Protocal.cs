@@ -444,7 +444,7 @@ namespace Ixdenex.bas.Core
                     resultData = new CorePackData(ref netMsg);
                     // The struct is read only when the payload is exactly MeterCustomCmd in size.
                     // Any other length is reported as Failure with no ObjData.
-                    if (Marshal.SizeOf(typeof(MeterCustomCmd)) == netMsg.msg_data.Length)
+                    if (Marshal.SizeOf(typeof(MeterCustomCmd)) == netMsg.MsgBuflen)
                     {
                         resultData.ObjData = DataPack.ToStruct(netMsg.msg_data, typeof(MeterCustomCmd));
                         resultData.Result = StrCode.Success;
@@ -544,8 +544,8 @@ namespace Ixdenex.bas.Core
 
         /// <summary>
         /// The worker sleeps until it is pulsed. It then drains the whole queue while holding the
-        /// queue lock, so AddDataToList1 blocks during parsing. A pulse sent while the worker is
-        /// busy parsing is not remembered, which means packets queued then wait for the next pulse.
+        /// queue lock, so AddDataToList1 blocks during parsing. The worker only waits when the queue
+        /// is empty and no stop is requested, so packets queued while it is busy are not left behind.
         /// </summary>
         private static void NetDataProcThread()
         {
@@ -553,7 +553,8 @@ namespace Ixdenex.bas.Core
             {
                 lock (_locker1)
                 {
-                    Monitor.Wait(_locker1);
+                    if (!_threadEnd && _netDataList1.Count == 0)
+                        Monitor.Wait(_locker1);
                 }
                 lock (_netDataList1)
                 {
