@@ -270,15 +270,18 @@ namespace Ixdenex.bas.Core
             dev.MainCtrlInfo.MainCtrlAlias = "Local Device";
             // The lookup is by IP, so calling this again overwrites the local entry instead of
             // adding a duplicate.
-            int index = DevList.FindIndex(d => dev.ip.Equals(d.ip));
-            if (index >= 0)
-                DevList[index] = dev;
-            else
-                DevList.Add(dev);
-            dev.devindex = DevList.IndexOf(dev);
-            // This must run after the entry is in the list, because SetDevTopomatStruct finds the
-            // device by IP.
-            SetDevTopomatStruct(System.Net.IPAddress.Parse(VirtualDevIP), ref topomatStruct);
+            lock (DevList)
+            {
+                int index = DevList.FindIndex(d => dev.ip.Equals(d.ip));
+                if (index >= 0)
+                    DevList[index] = dev;
+                else
+                    DevList.Add(dev);
+                dev.devindex = DevList.IndexOf(dev);
+                // This must run after the entry is in the list, because SetDevTopomatStruct finds the
+                // device by IP.
+                SetDevTopomatStruct(System.Net.IPAddress.Parse(VirtualDevIP), ref topomatStruct);
+            }
         }
 
         /// <summary>
@@ -437,6 +440,7 @@ namespace Ixdenex.bas.Core
                         devinf.DevStatus = DevList[index].DevStatus;
                         devinf.topomatStruct = DevList[index].topomatStruct;
                         devinf.OutTimer = DevList[index].OutTimer;
+                        devinf.OutTimer.ParamString = devinf.ip;
                         devinf.TopoSavePath = DevList[index].TopoSavePath;
                         devinf.UserInfo = DevList[index].UserInfo;
                         DevList[index] = devinf;
@@ -489,6 +493,9 @@ namespace Ixdenex.bas.Core
         {
             lock (DevList)
             {
+                foreach (var d in DevList)
+                    if (d.ip.Equals(targetIP) && d.OutTimer != null)
+                        d.OutTimer.Stop();
                 // Removes every entry with this IP and returns true if at least one was removed.
                 return DevList.RemoveAll(d => d.ip.Equals(targetIP)) != 0;
             }
@@ -511,6 +518,9 @@ namespace Ixdenex.bas.Core
         {
             lock (DevList)
             {
+                foreach (var d in DevList)
+                    if (d.OutTimer != null)
+                        d.OutTimer.Stop();
                 DevList.Clear();
             }
             return true;
