@@ -574,7 +574,7 @@ namespace Ixdenex.bas.Core
         {
             // Each address-book entry is sent as its own packet numbered msgNum, with a total
             // count of 1.
-            return SendData(targetIp, addrelement, EInfoType.SUBMSG_SIP_TEL, (byte)eTelType, msgNum, 1);
+            return SendData(targetIp, addrelement, EInfoType.SUBMSG_SIP_TEL, (byte)eTelType, 0, msgNum, 1);
         }
 
         /// <summary>
