@@ -51,8 +51,10 @@ namespace Ixdenex.bas.DspParams
         public AFC(AFC param)
            : base(param)
         {
-            // InitParam is not called, so EQFilter holds only what the base copy leaves. The loop
-            // in SetParamValue then copies as many filters as this instance has.
+            // InitParam builds the filter list when the source has filters. The loop in
+            // SetParamValue then copies as many filters as this instance has.
+            if (param.EQFilter.Count > 0)
+                InitParam();
             SetParamValue(param);
         }
 
@@ -65,7 +67,10 @@ namespace Ixdenex.bas.DspParams
             AFC parm = param as AFC;
             ByPass.Value = parm.ByPass.Value;
             AFCLevel.Value = parm.AFCLevel.Value;
-            // FftNum, EQNum, Threshold and Limiter are not copied by this method.
+            FftNum.Value = parm.FftNum.Value;
+            EQNum.Value = parm.EQNum.Value;
+            Threshold.Value = parm.Threshold.Value;
+            Limiter.Value = parm.Limiter.Value;
             AFCType.Value = parm.AFCType.Value;
             DetectionTime.Value = parm.DetectionTime.Value;
             
