@@ -123,6 +123,7 @@ namespace Ixdenex.bas.DspParams
             AGC_t param = (AGC_t)Aud_struct;
             AttackTime.Value = param.AttackTime;
             DecayTime.Value = param.DecayTime;
+            Threshold.Value = param.ThreshHold;
             TargetLevel.Value = param.TargetLevel;
             MaxGain.Value = param.MaxGain;
             Threshold.Value = param.ThreshHold;
