@@ -7,8 +7,8 @@ namespace Ixdenex.bas.DspParams {
     [Serializable]
     public class BaseParam : NotifyData, ICloneable {
         /// <summary>
-        /// Built on first access and then cached. A copy shares the cached list, so its entries
-        /// still point at the source's Param.
+        /// Built on first access and then cached. A copy builds its own list, so its entries
+        /// point at the copy's Param.
         /// </summary>
         private List<NotifyValueInfo> compileFiledList;
 
@@ -64,8 +64,8 @@ namespace Ixdenex.bas.DspParams {
             this.CompileType = param.CompileType;
             this.ChnnIndex = param.ChnnIndex;
             this.BytesData = param.BytesData;
-            // The cached list is shared by reference and not rebuilt for the copy.
-            this.compileFiledList = param.compileFiledList;
+            // The cached list is not shared; the copy rebuilds its own on first access.
+            this.compileFiledList = null;
         }
 
         public virtual object Clone() {
