@@ -80,9 +80,9 @@ namespace Ixdenex.bas.DspParams
             param.gainPercent = Gain.Value;
 
             byte[] b_name = Encoding.UTF8.GetBytes(DCAName.Value);
-            // The name is copied as UTF-8 bytes with no length check; a name whose byte count is
-            // larger than param.name makes Array.Copy throw ArgumentException.
-            Array.Copy(b_name, param.name, b_name.Length);
+            // The name is copied as UTF-8 bytes; bytes beyond the length of param.name are
+            // dropped.
+            Array.Copy(b_name, param.name, Math.Min(b_name.Length, param.name.Length));
 
             param.type = ChanType.Value;
             param.Mute = Convert.ToByte(Mute.Value);
