@@ -75,7 +75,7 @@ namespace Ixdenex.bas.DspParams
         }
 
         /// <summary>
-        /// GDepth is not copied here, so a clone keeps the InitParam default for it.
+        /// GDepth is copied here along with the other compiled settings.
         /// </summary>
         public override void SetParamValue(BaseParam param)
         {
@@ -85,7 +85,7 @@ namespace Ixdenex.bas.DspParams
             GHold.Value = gate.GHold.Value;
             GAttack.Value = gate.GAttack.Value;
             GThresHold.Value = gate.GThresHold.Value;
-            GDecay.Value = gate.GDecay.Value;
+            GDepth.Value = gate.GDepth.Value;
         }
 
         public override object Clone()
