@@ -146,6 +146,8 @@ namespace Ixdenex.bas.DspParams
             ChanGain.Value = input.ChanGain.Value;
             ValidChanGain.Value = input.ValidChanGain.Value;
             DisSensitivity.Value = input.DisSensitivity.Value;
+            Voice.Value = input.Voice.Value;
+            Tel.Value = input.Tel.Value;
         }
 
         public override object Clone()
@@ -187,9 +189,9 @@ namespace Ixdenex.bas.DspParams
             var inputCtrl = (InputCtrl_t)Aud_struct;
 
             int aliasLength = 0;
-            // Scans for the first zero byte. If the buffer has no zero, the index runs past the
-            // end and throws.
-            while (inputCtrl.InputAlias[aliasLength] != 0)
+            // Scans for the first zero byte. If the buffer has no zero, the scan stops at the
+            // end of the buffer.
+            while (aliasLength < inputCtrl.InputAlias.Length && inputCtrl.InputAlias[aliasLength] != 0)
                 aliasLength++;
             Alias.Value = System.Text.Encoding.UTF8.GetString(inputCtrl.InputAlias, 0, aliasLength);
 
