@@ -49,6 +49,7 @@ namespace Ixdenex.bas.DspParams {
             : base(param) {
             this.Type.Value = param.Type.Value;
             this.InputNum.Value = param.InputNum.Value;
+            this.ShowValue.Value = param.ShowValue.Value;
             // LevelInNum is copied into a new array and each meter is cloned, so the copy shares
             // no level state with the source.
             this.LevelInNum = param.LevelInNum.ToArray();
