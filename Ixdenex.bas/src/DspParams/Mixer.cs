@@ -177,13 +177,18 @@ namespace Ixdenex.bas.DspParams
         }
 
         /// <summary>
-        /// Resets the counts from InNum and OutNum. The matrices are not resized here, so those
-        /// counts must match what InitParam used.
+        /// Resets the counts from InNum and OutNum, or to 16x16 for OutMixer as InitParam does. The
+        /// matrices are not resized here, so those counts must match what InitParam used.
         /// </summary>
         public override void FillParams(object Aud_struct)
         {
             InputNum.Value = InNum.Value;
             OutputNum.Value = OutNum.Value;
+            if (Type.Value == eMixerType.OutMixer)
+            {
+                InputNum.Value = 16u;
+                OutputNum.Value = 16u;
+            }
             // Mixer_t is read only when there are at most 32 inputs, since each output mask holds
             // 32 bits.
             if (Aud_struct.GetType().Equals(typeof(Mixer_t)))
