@@ -16,9 +16,9 @@ namespace Ixdenex.bas.DspParams
         public NotifyValue<bool> ByPass = new NotifyValue<bool>();
 
         /// <summary>
-        /// Stored order index 0..7 as derived from SubType; the range itself allows 8.
+        /// Stored order index 0..7 as derived from SubType; the range matches that span.
         /// </summary>
-        public NotifyValue<int> FOrder = new NotifyValue<int>(0, 8, 0);
+        public NotifyValue<int> FOrder = new NotifyValue<int>(0, 7, 0);
 
         [Compile]
         public NotifyValue<ushort> Freq = new NotifyValue<ushort>(20, 20000, 200);
@@ -32,7 +32,7 @@ namespace Ixdenex.bas.DspParams
         public NotifyValue<bool> Invert = new NotifyValue<bool>();
 
         /// <summary>
-        /// 单个滤波器类型,可以由Fiiles:[Order:[FType:FilterType_e;Order:0-8];]计算
+        /// 单个滤波器类型,可以由Fiiles:[Order:[FType:FilterType_e;Order:0-7];]计算
         /// </summary>
         [Compile]
         public NotifyValue<FilterType_e> SubType = new NotifyValue<FilterType_e>();
