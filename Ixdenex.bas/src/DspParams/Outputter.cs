@@ -162,10 +162,10 @@ namespace Ixdenex.bas.DspParams
         {
             var _val = new OutputCtrl_t(0);
 
-            // The alias is written as UTF-8 bytes without a length check; the byte count must fit
+            // The alias is written as UTF-8 bytes, cut to the length of
             // OutputAlias.
             var aliasBytes = Encoding.UTF8.GetBytes(Alias.Value);
-            Array.Copy(aliasBytes, _val.OutputAlias, aliasBytes.Length);
+            Array.Copy(aliasBytes, _val.OutputAlias, Math.Min(aliasBytes.Length, _val.OutputAlias.Length));
             _val.ChanGain = ChanGain.Value;
             _val.Mute = Convert.ToByte(Mute.Value);
             _val.Sensitivity = Sensitivity.Value;
