@@ -31,7 +31,7 @@ namespace Ixdenex.bas.Helper
                     }
                     catch
                     {
-                        return sourceString;
+                        throw;
                     }
                 }
             }
