@@ -35,7 +35,10 @@ namespace Ixdenex.bas.Helper
         //从 XML 生成对象
         public void ReadXml(XmlReader reader)
         {
+            bool wasEmpty = reader.IsEmptyElement;
             reader.Read();
+            if (wasEmpty)
+                return;
 
 
             XmlSerializer keySer = new XmlSerializer(typeof(TKey));
