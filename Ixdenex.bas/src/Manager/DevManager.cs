@@ -838,13 +838,13 @@ namespace Ixdenex.bas.Manager
                 case EInfoType.MsgGetUserRes:
                     {
 
-                        if (UserParam != null)
+                        if (CurrentDevice != null && UserParam != null)
                             UserParam.Process(packData);
                     }
                     break;
                 case EInfoType.MsgSetTraceRes:
                 case EInfoType.MsgGetTraceRes:
-                    VoiceParam?.Process(packData);
+                    CurrentDevice?.Voice?.Process(packData);
                     break;
                 case EInfoType.MsgSetVertexRes:
                 case EInfoType.MsgLevelReportRes:
@@ -1330,6 +1330,7 @@ namespace Ixdenex.bas.Manager
                 _presetInfo.TopoDownLoading -= presetInfo_TopoDownLoading;
                 _presetInfo.TopoRecovered -= presetInfo_TopoRecovered;
                 _presetInfo.TopoRecoveredAll -= presetInfo_TopoRecoveredAll;
+                _presetInfo.TopoAnalysised -= presetInfo_TopoAnalysised;
 
             }
             _presetInfo = null;
