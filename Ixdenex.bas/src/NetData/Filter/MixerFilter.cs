@@ -65,12 +65,12 @@ namespace Ixdenex.bas.NetData.Filter
                     // of what is sent.
                     bool isClose = Convert.ToBoolean((cmdData.value[2] > 0 ? 0 : 1));
                     // For AllMixer, a value[1] of -1 sets one column across all rows; value[0] is
-                    // checked against the column count and the loop runs over the column count.
+                    // checked against the column count and the loop runs over the row count.
                     if (pm.Type.Value == eMixerType.AllMixer && cmdData.value[1] == -1)
                     {
                         if (cmdData.value[0] < 0 || cmdData.value[0] >= pm.MixMatrix.GetLength(1))
                             return true;
-                        for (int i = 0; i < pm.MixMatrix.GetLength(1); i++)
+                        for (int i = 0; i < pm.MixMatrix.GetLength(0); i++)
                             pm.MixMatrix[i, cmdData.value[0]].Value = isClose;
                     }
                     else
