@@ -118,6 +118,7 @@ namespace Ixdenex.gui.Controls.MyDropDownList {
             _toolBarImage.Tag = new ToolBarButtonClickEventHandler(toolBarImage_Click);
             _toolBarLinearGradientBrush.Tag = new ToolBarButtonClickEventHandler(toolBarLinearGradientBrush_Click);
             _toolBarShadowBrush.Tag = new ToolBarButtonClickEventHandler(toolBarShadowBrush_Click);
+            _toolBarAnchor.Tag = new ToolBarButtonClickEventHandler(toolBarAnchor_Click);
 
             // Suspends repainting while hundreds of fonts may be added.
             _comboBoxFonts.BeginUpdate();
