@@ -861,14 +861,18 @@ namespace Ixdenex.gui.Controls.MyDropDownList
                                 case ElementType.Anchor:
                                     // Link bounds start at the current offsetX; their width is set
                                     // when the anchor closes.
+                                    linkRegion = new LinkRegion();
                                     linkRegion.Id = ((StackItem) stack.Peek()).Id;
                                     linkRegion.Bounds = new RectangleF(offsetX, e.Bounds.Y, 0.0F, e.Bounds.Height);
                                     linkRegion.InnerText = string.Empty;
                                     linkRegion.InnerHtml = string.Empty;
                                     break;
                                 case ElementType.Image:
-                                    offsetX += RenderImage((StackItem) stack.Peek(), e, offsetX);
-                                    stack.Pop();
+                                    if (((StackItem) stack.Peek()).IsImage)
+                                    {
+                                        offsetX += RenderImage((StackItem) stack.Peek(), e, offsetX);
+                                        stack.Pop();
+                                    }
                                     break;
                             }
                             break;
@@ -939,7 +943,7 @@ namespace Ixdenex.gui.Controls.MyDropDownList
                     break;
                 case ElementType.Brush:
                     RenderElementBrush(xmlReader, stack, stackItem);
-                    handledStartElement = true;
+                    xmlReader.MoveToElement();
                     break;
                 case ElementType.Font:
                     RenderElementFont(xmlReader, xmlWriter, stack, stackItem);
@@ -964,7 +968,7 @@ namespace Ixdenex.gui.Controls.MyDropDownList
             }
 
             // Inside a link, every tag and its attributes are written again so that InnerHtml
-            // keeps the markup. Anchor, brush, font and image tags are not written here; their
+            // keeps the markup. Anchor, font and image tags are not written here; their
             // handlers write them, or leave them out.
             if (stackItem.IsLink && !handledStartElement)
             {
@@ -1372,17 +1376,20 @@ namespace Ixdenex.gui.Controls.MyDropDownList
                                         // an anchor's end tag resets the flag, so the old content
                                         // of the link is not written.
                                         foundMatch = true;
-
-                                        if (method == WriteMethod.WriteString)
-                                        {
-                                            xmlWriter.WriteString(s);
-                                        }
-                                        else if (method == WriteMethod.WriteHtml)
-                                        {
-                                            xmlWriter.WriteRaw(s);
-                                        }
                                     }
                                 } while (xmlReader.MoveToNextAttribute());
+                            }
+
+                            if (foundMatch)
+                            {
+                                if (method == WriteMethod.WriteString)
+                                {
+                                    xmlWriter.WriteString(s);
+                                }
+                                else if (method == WriteMethod.WriteHtml)
+                                {
+                                    xmlWriter.WriteRaw(s);
+                                }
                             }
 
                             if (isEmptyElement)
