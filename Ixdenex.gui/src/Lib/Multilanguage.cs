@@ -92,12 +92,11 @@ namespace Ixdenex.gui.Lib
             // 遍历当前容器下的子控件
             if (control.Controls.Count > 0)
             {
-                // Only containers with no child controls reach the ToolStrip branch; toolstrip
-                // items are not in Controls, so they are walked separately.
+                // Toolstrip items are not in Controls, so they are walked separately below.
                 foreach (Control containerControl in control.Controls)
                     ChangeLanguage(resources, prefixText, containerControl);
             }
-            else if (control is ToolStrip)  // 工具控件
+            if (control is ToolStrip)  // 工具控件
             {
                 ToolStrip toolStripControl = control as ToolStrip;
                 foreach (ToolStripItem item in toolStripControl.Items)
