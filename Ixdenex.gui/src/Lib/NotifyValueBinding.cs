@@ -21,7 +21,7 @@ namespace Ixdenex.gui.Lib
 
         /// <summary>
         /// Records the handlers attached through BindingEvent per value; UnBindingEvent detaches a
-        /// handler but leaves its entry in this list.
+        /// handler and removes its entry from this list.
         /// </summary>
         private static readonly Dictionary<INotifyValue, List<PropertyChangedEventHandler>> BindEventDic =
             new Dictionary<INotifyValue, List<PropertyChangedEventHandler>>();
@@ -254,7 +254,12 @@ namespace Ixdenex.gui.Lib
             // A handler is only detached from values that were passed through BindingEvent at
             // least once.
             if (BindEventDic.ContainsKey(value))
+            {
                 value.PropertyChanged -= e;
+                BindEventDic[value].Remove(e);
+                if (BindEventDic[value].Count == 0)
+                    BindEventDic.Remove(value);
+            }
         }
 
         /// <summary>
@@ -297,7 +302,8 @@ namespace Ixdenex.gui.Lib
                 // below also raises the value's change event back into this link.
                 BindEvent();
                 //双向状态初始化
-                source.Value = target.Value;
+                if (mode == BindingMode.TwoWay)
+                    source.Value = target.Value;
             }
 
             public BindingValueItem(SerializationInfo info, StreamingContext context)
@@ -624,7 +630,7 @@ namespace Ixdenex.gui.Lib
                 _isMutuallyExclusiveChanged = true;
                 // Each link updates only its own button: the one whose value equals the target is
                 // checked and the rest are cleared.
-                Radio.Checked = Target.Value.Equals(Radio.DesiredValue);
+                Radio.Checked = Equals(Target.Value, Radio.DesiredValue);
                 _isMutuallyExclusiveChanged = false;
             }
 
