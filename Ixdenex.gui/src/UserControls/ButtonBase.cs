@@ -381,8 +381,6 @@ namespace Ixdenex.gui.UserControls
 
             if (_showText)
                 DrawText(e);
-
-            e.Dispose();
         }
         /// <summary>
         /// The pressed flag changes the drawing only when ShowCheckedPic is off.
