@@ -103,7 +103,7 @@ namespace Ixdenex.gui.UserControls.Diagram
         {
             // Requires AgcParam to be set. A target 100 px right of the threshold with ratio 2
             // puts LinePoints[2] 50 px below the target point. A ratio of 0 makes the offset
-            // infinite, and Convert.ToInt32 throws.
+            // infinite, so that case is drawn from the grid bottom to the grid top.
             Rectangle tmpRec = GridValueRect;
             float th = (float)_agcParam.Threshold.Value / (float)GetMultiple(_thresHoldDecimalOffset);
             float tl = (float)_agcParam.TargetLevel.Value / (float)GetMultiple(_targetLevelDecimalOffset);
@@ -111,8 +111,16 @@ namespace Ixdenex.gui.UserControls.Diagram
             LinePoints[0] = new Point(tmpRec.Left, tmpRec.Bottom);
             LinePoints[1] = GetPointByFreqGain(th, th);
             Point p = GetPointByFreqGain(tl, tl);
-            LinePoints[2] = new Point(LinePoints[1].X, p.Y + System.Convert.ToInt32((p.X - LinePoints[1].X) / ra));
-            LinePoints[3] = new Point(tmpRec.Right, LinePoints[2].Y - System.Convert.ToInt32((tmpRec.Right - LinePoints[2].X) / ra));
+            if (ra == 0)
+            {
+                LinePoints[2] = new Point(LinePoints[1].X, tmpRec.Bottom);
+                LinePoints[3] = new Point(tmpRec.Right, tmpRec.Top);
+            }
+            else
+            {
+                LinePoints[2] = new Point(LinePoints[1].X, p.Y + System.Convert.ToInt32((p.X - LinePoints[1].X) / ra));
+                LinePoints[3] = new Point(tmpRec.Right, LinePoints[2].Y - System.Convert.ToInt32((tmpRec.Right - LinePoints[2].X) / ra));
+            }
             UpdateCtrlPointPath(CtrlPointPaths[2], LinePoints[2], true);
             UpdateCtrlPointPath(CtrlPointPaths[1], p, true);
             UpdateCtrlPointPath(CtrlPointPaths[0], LinePoints[1], true);
