@@ -249,9 +249,9 @@ namespace Ixdenex.gui.UserControls.Diagram
                 }
             }
             gin = Math.Pow(10.0, g / 20.0);
-            gout = sos[0, 0]; gout *= gin;
-            gout = sos[0, 1]; gout *= gin;
-            gout = sos[0, 2]; gout *= gin;
+            gout = sos[0, 0]; gout *= gin; sos[0, 0] = gout;
+            gout = sos[0, 1]; gout *= gin; sos[0, 1] = gout;
+            gout = sos[0, 2]; gout *= gin; sos[0, 2] = gout;
 
 
             return sections;
@@ -349,9 +349,9 @@ namespace Ixdenex.gui.UserControls.Diagram
 
             }
             gin = Math.Pow(10.0, g / 20); /* convert dB to linear gain */
-            gout = sos[0, 0]; gout *= gin;
-            gout = sos[0, 1]; gout *= gin;
-            gout = sos[0, 2]; gout *= gin;
+            gout = sos[0, 0]; gout *= gin; sos[0, 0] = gout;
+            gout = sos[0, 1]; gout *= gin; sos[0, 1] = gout;
+            gout = sos[0, 2]; gout *= gin; sos[0, 2] = gout;
 
             return sections;
         }
@@ -695,9 +695,9 @@ namespace Ixdenex.gui.UserControls.Diagram
             }
 
             gin = Math.Pow(10.0, g / 20.0);
-            gout = sos[0, 0]; gout *= gin;
-            gout = sos[0, 1]; gout *= gin;
-            gout = sos[0, 2]; gout *= gin;
+            gout = sos[0, 0]; gout *= gin; sos[0, 0] = gout;
+            gout = sos[0, 1]; gout *= gin; sos[0, 1] = gout;
+            gout = sos[0, 2]; gout *= gin; sos[0, 2] = gout;
 
             return sections;
         }
