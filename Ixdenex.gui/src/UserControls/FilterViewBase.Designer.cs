@@ -1144,6 +1144,8 @@ namespace Ixdenex.gui.UserControls
         {
             for (int i = 0; i < _mBpFilter.Length; i++)
             {
+                if (_mBpFilter[i] == null)
+                    continue;
                 Rectangle[] rect = new Rectangle[3];
                 rect[0] = new Rectangle((int)(GetX(_mBpFilter[i].Freq)) - 3,
                     (int)(GetY(_mBpFilter[i].Gain)) - 3, 6, 6);
