@@ -49,9 +49,9 @@ namespace Ixdenex.gui.UserControls
         public static int Filters_freqz(ref FilterT filter,
                                           double[] f, double[] gain)
         {
-            // Room for at most four sections; Bessel and Butterworth orders up to 8 give (n+1)/2 =
-            // 4 sections.
-            var sos = new double[4, 6];
+            // Room for at most five sections; Bessel and Butterworth orders up to 8 give (n+1)/2 =
+            // 4 sections, and Linkwitz-Riley order 10 gives 5.
+            var sos = new double[5, 6];
             int section;
             // For the classic types the Q field carries the filter order, truncated to an int; the
             // EQ types use it as a real Q.
@@ -93,7 +93,8 @@ namespace Ixdenex.gui.UserControls
                     filter.filter_type == FilterType.BqEqHighshelf)
                     freqz(sos, section, filter.smpl, filter.fs, f, gain);
                 else
-                Freqz(sos, section, filter.smpl, filter.fs, f, gain, filter.gain);
+                Freqz(sos, section, filter.smpl, filter.fs, f, gain,
+                      filter.filter_type == FilterType.BqEqPeakingEq ? 0 : filter.gain);
             }
 
             return section;
