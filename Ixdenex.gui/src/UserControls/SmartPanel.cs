@@ -338,9 +338,9 @@ namespace Ixdenex.gui.UserControls
                         isScoroll = true;
                     }
                     //竖向滑动
-                    else if (_uLayoutPanel.OrientationHv == Orientation.Vertical && _uLayoutPanel.AutoScrollPosition.Y > 0)
+                    else if (_uLayoutPanel.OrientationHv == Orientation.Vertical && _uLayoutPanel.AutoScrollPosition.Y < 0)
                     {
-                        isScoroll = _uLayoutPanel.AutoScrollPosition.Y < _uLayoutPanel.ControlsHeightSum - _uLayoutPanel.Height;
+                        isScoroll = _uLayoutPanel.AutoScrollPosition.Y > -(_uLayoutPanel.ControlsHeightSum - _uLayoutPanel.Height);
                     }
                     else
                     {
