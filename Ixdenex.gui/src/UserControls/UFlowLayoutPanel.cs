@@ -322,7 +322,7 @@ namespace Ixdenex.gui.UserControls
         public void RightMove()
         {
             this.SuspendLayout();
-            if (BeginShowIndex < Controls.Count && (_orientationHv == Orientation.Horizontal ? Controls[Controls.Count - 1].Right > Right : Controls[Controls.Count - 1].Bottom > Bottom)) {
+            if (BeginShowIndex < Controls.Count && (_orientationHv == Orientation.Horizontal ? Controls[Controls.Count - 1].Right > ClientSize.Width : Controls[Controls.Count - 1].Bottom > ClientSize.Height)) {
                 BeginShowIndex++;
             }
             this.ResumeLayout(false);
@@ -591,12 +591,12 @@ namespace Ixdenex.gui.UserControls
                         for (int i = 0; i < Controls.Count; i++) {
                             if (Controls[i].Visible) {
                                 Controls[i].Left += standbyWidth;
-                            } else {
-                                for (int j = 0; j < Controls.Count; j++) {
-                                    if (Controls[j].Visible) {
-                                        Controls[j].Top += standbyWidth;
-                                    }
-                                }
+                            }
+                        }
+                    } else {
+                        for (int j = 0; j < Controls.Count; j++) {
+                            if (Controls[j].Visible) {
+                                Controls[j].Top += standbyWidth;
                             }
                         }
                     }
@@ -932,9 +932,9 @@ namespace Ixdenex.gui.UserControls
 
             // When the target sits past the near or far edge, the view pages first so the drop
             // happens on a visible control.
-            if (tindex >= 0 && Controls[tindex].Left < Left) {
+            if (tindex >= 0 && Controls[tindex].Left < 0) {
                 PageUp();
-            } else if (tindex >= 0 && Controls[tindex].Right > Right) {
+            } else if (tindex >= 0 && Controls[tindex].Right > ClientSize.Width) {
                 PageDown();
             }
             if (tindex >= 0 && sindex >= 0) {
