@@ -71,7 +71,7 @@ namespace DanteDll
         /// </summary>
         [DllImport("DanteDllC.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern IntPtr Client_Create([MarshalAs(UnmanagedType.LPStr)] string name);
-        [DllImport("DanteDllC.dll", EntryPoint = "Client_Create", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("DanteDllC.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern void SendControlMsg(IntPtr client, string msg);
         /// <summary>
         /// The exported name is spelled this way in the library; keep it.
@@ -137,7 +137,7 @@ namespace DanteDll
         public static extern void Network_Subscribe(IntPtr network, [MarshalAs(UnmanagedType.LPStr)] string devName, int channel, [MarshalAs(UnmanagedType.LPStr)] string txDevice, [MarshalAs(UnmanagedType.LPStr)] string txChannel);
         [DllImport("DanteDllC.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern void Network_Update(IntPtr network, [MarshalAs(UnmanagedType.LPStr)] string devName, int component);
-        [DllImport("DanteDllC.dll", EntryPoint = "Network_GetDevice", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("DanteDllC.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern void Network_Stale(IntPtr network, [MarshalAs(UnmanagedType.LPStr)] string devName, int component, int channel);
         [DllImport("DanteDllC.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern void Network_SetAes67Prefix(IntPtr network, [MarshalAs(UnmanagedType.LPStr)] string devName, int aes67_prefix);
