@@ -281,6 +281,7 @@ namespace DanteUi {
 			// Overrides the name from the initializer. Button_Click and DelDevice both read Tag as
 			// the device object.
 			dnode.Tag = device;
+			if( ports == 0 ) return;
 			// 要包换横线和间隔行
 			WpfUtil.SetGrid(
 				dnode ,
