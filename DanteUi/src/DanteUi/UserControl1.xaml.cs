@@ -1416,7 +1416,7 @@ namespace DanteUi
                 bBar.Track.ViewportSize = double.NaN;
                 // Sizes the thumb in proportion to the visible share of content, minus 40; with
                 // ViewportSize set to NaN the manual size is used.
-                bBar.Track.Thumb.Width = rwidth / val - 40;
+                bBar.Track.Thumb.Width = Math.Max(0, rwidth / val - 40);
             }
             else
             {
@@ -1429,7 +1429,7 @@ namespace DanteUi
                 
                 rBar.Visibility = Visibility.Visible;
                 rBar.Track.ViewportSize = double.NaN;
-                rBar.Track.Thumb.Height = (this.ActualHeight - width )/ val - 40;
+                rBar.Track.Thumb.Height = Math.Max(0, (this.ActualHeight - width )/ val - 40);
             }
             else
             {
