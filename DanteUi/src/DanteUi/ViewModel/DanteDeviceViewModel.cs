@@ -174,9 +174,9 @@ namespace DanteUi.ViewModel {
 			string UCS = "";
 			for(int i = 0; i < Utf8byte.Length; i++) {
 				if(Utf8byte[i] < 0x80) {
-					UCS += Convert.ToString(Utf8byte[i]);
+					UCS += Convert.ToString((char)Utf8byte[i]);
 				} else {
-					UCS += Utf8byte[i].ToString("02X");
+					UCS += Utf8byte[i].ToString("X2");
 				}
 			}
 			return UCS;
