@@ -156,8 +156,8 @@ namespace Ixdenex.bas.DspParams
         }
 
         /// <summary>
-        /// The UTF-8 alias must fit in InputAlias; longer aliases make Array.Copy throw. A shorter
-        /// alias keeps zero padding, which FillParams uses as the end marker.
+        /// The UTF-8 alias is cut to the length of InputAlias. A shorter alias keeps zero padding,
+        /// which FillParams uses as the end marker.
         /// </summary>
         public override object FillAudioStruct()
         {
@@ -165,7 +165,7 @@ namespace Ixdenex.bas.DspParams
 
             //Get Alias bytes from Str.
             byte[] alisBytes = System.Text.Encoding.UTF8.GetBytes(Alias.Value);
-            System.Array.Copy(alisBytes, inputCtrl.InputAlias, alisBytes.Length);
+            System.Array.Copy(alisBytes, inputCtrl.InputAlias, Math.Min(alisBytes.Length, inputCtrl.InputAlias.Length));
             inputCtrl.IType = Convert.ToByte(IType.Value);
             inputCtrl.Mute = Convert.ToByte(Mute.Value);
             inputCtrl.LowCutEn = Convert.ToByte(LowCutEnable.Value);
