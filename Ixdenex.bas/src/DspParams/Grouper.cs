@@ -78,9 +78,10 @@ namespace Ixdenex.bas.DspParams
             param.type = ChanType.Value;
 
             param.Mute = System.Convert.ToByte(Mute.Value);
-            // A name whose UTF-8 byte count is larger than param.name makes Array.Copy throw.
+            // The name is copied as UTF-8 bytes; bytes beyond the length of param.name are
+            // dropped.
             byte[] b_name = Encoding.UTF8.GetBytes(GroupName.Value);
-            Array.Copy(b_name, param.name, b_name.Length);
+            Array.Copy(b_name, param.name, Math.Min(b_name.Length, param.name.Length));
 
             for (int i = 0; i < ChanValueList.Count; i++)
                 param.procID[i] = Convert.ToByte(ChanValueList[i].Value);
