@@ -84,6 +84,21 @@ namespace Ixdenex.Tests.Bas
         }
 
         [Fact]
+        public void AnAfcTakesItsBackupsEqFiltersAndLimits()
+        {
+            Assert.NotEmpty(BasicConfig.TopoConfigs);
+            var vertex = new VertexCollection { IsSendToDevice = false };
+            var afc = (AFC)vertex.DspParamDic["AFC"][0];
+            var backup = (AFC)vertex.BackUpIndexToParamDic[afc.CompileIndex];
+            afc.EQFilter[3].Gain.Value = -600;
+            afc.Limiter.Value = -3000;
+            afc.SetParamValue(backup);
+            Assert.Equal(afc.EQFilter.Count, backup.EQFilter.Count);
+            Assert.Equal(backup.EQFilter[3].Gain.Value, afc.EQFilter[3].Gain.Value);
+            Assert.Equal(backup.Limiter.Value, afc.Limiter.Value);
+        }
+
+        [Fact]
         public void EachDspConfigLoadsItsDefaultTopologyIntoTheParameters()
         {
             var manager = DevManager.Instance;
