@@ -99,6 +99,15 @@ namespace Ixdenex.Tests.Bas
         }
 
         [Fact]
+        public void AnAgcLoadsATargetLevelBelowItsFormerThreshold()
+        {
+            var agc = new AGC();
+            agc.FillParams(new AGC_t(0) { TargetLevel = -3000, ThreshHold = -4000 });
+            Assert.Equal(-3000, agc.TargetLevel.Value);
+            Assert.Equal(-4000, agc.Threshold.Value);
+        }
+
+        [Fact]
         public void EachDspConfigLoadsItsDefaultTopologyIntoTheParameters()
         {
             var manager = DevManager.Instance;
