@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Ixdenex.bas.NetData;
+using Ixdenex.gui.Controls.MyDropDownList;
 using Ixdenex.gui.UserControls;
 using Xunit;
 
@@ -113,6 +114,16 @@ namespace Ixdenex.Tests.Gui
             Assert.Equal(100, freq.Value);
             steps.Press(30, 0);
             Assert.Equal(1000, freq.Value);
+        }
+
+        [Fact]
+        public void DropDownListReplacesTheTextOfALinkWhoseIdIsNotItsLastAttribute()
+        {
+            var list = new MyDropDownList();
+            list.Items.Add("<a id=\"mic\" title=\"t\">old</a> level");
+            list.SelectedIndex = 0;
+            list.ReplaceInnerText("mic", "new");
+            Assert.Equal("<a id=\"mic\" title=\"t\">new</a> level", list.Items[0]);
         }
     }
 }
