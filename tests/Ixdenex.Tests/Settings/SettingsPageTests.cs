@@ -334,6 +334,24 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
+        public void RetryIntervalTypedInSecondsOnTheVoicePageReadsBack()
+        {
+            var page = Ui.Page<VoiceForm>("VoiceForm");
+            Assert.True(WaitFor(() => Ui.Get<MyDropDownList>(page, "cmbDefaultMic").SelectedIndex >= 0));
+            int interval = DevManager.VoiceParam.CustomCmd.retrytime == 2500 ? 3500 : 2500;
+            Run(() =>
+            {
+                // The box shows seconds with one decimal and takes what was typed on losing the focus.
+                var box = Ui.Get<TextBox>(page, "uTextBox_cbInter");
+                box.Text = (interval / 1000f).ToString("N1");
+                typeof(Control).GetMethod("OnLostFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            });
+            var again = Ui.Page<VoiceForm>("VoiceForm");
+            Assert.True(WaitFor(() => DevManager.VoiceParam.CustomCmd.retrytime == interval
+                && Ui.Get<TrackBar>(again, "trackBar_cbInter").Value == interval));
+        }
+
+        [Fact]
         public void GpioPinConfiguredOnItsPageReadsBack()
         {
             int scene = DevManager.GpiOparamList[2].GScene.Scene == 5 ? 3 : 5;
