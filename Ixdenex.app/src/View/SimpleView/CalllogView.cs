@@ -119,16 +119,19 @@ namespace Ixdenex.app.View.SimpleView
             dataGridView12.Columns[1].HeaderText = Properties.Resources.TEL_Num;
             // Column order is fixed: the handlers and ChangeLanguage reach the values by index 0
             // to 5.
-            Mytablel.Columns.Add("Contact");
-            Mytablel.Columns.Add("Number");
-            Mytablel.Columns.Add("LastTime");
-            Mytablel.Columns.Add("DirectionIn");
-            Mytablel.Columns.Add("UnqId");
-            Mytablel.Columns.Add("DirectionInS");
+            if (!Mytablel.Columns.Contains("Contact"))
+            {
+                Mytablel.Columns.Add("Contact");
+                Mytablel.Columns.Add("Number");
+                Mytablel.Columns.Add("LastTime");
+                Mytablel.Columns.Add("DirectionIn");
+                Mytablel.Columns.Add("UnqId");
+                Mytablel.Columns.Add("DirectionInS");
 
-            // Find works on this key column. All columns are strings, so lookups must pass the id
-            // as a string.
-            Mytablel.PrimaryKey = new[] {Mytablel.Columns[4]};
+                // Find works on this key column. All columns are strings, so lookups must pass
+                // the id as a string.
+                Mytablel.PrimaryKey = new[] {Mytablel.Columns[4]};
+            }
             dataGridView12.DataSource = bindingSource1;
 
             var ts1 = new DataGridViewCustomerButtonColumn(1)
