@@ -430,6 +430,28 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void AecLocalInputLockedWhileTheDuckerIsOnComesBackWhenItIsOff()
+        {
+            var view = MainStage("AecViewData");
+            var data = (AecViewData)view.ViewData;
+            var in1 = view.Controls.Find("checkedButton_InAllMixer_0", true)[0];
+            // Local IN 1 is on and also sent remote, so turning the ducker on locks it off.
+            DeviceStandInFixture.Run(() =>
+            {
+                data.LocalMixerValues[0].Value = true;
+                data.RemoteMixerValues[0].Value = true;
+                data.DuckerMixerValues.Value = true;
+            });
+            Assert.False(in1.Enabled);
+            Assert.False(data.LocalMixerValues[0].Value);
+            // Ducker off again: IN 1 is usable and on again.
+            DeviceStandInFixture.Run(() => data.DuckerMixerValues.Value = false);
+            Assert.True(in1.Enabled);
+            Assert.True(data.LocalMixerValues[0].Value);
+            DeviceStandInFixture.Run(() => { data.RemoteMixerValues[0].Value = false; data.LocalMixerValues[0].Value = false; });
+        }
+
+        [Fact]
         public void AncInputStaysOnWhileTheMainWindowIsDisabled()
         {
             var view = MainStage("AncViewData");
