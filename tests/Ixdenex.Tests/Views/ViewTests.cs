@@ -231,6 +231,23 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void DcaTurnedIntoAGroupShowsItsGainInDecibels()
+        {
+            var view = Open<DcaView>("DcaView0", typeof(DcaViewData), 0);
+            var dca = Param<DCAer>("DCA", 0);
+            int type = dca.ChanType.Value;
+            string shown = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                dca.ChanType.Value = 2;
+                dca.Gain.Value = -2000;
+                shown = ((MyTextBox)view.Controls.Find("myTextBox_Gain", true)[0]).MyText;
+                dca.ChanType.Value = type;
+            });
+            Assert.Equal("-20.0", shown);
+        }
+
+        [Fact]
         public void UsbAndTelephoneSetTheirChannels()
         {
             PlayView play = null;
