@@ -2516,16 +2516,16 @@ namespace Ixdenex.app.View.SimpleView
                     List<Color> unColor = new List<Color>();
                     // The column picks the input channel. Pages before the last start at page*16.
                     // The last page is pulled back so its final column lands on the last channel.
-                    // With TotalInNum 20 and CurInIndex 1, (20 - 1) / 16 is 1, so the offset is 16
-                    // - 20 % 16 = 12 and columns 0 to 15 map to channels 4 to 19.
+                    // With TotalInNum 20 and CurInIndex 1, (20 - 1) / 16 is 1, so the last page
+                    // starts at 20 - 16 = 4 and columns 0 to 15 map to channels 4 to 19.
                     int inChnIndex1 = CurMatrixParm.CurInIndex < (CurMatrixParm.TotalInNum - 1) / 16 ?
                          CurMatrixParm.CurInIndex * _outCol + outChnIndex :
-                         CurMatrixParm.CurInIndex * _outCol + outChnIndex - (_outCol - CurMatrixParm.TotalInNum % _outCol);
+                         Math.Max(0, CurMatrixParm.TotalInNum - _outCol) + outChnIndex;
                     // The row picks the output channel the same way. With TotalOutnum 24 and
                     // CurOutIndex 1, rows 0 to 15 map to channels 8 to 23.
                     int outChnIndex1 = CurMatrixParm.CurOutIndex < (CurMatrixParm.TotalOutnum - 1) / 16 ?
                         CurMatrixParm.CurOutIndex * _inRow + inChnIndex :
-                        CurMatrixParm.CurOutIndex * _inRow + inChnIndex - (_inRow - CurMatrixParm.TotalOutnum % _inRow);
+                        Math.Max(0, CurMatrixParm.TotalOutnum - _inRow) + inChnIndex;
                     // Channels from 23 upward are shifted down by 7 to index the ExtMixer tables,
                     // so channel 23 reads slot 16.
                     int inIndex = inChnIndex1 < 16 ? inChnIndex1 : inChnIndex1 - 7;
