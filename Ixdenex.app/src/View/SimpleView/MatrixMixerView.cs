@@ -1205,9 +1205,10 @@ namespace Ixdenex.app.View.SimpleView
                     // enable the page buttons.
                     CurMatrixParm.TotalOutnum = _allMixerData.OutputNum.Value;
                     CurMatrixParm.TotalInNum = _allMixerData.InputNum.Value;
-                    // _saveStatus is allocated only once, sized by the totals of the first data
-                    // set received.
-                    if (_saveStatus == null)
+                    // _saveStatus is allocated on the first data set and again when later data
+                    // reports larger totals.
+                    if (_saveStatus == null || _saveStatus.GetLength(0) < CurMatrixParm.TotalInNum
+                        || _saveStatus.GetLength(1) < CurMatrixParm.TotalOutnum)
                         _saveStatus = new bool[CurMatrixParm.TotalInNum, CurMatrixParm.TotalOutnum];
                     InBtnStatus();
                     OutBtnStatus();
