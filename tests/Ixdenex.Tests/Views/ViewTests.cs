@@ -224,6 +224,31 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void MatrixMixerOfSixteenChannelsFollowsAnAlgorithmRoute()
+        {
+            // A device with 16 inputs and 16 outputs: its first page is also its last.
+            var data = (MatrixMixerViewData)ViewDataService.GetViewData(typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);
+            data.InputNum.Value = 16;
+            data.OutputNum.Value = 16;
+            var afcRoute = Param<Mixer>("AllMixer", 0).MixMatrix[16, 0];
+            bool was = afcRoute.Value;
+            DeviceStandInFixture.Run(() =>
+            {
+                var view = Show<MatrixMixerView>("MatrixMixerView16");
+                view.ViewData = data;
+                try
+                {
+                    afcRoute.Value = !was;
+                }
+                finally
+                {
+                    afcRoute.Value = was;
+                    view.ViewData = ViewDataService.GetViewData(typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);
+                }
+            });
+        }
+
+        [Fact]
         public void DcaSetsItsGroup()
         {
             var view = Open<DcaView>("DcaView0", typeof(DcaViewData), 0);
