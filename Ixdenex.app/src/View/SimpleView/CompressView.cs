@@ -901,7 +901,7 @@ namespace Ixdenex.app.View.SimpleView
             this.levelDisplay_GR.MaxValue = 0F;
             this.levelDisplay_GR.MeterBackImage = Resources.level1;
             this.levelDisplay_GR.MinMeterValue = 0F;
-            this.levelDisplay_GR.MinValue = -48F;
+            this.levelDisplay_GR.MinValue = -3000F;
             this.levelDisplay_GR.MyText = Resources.InitForm_;
             this.levelDisplay_GR.Name = "levelDisplay_GR";
             this.levelDisplay_GR.Size = new System.Drawing.Size(35, 252);
