@@ -423,7 +423,7 @@ namespace Ixdenex.app.View.SimpleView
             this.levelDisplay_GR.MaxValue = 0F;
             this.levelDisplay_GR.MeterBackImage = global::Ixdenex.app.Properties.Resources.level1;
             this.levelDisplay_GR.MinMeterValue = 0F;
-            this.levelDisplay_GR.MinValue = -48F;
+            this.levelDisplay_GR.MinValue = -3000F;
             this.levelDisplay_GR.MyText = "";
             this.levelDisplay_GR.Name = "levelDisplay_GR";
             this.levelDisplay_GR.Size = new System.Drawing.Size(36, 246);
