@@ -1463,7 +1463,7 @@ namespace Ixdenex.app.View.SimpleView
             this.levelDisplay_EffectsDis.MaxValue = 0F;
             this.levelDisplay_EffectsDis.MeterBackImage = global::Ixdenex.app.Properties.Resources.level1;
             this.levelDisplay_EffectsDis.MinMeterValue = 0F;
-            this.levelDisplay_EffectsDis.MinValue = -48F;
+            this.levelDisplay_EffectsDis.MinValue = -3000F;
             this.levelDisplay_EffectsDis.MyText = "";
             this.levelDisplay_EffectsDis.Name = "levelDisplay_EffectsDis";
             this.levelDisplay_EffectsDis.Size = new System.Drawing.Size(35, 244);
