@@ -473,7 +473,6 @@ namespace Ixdenex.app.View.SimpleView
             DrawTitle(e.Graphics);
             DrawBorder(e.Graphics);
             DrawSelectedStatus(e.Graphics);
-            e.Dispose();
         }
 
         /// <summary>
