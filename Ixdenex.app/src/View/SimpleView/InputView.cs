@@ -634,6 +634,8 @@ namespace Ixdenex.app.View.SimpleView {
         }
 
         public override void ViewDispose() {
+            DevManager.DeviceLogined -= DevLoginedHandle;
+            DevManager.DeviceLogoff -= DevLoginedHandle;
             base.ViewDispose();
             base.Dispose();
         }
