@@ -281,6 +281,9 @@ namespace Ixdenex.app.View.SimpleView
 
         public override void ViewDispose()
         {
+            DevManager.TopoAnalysised -= PresetManager_TopoDownLoaded;
+            DevManager.DeviceLogoff -= Dev_Logoff;
+            DevManager.DanteEvent -= DanteEventPro;
             base.ViewDispose();
             Dispose();
         }
