@@ -146,6 +146,8 @@ namespace Ixdenex.bas.DspParams
             ChanGain.Value = input.ChanGain.Value;
             ValidChanGain.Value = input.ValidChanGain.Value;
             DisSensitivity.Value = input.DisSensitivity.Value;
+            Voice.Value = input.Voice.Value;
+            Tel.Value = input.Tel.Value;
         }
 
         public override object Clone()
@@ -154,8 +156,8 @@ namespace Ixdenex.bas.DspParams
         }
 
         /// <summary>
-        /// The UTF-8 alias must fit in InputAlias; longer aliases make Array.Copy throw. A shorter
-        /// alias keeps zero padding, which FillParams uses as the end marker.
+        /// The UTF-8 alias is cut to the length of InputAlias. A shorter alias keeps zero padding,
+        /// which FillParams uses as the end marker.
         /// </summary>
         public override object FillAudioStruct()
         {
@@ -163,7 +165,7 @@ namespace Ixdenex.bas.DspParams
 
             //Get Alias bytes from Str.
             byte[] alisBytes = System.Text.Encoding.UTF8.GetBytes(Alias.Value);
-            System.Array.Copy(alisBytes, inputCtrl.InputAlias, alisBytes.Length);
+            System.Array.Copy(alisBytes, inputCtrl.InputAlias, Math.Min(alisBytes.Length, inputCtrl.InputAlias.Length));
             inputCtrl.IType = Convert.ToByte(IType.Value);
             inputCtrl.Mute = Convert.ToByte(Mute.Value);
             inputCtrl.LowCutEn = Convert.ToByte(LowCutEnable.Value);
@@ -187,9 +189,9 @@ namespace Ixdenex.bas.DspParams
             var inputCtrl = (InputCtrl_t)Aud_struct;
 
             int aliasLength = 0;
-            // Scans for the first zero byte. If the buffer has no zero, the index runs past the
-            // end and throws.
-            while (inputCtrl.InputAlias[aliasLength] != 0)
+            // Scans for the first zero byte. If the buffer has no zero, the scan stops at the
+            // end of the buffer.
+            while (aliasLength < inputCtrl.InputAlias.Length && inputCtrl.InputAlias[aliasLength] != 0)
                 aliasLength++;
             Alias.Value = System.Text.Encoding.UTF8.GetString(inputCtrl.InputAlias, 0, aliasLength);
 

@@ -224,10 +224,52 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void MatrixMixerOfSixteenChannelsFollowsAnAlgorithmRoute()
+        {
+            // A device with 16 inputs and 16 outputs: its first page is also its last.
+            var data = (MatrixMixerViewData)ViewDataService.GetViewData(typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);
+            data.InputNum.Value = 16;
+            data.OutputNum.Value = 16;
+            var afcRoute = Param<Mixer>("AllMixer", 0).MixMatrix[16, 0];
+            bool was = afcRoute.Value;
+            DeviceStandInFixture.Run(() =>
+            {
+                var view = Show<MatrixMixerView>("MatrixMixerView16");
+                view.ViewData = data;
+                try
+                {
+                    afcRoute.Value = !was;
+                }
+                finally
+                {
+                    afcRoute.Value = was;
+                    view.ViewData = ViewDataService.GetViewData(typeof(MatrixMixerViewData), MatrixMixerView.CurMatrixParm, MatrixMixerView.CurViList);
+                }
+            });
+        }
+
+        [Fact]
         public void DcaSetsItsGroup()
         {
             var view = Open<DcaView>("DcaView0", typeof(DcaViewData), 0);
             Toggle(view, Param<DCAer>("DCA", 0).Mute);
+        }
+
+        [Fact]
+        public void DcaTurnedIntoAGroupShowsItsGainInDecibels()
+        {
+            var view = Open<DcaView>("DcaView0", typeof(DcaViewData), 0);
+            var dca = Param<DCAer>("DCA", 0);
+            int type = dca.ChanType.Value;
+            string shown = null;
+            DeviceStandInFixture.Run(() =>
+            {
+                dca.ChanType.Value = 2;
+                dca.Gain.Value = -2000;
+                shown = ((MyTextBox)view.Controls.Find("myTextBox_Gain", true)[0]).MyText;
+                dca.ChanType.Value = type;
+            });
+            Assert.Equal("-20.0", shown);
         }
 
         [Fact]
@@ -427,6 +469,28 @@ namespace Ixdenex.Tests.Views
             Sent(() => Press(view, "checkedButton_InAllMixer_2"));
             Assert.False(output.Value);
             Assert.False(view.Controls.Find("checkedButton_USB", true)[0].Enabled);
+        }
+
+        [Fact]
+        public void AecLocalInputLockedWhileTheDuckerIsOnComesBackWhenItIsOff()
+        {
+            var view = MainStage("AecViewData");
+            var data = (AecViewData)view.ViewData;
+            var in1 = view.Controls.Find("checkedButton_InAllMixer_0", true)[0];
+            // Local IN 1 is on and also sent remote, so turning the ducker on locks it off.
+            DeviceStandInFixture.Run(() =>
+            {
+                data.LocalMixerValues[0].Value = true;
+                data.RemoteMixerValues[0].Value = true;
+                data.DuckerMixerValues.Value = true;
+            });
+            Assert.False(in1.Enabled);
+            Assert.False(data.LocalMixerValues[0].Value);
+            // Ducker off again: IN 1 is usable and on again.
+            DeviceStandInFixture.Run(() => data.DuckerMixerValues.Value = false);
+            Assert.True(in1.Enabled);
+            Assert.True(data.LocalMixerValues[0].Value);
+            DeviceStandInFixture.Run(() => { data.RemoteMixerValues[0].Value = false; data.LocalMixerValues[0].Value = false; });
         }
 
         [Fact]

@@ -408,6 +408,9 @@ namespace Ixdenex.app.View.SimpleView
         public override void ViewDispose()
         {
             // The base teardown runs before this control is disposed.
+            DevManager.TopoAnalysised -= PresetManager_TopoDownLoaded;
+            DevManager.DeviceLogoff -= Dev_Logoff;
+            DevManager.DanteEvent -= DanteEventPro;
             base.ViewDispose();
             Dispose();
         }
@@ -474,7 +477,7 @@ namespace Ixdenex.app.View.SimpleView
                     };
                     DantePresenters.DanteSetRoute(danteRxChn);
                 }
-                else
+                else if (e.Node.Parent != null)
                 {
                     // The device name comes from the parent node and the channel name from the
                     // leaf. Each is packed into 16 bytes.
@@ -1202,9 +1205,10 @@ namespace Ixdenex.app.View.SimpleView
                     // enable the page buttons.
                     CurMatrixParm.TotalOutnum = _allMixerData.OutputNum.Value;
                     CurMatrixParm.TotalInNum = _allMixerData.InputNum.Value;
-                    // _saveStatus is allocated only once, sized by the totals of the first data
-                    // set received.
-                    if (_saveStatus == null)
+                    // _saveStatus is allocated on the first data set and again when later data
+                    // reports larger totals.
+                    if (_saveStatus == null || _saveStatus.GetLength(0) < CurMatrixParm.TotalInNum
+                        || _saveStatus.GetLength(1) < CurMatrixParm.TotalOutnum)
                         _saveStatus = new bool[CurMatrixParm.TotalInNum, CurMatrixParm.TotalOutnum];
                     InBtnStatus();
                     OutBtnStatus();
@@ -1319,14 +1323,16 @@ namespace Ixdenex.app.View.SimpleView
             // Under Mono the view also paints while Init builds the grid (see Visible_Changed).
             if (_lblOut == null) return;
 
-            var g = CreateGraphics();
+            using (var g = CreateGraphics())
             ////UI美化
-            var br = new SolidBrush(Color.Black);
+            using (var br = new SolidBrush(Color.Black))
+            {
             // Fills black behind the grid. The area runs from the first output label's right edge
             // and the first input label's bottom to the last input label's right edge, and 2 px
             // past the last output label's bottom.
             g.FillRectangle(br, _lblOut[0].Right, _lblIn[0].Bottom, _lblIn[_lblIn.Count-1].Right - _lblOut[0].Right,
                 _lblOut[_lblOut.Count - 1].Bottom - _lblIn[0].Bottom+2);
+            }
 
         }
 
@@ -2511,16 +2517,16 @@ namespace Ixdenex.app.View.SimpleView
                     List<Color> unColor = new List<Color>();
                     // The column picks the input channel. Pages before the last start at page*16.
                     // The last page is pulled back so its final column lands on the last channel.
-                    // With TotalInNum 20 and CurInIndex 1, (20 - 1) / 16 is 1, so the offset is 16
-                    // - 20 % 16 = 12 and columns 0 to 15 map to channels 4 to 19.
+                    // With TotalInNum 20 and CurInIndex 1, (20 - 1) / 16 is 1, so the last page
+                    // starts at 20 - 16 = 4 and columns 0 to 15 map to channels 4 to 19.
                     int inChnIndex1 = CurMatrixParm.CurInIndex < (CurMatrixParm.TotalInNum - 1) / 16 ?
                          CurMatrixParm.CurInIndex * _outCol + outChnIndex :
-                         CurMatrixParm.CurInIndex * _outCol + outChnIndex - (_outCol - CurMatrixParm.TotalInNum % _outCol);
+                         Math.Max(0, CurMatrixParm.TotalInNum - _outCol) + outChnIndex;
                     // The row picks the output channel the same way. With TotalOutnum 24 and
                     // CurOutIndex 1, rows 0 to 15 map to channels 8 to 23.
                     int outChnIndex1 = CurMatrixParm.CurOutIndex < (CurMatrixParm.TotalOutnum - 1) / 16 ?
                         CurMatrixParm.CurOutIndex * _inRow + inChnIndex :
-                        CurMatrixParm.CurOutIndex * _inRow + inChnIndex - (_inRow - CurMatrixParm.TotalOutnum % _inRow);
+                        Math.Max(0, CurMatrixParm.TotalOutnum - _inRow) + inChnIndex;
                     // Channels from 23 upward are shifted down by 7 to index the ExtMixer tables,
                     // so channel 23 reads slot 16.
                     int inIndex = inChnIndex1 < 16 ? inChnIndex1 : inChnIndex1 - 7;
@@ -2532,12 +2538,12 @@ namespace Ixdenex.app.View.SimpleView
                     int outIndex = outChnIndex1 < 16
                         ? outChnIndex1
                         : outChnIndex1;
-                    // Input channels 16 to 22 are never blocked. Every row in this column maps to
-                    // the same input, so break ends work on the column after its first row.
+                    // Input channels 16 to 22 are never blocked, so every row in this column is
+                    // enabled and the blocking rules below are skipped.
                     if (inChnIndex1 >= 16 && inChnIndex1 < 23)
                     {
                         _checkedButton[inChnIndex, outChnIndex].Enabled = true;
-                        break;
+                        continue;
                     }
                     
                     // If any of paths 0 to 2 has slot 16 set in ExtMixer and is routed to this
