@@ -17,7 +17,7 @@ namespace Ixdenex.bas.Core
         /// to 99.
         /// </summary>
         public int TimeoutCount = 4;
-        public IPAddress ParamString { get; set; }
+        public IPAddress TargetIp { get; set; }
         public NganTimer()
             : base()
         {
@@ -39,7 +39,7 @@ namespace Ixdenex.bas.Core
             paramobjs = new object[param.Length];
             for (int i = 0; i < param.Length; i++) paramobjs[i] = param[i];
             this.Elapsed += ev;
-            this.ParamString = ip;
+            this.TargetIp = ip;
             this.Enabled = true;
         }
 

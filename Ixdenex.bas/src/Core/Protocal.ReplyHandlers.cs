@@ -226,7 +226,7 @@ namespace Ixdenex.bas.Core
                                 lastRcd.Timer.SetParamObject(2, otherInfo);
                                 // The timer keeps the address so a resend on timeout goes to the
                                 // same device.
-                                lastRcd.Timer.ParamString = ip;//后续时再下载 空图问题
+                                lastRcd.Timer.TargetIp = ip;//后续时再下载 空图问题
                                 var timData = DataPack.ToBytes(respmsg);
                                 UDP.UdpSend(ip, ref timData, (int)respmsg.MsgLen);
 
@@ -271,7 +271,7 @@ namespace Ixdenex.bas.Core
                                 lastRcd.Timer.SetParamObject(0, respmsg);
                                 lastRcd.Timer.SetParamObject(1, lastRcd);
                                 lastRcd.Timer.SetParamObject(2, otherInfo);
-                                lastRcd.Timer.ParamString = ip;
+                                lastRcd.Timer.TargetIp = ip;
                                 var bytes = DataPack.ToBytes(respmsg);
                                 UDP.UdpSend(ip, ref bytes, (int)respmsg.MsgLen);
                                 #endregion

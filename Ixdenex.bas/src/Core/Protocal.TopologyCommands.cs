@@ -170,7 +170,7 @@ namespace Ixdenex.bas.Core
             sr.Timer.SetParamObject(0, msg);
             sr.Timer.SetParamObject(1, sr);
             sr.Timer.SetParamObject(2, j);
-            sr.Timer.ParamString = targetIp;
+            sr.Timer.TargetIp = targetIp;
             TagNetMsg tmpMsg;
             tmpMsg = new TagNetMsg();
             Byte[] data = new Byte[MsgDataLen];

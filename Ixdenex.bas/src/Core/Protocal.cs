@@ -291,8 +291,7 @@ namespace Ixdenex.bas.Core
                 else
                 {
                     byte[] data = DataPack.ToBytes(sendData);
-                    // ParamString holds the target IPAddress, not a string.
-                    IPAddress targetIp = timer.ParamString;
+                    IPAddress targetIp = timer.TargetIp;
                     // The exact bytes stored in parameter 0 are resent, so the retry keeps the
                     // original CRC and chunk number.
                     ++iTimeoutIndex;
@@ -726,7 +725,7 @@ namespace Ixdenex.bas.Core
             rcord.Timer.SetParamObject(0, tmptagnetMsg);
             rcord.Timer.SetParamObject(1, rcord);
             rcord.Timer.SetParamObject(2, iTimeoutIndex);
-            rcord.Timer.ParamString = targetIp;
+            rcord.Timer.TargetIp = targetIp;
 
             // The record is registered before the send, so an ack that arrives quickly can already
             // find it.
@@ -841,7 +840,7 @@ namespace Ixdenex.bas.Core
             rcord.Timer.SetParamObject(0, tmptagnetMsg);
             rcord.Timer.SetParamObject(1, rcord);
             rcord.Timer.SetParamObject(2, iTimeoutIndex);
-            rcord.Timer.ParamString = targetIp;
+            rcord.Timer.TargetIp = targetIp;
 
             AddRecordtoSndlist(rcord);
 
@@ -883,7 +882,7 @@ namespace Ixdenex.bas.Core
             rcord.Timer.SetParamObject(0, tmptagnetMsg);
             rcord.Timer.SetParamObject(1, rcord);
             rcord.Timer.SetParamObject(2, iTimeoutIndex);
-            rcord.Timer.ParamString = targetIp;
+            rcord.Timer.TargetIp = targetIp;
 
             AddRecordtoSndlist(rcord);
 

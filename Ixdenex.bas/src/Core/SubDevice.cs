@@ -296,9 +296,9 @@ namespace Ixdenex.bas.Core
             int OutTime = ((int)ntimer.GetParamObject(2));
             if (OutTime >= MAX_KEEP_ALIVE_TIME)
             {
-                SetDevOffLine(ntimer.ParamString);
+                SetDevOffLine(ntimer.TargetIp);
                 //¶¨Ê±Æ÷³¬Ê±£¬ÈÏÎªÉèÖÃÀë²Ù×÷Ãæ°åÀ´µÇÂ¼²¢ÇÒÒ²ÊÍ·Å¶Ô¶Ë.
-                Protocal.LoginOffByTimerOut(ntimer.ParamString);
+                Protocal.LoginOffByTimerOut(ntimer.TargetIp);
             }
             else
             {
@@ -404,7 +404,7 @@ namespace Ixdenex.bas.Core
                 devinf.OutTimer.SetParamObject(2, 0);
                 // The timer carries the device IP so the timeout handler knows which device to set
                 // offline.
-                devinf.OutTimer.ParamString = devinf.ip;
+                devinf.OutTimer.TargetIp = devinf.ip;
             }
             catch (Exception ex)
             {
@@ -440,7 +440,7 @@ namespace Ixdenex.bas.Core
                         devinf.DevStatus = DevList[index].DevStatus;
                         devinf.topomatStruct = DevList[index].topomatStruct;
                         devinf.OutTimer = DevList[index].OutTimer;
-                        devinf.OutTimer.ParamString = devinf.ip;
+                        devinf.OutTimer.TargetIp = devinf.ip;
                         devinf.TopoSavePath = DevList[index].TopoSavePath;
                         devinf.UserInfo = DevList[index].UserInfo;
                         DevList[index] = devinf;
