@@ -100,7 +100,7 @@ namespace Ixdenex.bas.DspParams {
         private void InitChanList() {
             this.ChanList = new List<ChanAutoMixer_t>();
 
-            for(int i = 0; i < (long)this.ChanCount.Value; i++) {
+            for(int i = 0; i < this.ChanCount.Value; i++) {
                 ChanAutoMixer_t model = new ChanAutoMixer_t();
                 model.Priority.Max = 10;
                 model.Priority.Min = 0;
@@ -162,7 +162,7 @@ namespace Ixdenex.bas.DspParams {
                 dspStruct.Gain[i] = this.ChanList[i].Gain.Value;
                 dspStruct.Priority[i] = this.ChanList[i].Priority.Value;
             }
-            dspStruct.Nom = (short)this.Nom.Value;
+            dspStruct.Nom = this.Nom.Value;
             dspStruct.Mute = MyConvert.BoolArrayToUInt(this.ChanList.Select(c => c.Mute.Value).ToArray());
             dspStruct.Automix = MyConvert.BoolArrayToUInt(this.ChanList.Select(c => c.AutoMix.Value).ToArray());
             dspStruct.ByPass = Convert.ToByte(this.ByPass.Value);
@@ -185,7 +185,7 @@ namespace Ixdenex.bas.DspParams {
                 this.ChanList[i].MixInMeter.Value = this.ChanList[i].MixInMeter.min;
             }
             this.ByPass.Value = Convert.ToBoolean(dspStruct.ByPass);
-            this.Nom.Value = (short)dspStruct.Nom;
+            this.Nom.Value = dspStruct.Nom;
         }
     }
 }

@@ -653,12 +653,12 @@ namespace Ixdenex.bas.Manager
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
 					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
-					this.BackUpIndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
+					this.BackUpIndexToParamDic[mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
 					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
-					this.BackUpIndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
+					this.BackUpIndexToParamDic[hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (BackUpIndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
@@ -692,12 +692,12 @@ namespace Ixdenex.bas.Manager
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
 					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
-					this.IndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
+					this.IndexToParamDic[mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
 					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
-					this.IndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
+					this.IndexToParamDic[hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (this.IndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
