@@ -185,7 +185,6 @@ namespace Ixdenex.bas.DspParams
         /// </summary>
         public override void FillParams(object Aud_struct)
         {
-            Type structType = Aud_struct.GetType();
             var inputCtrl = (InputCtrl_t)Aud_struct;
 
             int aliasLength = 0;

@@ -217,7 +217,6 @@ namespace Ixdenex.bas.Manager
                 {
                     string localIP = ((IPAddress)RecIFConToIPAdrr[i]).ToString();
                     string localMask = ((IPAddress)RecIFConToIPAdrr[i + 1]).ToString();
-                    string mac = RecIFConToIPAdrr[i + 2].ToString();
                     if (this.Mask != null)
                     {
                         if (NetHelper.CompIPSameNat(this.Ip.ToString(), this.Mask.ToString(), localIP, localMask) == 0)

@@ -65,7 +65,7 @@ namespace Ixdenex.bas.Manager
 		public void Init()
 		{
 			int topoIndex = DevManager.TopoKeyList.IndexOf((uint)BasicConfig.CurTopoConfig.TopoKey);
-			topoGraph_t topoFileData = Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex]).TopoFileData;
+			Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex]);
 			this.MeterLevelProcess = new MeterLevelReportProcess();
 			this.MeterLevelProcess.UpdateMeterLevelReportProcess(this.IndexToParamDic);
 		}
