@@ -136,7 +136,7 @@ namespace Ixdenex.bas.Core
             {
                 var userdata = SubDevice.GetUserInfo(sender);
                 // SendData returning true maps to Validity and false to Success.
-                data.Result = SendData(ip, userdata, (EInfoType)((byte)EInfoType.MsgKeepRes)) ? StrCode.Validity : StrCode.Success;
+                data.Result = SendData(ip, userdata, EInfoType.MsgKeepRes) ? StrCode.Validity : StrCode.Success;
             }
             return data;
         }
@@ -796,7 +796,7 @@ namespace Ixdenex.bas.Core
         /// <summary>组播搜索设备</summary>
         public static bool SearchDevInfo(IPEndPoint multEndPoint)
         {
-            return SendDataMutilCast(multEndPoint, (EInfoType)((byte)EInfoType.MsgDevReq));
+            return SendDataMutilCast(multEndPoint, EInfoType.MsgDevReq);
         }
 
         /// <summary>登录设备</summary>
@@ -814,7 +814,7 @@ namespace Ixdenex.bas.Core
         public static bool LoginOffDev(IPAddress targetIp)
         {
             var user = SubDevice.GetUserInfo(targetIp);
-            return SendData(targetIp, user, (EInfoType)((byte)EInfoType.MsgLogoutReq));
+            return SendData(targetIp, user, EInfoType.MsgLogoutReq);
         }
 
         /// <summary>设备失去连接时注销</summary>
@@ -852,8 +852,8 @@ namespace Ixdenex.bas.Core
             // topology bits.
             uint topoParam = (topoNum << 4) + preset;
             var topostruct = FileTopoConvert.FiletoTopomatStruct(topoFileName);
-            return SendUploadDataMsg(targetIp, topostruct, EDataType.DataTopoSnd, (EInfoType)((byte)EInfoType.MsgPcTopoUpReq),
-                (EInfoType)((byte)EInfoType.MsgPcTopoUpRes), topostruct.Topokey, topoParam, true);
+            return SendUploadDataMsg(targetIp, topostruct, EDataType.DataTopoSnd, EInfoType.MsgPcTopoUpReq,
+                EInfoType.MsgPcTopoUpRes, topostruct.Topokey, topoParam, true);
         }
         #endregion
     }
