@@ -104,7 +104,7 @@ namespace Ixdenex.bas.Core
             Byte[] msgData = cmdData.ToBytes();
             TagNetMsg msg;
             msg = new TagNetMsg();
-            SetNetMsg(ref msg, (uint)msgData.Length, 0, (byte)0x60, 0, 1, 1, 1, key, ref msgData);
+            SetNetMsg(ref msg, (uint)msgData.Length, 0, (byte)EInfoType.MsgSetVertexReq, 0, 1, 1, 1, key, ref msgData);
             Byte[] destiny = DataPack.ToBytes(msg);
             if (SubDevice.IsDevValid(targetIp)) // 设备有效，仿真模块中保存一份数据
             {
