@@ -601,10 +601,10 @@ namespace Ixdenex.bas.Core
             {
                 set
                 {
-                    byte[] aa = System.Text.Encoding.UTF8.GetBytes(value);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
                     UserName = new byte[MAX_STR_LEN];
-                    int iLen = aa.Length > 15 ? 15 : aa.Length;
-                    Array.Copy(aa, 0, UserName, 0, iLen);
+                    int iLen = bytes.Length > 15 ? 15 : bytes.Length;
+                    Array.Copy(bytes, 0, UserName, 0, iLen);
                 }
 
                 get
@@ -618,10 +618,10 @@ namespace Ixdenex.bas.Core
             {
                 set
                 {
-                    byte[] aa = System.Text.Encoding.UTF8.GetBytes(value);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
                     Password = new byte[MAX_STR_LEN];
-                    int iLen = aa.Length > 15 ? 15 : aa.Length;
-                    Array.Copy(aa, 0, Password, 0, iLen);
+                    int iLen = bytes.Length > 15 ? 15 : bytes.Length;
+                    Array.Copy(bytes, 0, Password, 0, iLen);
                 }
 
                 get
@@ -692,10 +692,10 @@ namespace Ixdenex.bas.Core
             {
                 set
                 {
-                    byte[] aa = System.Text.Encoding.UTF8.GetBytes(value);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
                     UserName = new byte[MAX_STR_LEN];
-                    int iLen = aa.Length > 15 ? 15 : aa.Length;
-                    Array.Copy(aa, 0, UserName, 0, iLen);
+                    int iLen = bytes.Length > 15 ? 15 : bytes.Length;
+                    Array.Copy(bytes, 0, UserName, 0, iLen);
                 }
 
                 get
@@ -709,10 +709,10 @@ namespace Ixdenex.bas.Core
             {
                 set
                 {
-                    byte[] aa = System.Text.Encoding.UTF8.GetBytes(value);
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
                     Password = new byte[MAX_STR_LEN];
-                    int iLen = aa.Length > 15 ? 15 : aa.Length;
-                    Array.Copy(aa, 0, Password, 0, iLen);
+                    int iLen = bytes.Length > 15 ? 15 : bytes.Length;
+                    Array.Copy(bytes, 0, Password, 0, iLen);
                 }
 
                 get
