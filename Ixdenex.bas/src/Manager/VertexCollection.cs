@@ -65,7 +65,7 @@ namespace Ixdenex.bas.Manager
 		public void Init()
 		{
 			int topoIndex = DevManager.TopoKeyList.IndexOf((uint)BasicConfig.CurTopoConfig.TopoKey);
-			topoGraph_t topoFileData = Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex]).TopoFileData;
+			Protocal.OpenLocalTopomatStruct(BasicConfig.ModuleInfo.TopoKey, DevManager.DefaultTopoPaths[topoIndex]);
 			this.MeterLevelProcess = new MeterLevelReportProcess();
 			this.MeterLevelProcess.UpdateMeterLevelReportProcess(this.IndexToParamDic);
 		}
@@ -653,12 +653,12 @@ namespace Ixdenex.bas.Manager
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
 					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
-					this.BackUpIndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
+					this.BackUpIndexToParamDic[mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
 					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
-					this.BackUpIndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
+					this.BackUpIndexToParamDic[hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (BackUpIndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
@@ -692,12 +692,12 @@ namespace Ixdenex.bas.Manager
 				if (audProcrT.PType == tagProcerType.emMixerAux)
 				{
 					MixerAux_t mixerAux = (MixerAux_t)procrStruct;
-					this.IndexToParamDic[(int)mixerAux.TargetId].FillParams(procrStruct);
+					this.IndexToParamDic[mixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (audProcrT.PType == tagProcerType.emHugeMixerAux)
 				{
 					HugeMixerAux_t hugeMixerAux = (HugeMixerAux_t)procrStruct;
-					this.IndexToParamDic[(int)hugeMixerAux.TargetId].FillParams(procrStruct);
+					this.IndexToParamDic[hugeMixerAux.TargetId].FillParams(procrStruct);
 				}
 				else if (this.IndexToParamDic.Count((KeyValuePair<int, BaseParam> d) => d.Key == pIndex) > 0)
 				{
