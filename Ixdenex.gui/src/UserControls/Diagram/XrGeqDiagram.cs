@@ -219,7 +219,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 long retD = Fact(n - k);
                 long retC = Fact(k);
                 long retE = (long)Math.Pow(2, (n - k));
-                long ret = (long)(retA / (retD * retC * retE));
+                long ret = retA / (retD * retC * retE);
                 _bln[k] = (int)ret;
             }
         }
@@ -232,7 +232,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                 long retD = Fact(n - k);
                 long retC = Fact(k);
                 long retE = (long)Math.Pow(2, (n - k));
-                long ret = (long)(retA / (retD * retC * retE));
+                long ret = retA / (retD * retC * retE);
                 _bhn[k] = (int)ret;
             }
         }
