@@ -134,7 +134,6 @@ namespace DanteUi
 
         private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ComboBox cb = e.Source as ComboBox;
             if (this.DataContext != null)
             {
                 DeviceViewModel t_DeviceViewModel = this.DataContext as DeviceViewModel;

@@ -669,8 +669,6 @@ namespace Ixdenex.gui.Controls.MyDropDownList
                     if (!this.Enabled)
                     {
                         e.Graphics.Clear(SystemColors.Control);
-                        Rectangle mRect = new Rectangle(e.Bounds.X + 1, e.Bounds.Y + 1, e.Bounds.Width + 2,
-                            e.Bounds.Height + 2);
                         Pen Pen = new Pen(SystemColors.Control, 1);
                         Pen.DashStyle = DashStyle.Dot;
                         e.Graphics.DrawRectangle(Pen, e.Bounds);

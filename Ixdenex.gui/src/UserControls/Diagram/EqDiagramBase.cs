@@ -431,7 +431,6 @@ namespace Ixdenex.gui.UserControls.Diagram
             _graphWidth = Width - _bgMargin.Left - _bgMargin.Right;
             _blnBusi = true;
             long k;
-            long midY = (long)GetY(0);
             for (k = 0; k < DbArray.Length; k++)
             {
                 // The 0 dB line gets MidlineLightColor so it stands out from the other lines.

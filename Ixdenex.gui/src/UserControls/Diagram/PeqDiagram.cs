@@ -86,7 +86,6 @@ namespace Ixdenex.gui.UserControls.Diagram
                 return false;
             if (MouseEq.Ismidnumber == 0)
             {
-                Point p = PointToClient(MousePosition);
                 float freq = GetF(e.X);
                 float gain = GetD(e.Y);
                 // Gain is written before frequency, so two change events and two redraws occur per
