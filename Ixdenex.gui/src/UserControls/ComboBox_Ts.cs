@@ -124,8 +124,8 @@ namespace Ixdenex.gui.UserControls
 
         private void ListBox_DataSource_KeyUp(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key code; Enter closes the popup as a click does.
-            if (e.KeyValue == 13)
+            // Enter closes the popup as a click does.
+            if (e.KeyValue == (int)Keys.Enter)
                 Hide();
         }
 
