@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -45,7 +46,7 @@ namespace Ixdenex.app.SettingForm
 
                 switch (ActiveGpioType)
                 {
-                    case 1: //Scene & idle
+                    case (int)gpioInputType_e.GI_SCENE: //Scene & idle
 
                         myTabSet.SelectedIndex = 0;
                         // Defaults are loaded only when the chosen event differs from the stored
@@ -60,7 +61,7 @@ namespace Ixdenex.app.SettingForm
                         }
 
                         break;
-                    case 2:  //set Mix
+                    case (int)gpioInputType_e.GI_MIX:  //set Mix
                         myTabSet.SelectedIndex = 1;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 2)
                         {
@@ -70,7 +71,7 @@ namespace Ixdenex.app.SettingForm
                         }
                         break;
 
-                    case 3:  //set Level
+                    case (int)gpioInputType_e.GI_VOLUME:  //set Level
                         myTabSet.SelectedIndex = 2;
 
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 3)
@@ -84,7 +85,7 @@ namespace Ixdenex.app.SettingForm
                             rdoSetLevelUp.Checked = true;
                         }
                         break;
-                    case 4: //set Mute
+                    case (int)gpioInputType_e.GI_MUTE: //set Mute
 
                         myTabSet.SelectedIndex = 3;
 
@@ -96,7 +97,7 @@ namespace Ixdenex.app.SettingForm
                         }
                         break;
 
-                    case 5: //set System Mute
+                    case (int)gpioInputType_e.GI_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 4;
 
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 5)
@@ -104,7 +105,7 @@ namespace Ixdenex.app.SettingForm
 
                         break;
 
-                    case 6: //set control command
+                    case (int)gpioInputType_e.GI_UARTCMD: //set control command
                         myTabSet.SelectedIndex = 5;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 6)
                         {
@@ -114,7 +115,7 @@ namespace Ixdenex.app.SettingForm
                         }
 
                         break;
-                    case 129: //Dispaly Scene
+                    case (int)gpioOutputType_e.GO_SCENE: //Dispaly Scene
 
                         myTabSet.SelectedIndex = 6;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 129)
@@ -123,7 +124,7 @@ namespace Ixdenex.app.SettingForm
                             cmbDisScene.SelectedIndex = 0;
                         }
                         break;
-                    case 130:  //set Level
+                    case (int)gpioOutputType_e.GO_METLIMIT:  //set Level
                         myTabSet.SelectedIndex = 7;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 130)
                         {
@@ -135,7 +136,7 @@ namespace Ixdenex.app.SettingForm
                             trackDisLevel.Value = -20;
                         }
                         break;
-                    case 131: //set Mute
+                    case (int)gpioOutputType_e.GO_MUTE: //set Mute
                         myTabSet.SelectedIndex = 8;
 
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 131)
@@ -146,13 +147,13 @@ namespace Ixdenex.app.SettingForm
                             cmbDisMuteChn.SelectedIndex = 0;
                         }
                         break;
-                    case 132: //set System Mute
+                    case (int)gpioOutputType_e.GO_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 9;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 132)
                             rdoDisSysMuteLH.Checked = true;
                         break;
 
-                    case 133: //set control command
+                    case (int)gpioOutputType_e.GO_SYSFAILURE: //set control command
                         myTabSet.SelectedIndex = 10;
                         // Code 133 only switches to page 10 and sets no defaults.
                         break;
@@ -182,13 +183,13 @@ namespace Ixdenex.app.SettingForm
                 btnApply.Enabled = true;
                 switch (ActiveGpioType)
                 {
-                    case 1: //Scene & idle
+                    case (int)gpioInputType_e.GI_SCENE: //Scene & idle
 
                         myTabSet.SelectedIndex = 0;
                         rbSetSceneR.Checked = true;
                         cmbSetScene.SelectedIndex = 0;
                         break;
-                    case 2:  //set Mix
+                    case (int)gpioInputType_e.GI_MIX:  //set Mix
                         myTabSet.SelectedIndex = 1;
                       
                             rdoSetMixR.Checked = true;
@@ -197,7 +198,7 @@ namespace Ixdenex.app.SettingForm
                         
                         break;
 
-                    case 3:  //set Level
+                    case (int)gpioInputType_e.GI_VOLUME:  //set Level
                         myTabSet.SelectedIndex = 2;
 
                         rdoSetLevelR.Checked = true;
@@ -207,7 +208,7 @@ namespace Ixdenex.app.SettingForm
                             rdoSetLevelUp.Checked = true;
                         
                         break;
-                    case 4: //set Mute
+                    case (int)gpioInputType_e.GI_MUTE: //set Mute
 
                         myTabSet.SelectedIndex = 3;
 
@@ -218,7 +219,7 @@ namespace Ixdenex.app.SettingForm
                        
                         break;
 
-                    case 5: //set System Mute
+                    case (int)gpioInputType_e.GI_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 4;
 
                       
@@ -226,7 +227,7 @@ namespace Ixdenex.app.SettingForm
 
                         break;
 
-                    case 6: //set control command
+                    case (int)gpioInputType_e.GI_UARTCMD: //set control command
                         myTabSet.SelectedIndex = 5;
                        
                             rdoSetCmdR.Checked = true;
@@ -234,7 +235,7 @@ namespace Ixdenex.app.SettingForm
                        
 
                         break;
-                    case 129: //Dispaly Scene
+                    case (int)gpioOutputType_e.GO_SCENE: //Dispaly Scene
 
                         myTabSet.SelectedIndex = 6;
                         
@@ -242,7 +243,7 @@ namespace Ixdenex.app.SettingForm
                             cmbDisScene.SelectedIndex = 0;
                         
                         break;
-                    case 130:  //set Level
+                    case (int)gpioOutputType_e.GO_METLIMIT:  //set Level
                         myTabSet.SelectedIndex = 7;
                      
                             rdoDisLevelLH.Checked = true;
@@ -251,7 +252,7 @@ namespace Ixdenex.app.SettingForm
                             trackDisLevel.Value = -20;
                        
                         break;
-                    case 131: //set Mute
+                    case (int)gpioOutputType_e.GO_MUTE: //set Mute
                         myTabSet.SelectedIndex = 8;
                 
                             rdoDisMuteLH.Checked = true;
@@ -260,13 +261,13 @@ namespace Ixdenex.app.SettingForm
                             cmbDisMuteChn.SelectedIndex = 0;
                        
                         break;
-                    case 132: //set System Mute
+                    case (int)gpioOutputType_e.GO_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 9;
                        
                             rdoDisSysMuteLH.Checked = true;
                         break;
 
-                    case 133: //set control command
+                    case (int)gpioOutputType_e.GO_SYSFAILURE: //set control command
                         myTabSet.SelectedIndex = 10;
                         break;
                     default:

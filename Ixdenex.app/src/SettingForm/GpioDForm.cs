@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Ixdenex.app;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
+using static Ixdenex.bas.Core.SubDevice;
 using Timer = System.Threading.Timer;
 
 #endregion
@@ -231,7 +232,7 @@ namespace Ixdenex.app.SettingForm
 
             switch (ActiveGpioType)
             {
-                case 1: //SRT_Scene:
+                case (int)gpioInputType_e.GI_SCENE: //SRT_Scene:
                     // Trigger codes: the R button gives 1 and F gives 2. The RF and FR buttons, on
                     // the pages that have them, give 3 and 4. If no button is checked, Trigger
                     // keeps its earlier value. The same holds for every if/else chain in this
@@ -245,7 +246,7 @@ namespace Ixdenex.app.SettingForm
                     DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene =
                         cmbSetScene.SelectedIndex + 1;
                     break;
-                case 2: //SRT_Mix
+                case (int)gpioInputType_e.GI_MIX: //SRT_Mix
                     if (rdoSetMixR.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
                     else if (rdoSetMixF.Checked)
@@ -262,7 +263,7 @@ namespace Ixdenex.app.SettingForm
                     DevManager.GpiOparamList[ActiveGpiOnum].SetMix.OutputChannel =
                         cmbSetMixOut.SelectedIndex;
                     break;
-                case 3: //SRT_Volume:
+                case (int)gpioInputType_e.GI_VOLUME: //SRT_Volume:
                     if (rdoSetLevelR.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
                     else if (rdoSetLevelF.Checked)
@@ -288,7 +289,7 @@ namespace Ixdenex.app.SettingForm
                         cmbSetLevelChn.SelectedIndex;
 
                     break;
-                case 4: //SRT_Mute
+                case (int)gpioInputType_e.GI_MUTE: //SRT_Mute
                     if (rdoSetMuteR.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
                     else if (rdoSetMuteF.Checked)
@@ -307,7 +308,7 @@ namespace Ixdenex.app.SettingForm
                         cmbSetMuteChn.SelectedIndex;
 
                     break;
-                case 5: //SRT_SysMute
+                case (int)gpioInputType_e.GI_SYSMUTE: //SRT_SysMute
                     if (rdoSysMuteR.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
                     else if (rdoSysMuteF.Checked)
@@ -318,7 +319,7 @@ namespace Ixdenex.app.SettingForm
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 4;
                     break;
 
-                case 6: //SRT_Cmd
+                case (int)gpioInputType_e.GI_UARTCMD: //SRT_Cmd
                     if (rdoSetCmdR.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
                     else if (rdoSetCmdF.Checked)
@@ -353,7 +354,7 @@ namespace Ixdenex.app.SettingForm
 
                     break;
 
-                case 129: //SPA_Scene
+                case (int)gpioOutputType_e.GO_SCENE: //SPA_Scene
                     // OutLevel is 0 for LH and 1 for HL on every output page.
                     if (rdoDisSceneLH.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
@@ -362,7 +363,7 @@ namespace Ixdenex.app.SettingForm
                     DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene =
                         cmbDisScene.SelectedIndex + 1;
                     break;
-                case 130: //SPA_DisLevel
+                case (int)gpioOutputType_e.GO_METLIMIT: //SPA_DisLevel
                     if (rdoDisLevelLH.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
                     else if (rdoDisLevelHL.Checked)
@@ -381,7 +382,7 @@ namespace Ixdenex.app.SettingForm
                     DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Limit = _level;
 
                     break;
-                case 131: //SPA_Mute
+                case (int)gpioOutputType_e.GO_MUTE: //SPA_Mute
                     if (rdoDisMuteLH.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
                     else if (rdoDisMuteHL.Checked)
@@ -393,13 +394,13 @@ namespace Ixdenex.app.SettingForm
                     DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel = cmbDisMuteChn.SelectedIndex;
                     break;
                 // The system mute and failure outputs carry no parameters beyond the output level.
-                case 132: //SPA_SysMute
+                case (int)gpioOutputType_e.GO_SYSMUTE: //SPA_SysMute
                     if (rdoDisSysMuteLH.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
                     else if (rdoDisSysMuteHL.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 1;
                     break;
-                case 133: //SPA_SysFail
+                case (int)gpioOutputType_e.GO_SYSFAILURE: //SPA_SysFail
                     if (rdoDisFailLH.Checked)
                         DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
                     else if (rdoDisFailHL.Checked)

@@ -5,6 +5,7 @@ using Ixdenex.gui;
 using Ixdenex.gui.Controls.MyDropDownList;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -46,7 +47,7 @@ namespace Ixdenex.app.SettingForm
                 // picking the stored type again keeps the values already loaded.
                 switch (ActiveGpioType)
                 {
-                    case 1:
+                    case (int)gpioInputType_e.GI_SCENE:
                         myTabSet.SelectedIndex = 0;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 1)
                         {
@@ -54,7 +55,7 @@ namespace Ixdenex.app.SettingForm
                             cmbSetScene.SelectedIndex = 0;
                         }
                         break;
-                    case 2:
+                    case (int)gpioInputType_e.GI_MIX:
                         myTabSet.SelectedIndex = 1;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 2)
                         {
@@ -63,7 +64,7 @@ namespace Ixdenex.app.SettingForm
                             cmbSetMixOut.SelectedIndex = 0;
                         }
                         break;
-                    case 3:
+                    case (int)gpioInputType_e.GI_VOLUME:
                         myTabSet.SelectedIndex = 2;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 3)
                         {
@@ -75,7 +76,7 @@ namespace Ixdenex.app.SettingForm
                             rdoSetLevelUp.Checked = true;
                         }
                         break;
-                    case 4:
+                    case (int)gpioInputType_e.GI_MUTE:
                         myTabSet.SelectedIndex = 3;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 4)
                         {
@@ -83,14 +84,14 @@ namespace Ixdenex.app.SettingForm
                             rdoSetMuteIn.Checked = true;
                         }
                         break;
-                    case 5:
+                    case (int)gpioInputType_e.GI_SYSMUTE:
                         myTabSet.SelectedIndex = 4;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 5)
                         {
                             rdoSysMuteR.Checked = true;
                         }
                         break;
-                    case 6:
+                    case (int)gpioInputType_e.GI_UARTCMD:
                         myTabSet.SelectedIndex = 5;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 6)
                         {
@@ -98,7 +99,7 @@ namespace Ixdenex.app.SettingForm
                             txtSetCmd.Text = "";
                         }
                         break;
-                    case 129:
+                    case (int)gpioOutputType_e.GO_SCENE:
                         myTabSet.SelectedIndex = 6;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 129)
                         {
@@ -106,7 +107,7 @@ namespace Ixdenex.app.SettingForm
                             cmbDisScene.SelectedIndex = 0;
                         }
                         break;
-                    case 130:
+                    case (int)gpioOutputType_e.GO_METLIMIT:
                         myTabSet.SelectedIndex = 7;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 130)
                         {
@@ -117,7 +118,7 @@ namespace Ixdenex.app.SettingForm
                             trackDisLevel.Value = -20;
                         }
                         break;
-                    case 131:
+                    case (int)gpioOutputType_e.GO_MUTE:
                         myTabSet.SelectedIndex = 8;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 131)
                         {
@@ -126,7 +127,7 @@ namespace Ixdenex.app.SettingForm
                             cmbDisMuteChn.SelectedIndex = 0;
                         }
                         break;
-                    case 132:
+                    case (int)gpioOutputType_e.GO_SYSMUTE:
                         myTabSet.SelectedIndex = 9;
                         if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 132)
                         {
@@ -134,7 +135,7 @@ namespace Ixdenex.app.SettingForm
                         }
                         break;
                     // Type 133 has no controls to reset, so it only switches the page.
-                    case 133:
+                    case (int)gpioOutputType_e.GO_SYSFAILURE:
                         myTabSet.SelectedIndex = 10;
                         break;
                     // With no selection, SelectedIndex is -1. The unchecked uint cast wraps it to
@@ -162,18 +163,18 @@ namespace Ixdenex.app.SettingForm
                 // the stored ControlType.
                 switch (ActiveGpioType)
                 {
-                    case 1:
+                    case (int)gpioInputType_e.GI_SCENE:
                         myTabSet.SelectedIndex = 0;
                         rbSetSceneR.Checked = true;
                         cmbSetScene.SelectedIndex = 0;
                         break;
-                    case 2:
+                    case (int)gpioInputType_e.GI_MIX:
                         myTabSet.SelectedIndex = 1;
                         rdoSetMixR.Checked = true;
                         cmbSetMixIn.SelectedIndex = 0;
                         cmbSetMixOut.SelectedIndex = 0;
                         break;
-                    case 3:
+                    case (int)gpioInputType_e.GI_VOLUME:
                         myTabSet.SelectedIndex = 2;
                         rdoSetLevelR.Checked = true;
                         rdoSetLevelIn.Checked = true;
@@ -181,43 +182,43 @@ namespace Ixdenex.app.SettingForm
                         trackLevelStep.Value = 5;
                         rdoSetLevelUp.Checked = true;
                         break;
-                    case 4:
+                    case (int)gpioInputType_e.GI_MUTE:
                         myTabSet.SelectedIndex = 3;
                         rdoSetMuteR.Checked = true;
                         rdoSetMuteIn.Checked = true;
                         break;
-                    case 5:
+                    case (int)gpioInputType_e.GI_SYSMUTE:
                         myTabSet.SelectedIndex = 4;
                         rdoSysMuteR.Checked = true;
                         break;
-                    case 6:
+                    case (int)gpioInputType_e.GI_UARTCMD:
                         myTabSet.SelectedIndex = 5;
                         rdoSetCmdR.Checked = true;
                         txtSetCmd.Text = "";
                         break;
-                    case 129:
+                    case (int)gpioOutputType_e.GO_SCENE:
                         myTabSet.SelectedIndex = 6;
                         rdoDisSceneLH.Checked = true;
                         cmbDisScene.SelectedIndex = 0;
                         break;
-                    case 130:
+                    case (int)gpioOutputType_e.GO_METLIMIT:
                         myTabSet.SelectedIndex = 7;
                         rdoDisLevelLH.Checked = true;
                         rdoDisLevelIn.Checked = true;
                         cmbDisLevelChn.SelectedIndex = 0;
                         trackDisLevel.Value = -20;
                         break;
-                    case 131:
+                    case (int)gpioOutputType_e.GO_MUTE:
                         myTabSet.SelectedIndex = 8;
                         rdoDisMuteLH.Checked = true;
                         rdoDisMuteIn.Checked = true;
                         cmbDisMuteChn.SelectedIndex = 0;
                         break;
-                    case 132:
+                    case (int)gpioOutputType_e.GO_SYSMUTE:
                         myTabSet.SelectedIndex = 9;
                         rdoDisSysMuteLH.Checked = true;
                         break;
-                    case 133:
+                    case (int)gpioOutputType_e.GO_SYSFAILURE:
                         myTabSet.SelectedIndex = 10;
                         break;
                     default:

@@ -6,6 +6,7 @@ using Ixdenex.bas.Manager;
 using Ixdenex.gui;
 using Ixdenex.gui.Controls.MyDropDownList;
 using Ixdenex.gui.UserControls;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -205,7 +206,7 @@ namespace Ixdenex.app.SettingForm
 			{
 				// Trigger codes: 1 for rising, 2 for falling, 3 and 4 for the two edge pairs. If
 				// no radio is checked, Trigger keeps its earlier value.
-				case 1:
+				case (int)gpioInputType_e.GI_SCENE:
 					if (rbSetSceneR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rbSetSceneF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 
@@ -214,7 +215,7 @@ namespace Ixdenex.app.SettingForm
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene = cmbSetScene.SelectedIndex + 1;
 
 					break;
-				case 2:
+				case (int)gpioInputType_e.GI_MIX:
 					if (rdoSetMixR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rdoSetMixF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 					else if (rdoSetMixRF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 3;
@@ -225,7 +226,7 @@ namespace Ixdenex.app.SettingForm
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].SetMix.InputChannel = cmbSetMixIn.SelectedIndex;
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].SetMix.OutputChannel = cmbSetMixOut.SelectedIndex;
 					break;
-				case 3:
+				case (int)gpioInputType_e.GI_VOLUME:
 					if (rdoSetLevelR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rdoSetLevelF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 
@@ -240,7 +241,7 @@ namespace Ixdenex.app.SettingForm
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Step = trackLevelStep.Value;
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].SetLevel.Channel = cmbSetLevelChn.SelectedIndex;
 					break;
-				case 4:
+				case (int)gpioInputType_e.GI_MUTE:
 					if (rdoSetMuteR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rdoSetMuteF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 					else if (rdoSetMuteRF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 3;
@@ -251,13 +252,13 @@ namespace Ixdenex.app.SettingForm
 
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].SetMute.Channel = cmbSetMuteChn.SelectedIndex;
 					break;
-				case 5:
+				case (int)gpioInputType_e.GI_SYSMUTE:
 					if (rdoSysMuteR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rdoSysMuteF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 					else if (rdoSysMuteRF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 3;
 					else if (rdoSysMuteFR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 4;
 					break;
-				case 6:
+				case (int)gpioInputType_e.GI_UARTCMD:
 					if (rdoSetCmdR.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 1;
 					else if (rdoSetCmdF.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].Trigger = 2;
 
@@ -287,7 +288,7 @@ namespace Ixdenex.app.SettingForm
 					}
 					break;
 
-				case 129:
+				case (int)gpioOutputType_e.GO_SCENE:
 					// OutLevel is 0 for the LH radio and 1 for the HL radio. The same mapping
 					// applies in all output cases.
 					if (rdoDisSceneLH.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
@@ -295,7 +296,7 @@ namespace Ixdenex.app.SettingForm
 
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].GScene.Scene = cmbDisScene.SelectedIndex + 1;
 					break;
-				case 130:
+				case (int)gpioOutputType_e.GO_METLIMIT:
 					if (rdoDisLevelLH.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
 					else if (rdoDisLevelHL.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 1;
 
@@ -311,7 +312,7 @@ namespace Ixdenex.app.SettingForm
 					var iSendTemp = iLimiterTemp * 100;
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].DisLevel.Limit = iSendTemp;
 					break;
-				case 131:
+				case (int)gpioOutputType_e.GO_MUTE:
 					if (rdoDisMuteLH.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
 					else if (rdoDisMuteHL.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 1;
 
@@ -320,11 +321,11 @@ namespace Ixdenex.app.SettingForm
 
 					Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].DisMute.Channel = cmbDisMuteChn.SelectedIndex;
 					break;
-				case 132:
+				case (int)gpioOutputType_e.GO_SYSMUTE:
 					if (rdoDisSysMuteLH.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
 					else if (rdoDisSysMuteHL.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 1;
 					break;
-				case 133:
+				case (int)gpioOutputType_e.GO_SYSFAILURE:
 					if (rdoDisFailLH.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 0;
 					else if (rdoDisFailHL.Checked) Ixdenex.bas.Manager.DevManager.GpiOparamList[ActiveGpiOnum].OutLevel = 1;
 					break;
