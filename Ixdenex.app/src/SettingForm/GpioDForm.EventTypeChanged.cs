@@ -51,7 +51,7 @@ namespace Ixdenex.app.SettingForm
                         myTabSet.SelectedIndex = 0;
                         // Defaults are loaded only when the chosen event differs from the stored
                         // one, so reselecting the current event keeps the saved values.
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 1)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SCENE)
                         {
                             rbSetSceneR.Checked = true;
                             // Setting SelectedIndex to 0 needs at least one item in the combo box,
@@ -63,7 +63,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioInputType_e.GI_MIX:  //set Mix
                         myTabSet.SelectedIndex = 1;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 2)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MIX)
                         {
                             rdoSetMixR.Checked = true;
                             cmbSetMixIn.SelectedIndex = 0;
@@ -74,7 +74,7 @@ namespace Ixdenex.app.SettingForm
                     case (int)gpioInputType_e.GI_VOLUME:  //set Level
                         myTabSet.SelectedIndex = 2;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 3)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_VOLUME)
                         {
                             rdoSetLevelR.Checked = true;
                             rdoSetLevelIn.Checked = true;
@@ -89,7 +89,7 @@ namespace Ixdenex.app.SettingForm
 
                         myTabSet.SelectedIndex = 3;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 4)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MUTE)
                         {
 
                             rdoSetMuteR.Checked = true;
@@ -100,14 +100,14 @@ namespace Ixdenex.app.SettingForm
                     case (int)gpioInputType_e.GI_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 4;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 5)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SYSMUTE)
                             rdoSysMuteR.Checked = true;
 
                         break;
 
                     case (int)gpioInputType_e.GI_UARTCMD: //set control command
                         myTabSet.SelectedIndex = 5;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 6)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_UARTCMD)
                         {
                             rdoSetCmdR.Checked = true;
                             // An empty command is the default for a newly chosen command event.
@@ -118,7 +118,7 @@ namespace Ixdenex.app.SettingForm
                     case (int)gpioOutputType_e.GO_SCENE: //Dispaly Scene
 
                         myTabSet.SelectedIndex = 6;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 129)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SCENE)
                         {
                             rdoDisSceneLH.Checked = true;
                             cmbDisScene.SelectedIndex = 0;
@@ -126,7 +126,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_METLIMIT:  //set Level
                         myTabSet.SelectedIndex = 7;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 130)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_METLIMIT)
                         {
                             rdoDisLevelLH.Checked = true;
                             rdoDisLevelIn.Checked = true;
@@ -139,7 +139,7 @@ namespace Ixdenex.app.SettingForm
                     case (int)gpioOutputType_e.GO_MUTE: //set Mute
                         myTabSet.SelectedIndex = 8;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 131)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_MUTE)
                         {
                             rdoDisMuteLH.Checked = true;
                             rdoDisMuteIn.Checked = true;
@@ -149,7 +149,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 9;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 132)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SYSMUTE)
                             rdoDisSysMuteLH.Checked = true;
                         break;
 

@@ -49,7 +49,7 @@ namespace Ixdenex.app.SettingForm
                 {
                     case (int)gpioInputType_e.GI_SCENE:
                         myTabSet.SelectedIndex = 0;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 1)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SCENE)
                         {
                             rbSetSceneR.Checked = true;
                             cmbSetScene.SelectedIndex = 0;
@@ -57,7 +57,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioInputType_e.GI_MIX:
                         myTabSet.SelectedIndex = 1;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 2)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MIX)
                         {
                             rdoSetMixR.Checked = true;
                             cmbSetMixIn.SelectedIndex = 0;
@@ -66,7 +66,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioInputType_e.GI_VOLUME:
                         myTabSet.SelectedIndex = 2;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 3)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_VOLUME)
                         {
                             rdoSetLevelR.Checked = true;
                             rdoSetLevelIn.Checked = true;
@@ -78,7 +78,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioInputType_e.GI_MUTE:
                         myTabSet.SelectedIndex = 3;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 4)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MUTE)
                         {
                             rdoSetMuteR.Checked = true;
                             rdoSetMuteIn.Checked = true;
@@ -86,14 +86,14 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioInputType_e.GI_SYSMUTE:
                         myTabSet.SelectedIndex = 4;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 5)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SYSMUTE)
                         {
                             rdoSysMuteR.Checked = true;
                         }
                         break;
                     case (int)gpioInputType_e.GI_UARTCMD:
                         myTabSet.SelectedIndex = 5;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 6)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_UARTCMD)
                         {
                             rdoSetCmdR.Checked = true;
                             txtSetCmd.Text = "";
@@ -101,7 +101,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_SCENE:
                         myTabSet.SelectedIndex = 6;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 129)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SCENE)
                         {
                             rdoDisSceneLH.Checked = true;
                             cmbDisScene.SelectedIndex = 0;
@@ -109,7 +109,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_METLIMIT:
                         myTabSet.SelectedIndex = 7;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 130)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_METLIMIT)
                         {
                             rdoDisLevelLH.Checked = true;
                             rdoDisLevelIn.Checked = true;
@@ -120,7 +120,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_MUTE:
                         myTabSet.SelectedIndex = 8;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 131)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_MUTE)
                         {
                             rdoDisMuteLH.Checked = true;
                             rdoDisMuteIn.Checked = true;
@@ -129,7 +129,7 @@ namespace Ixdenex.app.SettingForm
                         break;
                     case (int)gpioOutputType_e.GO_SYSMUTE:
                         myTabSet.SelectedIndex = 9;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 132)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SYSMUTE)
                         {
                             rdoDisSysMuteLH.Checked = true;
                         }
