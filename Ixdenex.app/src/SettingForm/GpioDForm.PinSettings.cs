@@ -24,7 +24,7 @@ namespace Ixdenex.app.SettingForm
         {
             // Trigger code 1 pairs with the R buttons, 2 with F, 3 with RF and 4 with FR. The same
             // codes are used in every input handler and in ChangedGpioRunPara.
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSetLevelR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSetLevelR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -32,7 +32,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetLevelF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSetLevelF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSetLevelF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -66,7 +66,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetMuteR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSetMuteR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSetMuteR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -74,7 +74,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetMuteF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSetMuteF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSetMuteF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -82,7 +82,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetMuteRF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 3 && rdoSetMuteRF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_SETSELECT && rdoSetMuteRF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -90,7 +90,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetMuteFR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 4 && rdoSetMuteFR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_SETSELECT && rdoSetMuteFR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -106,7 +106,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSysMuteR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSysMuteR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSysMuteR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -114,7 +114,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSysMuteF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSysMuteF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSysMuteF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -122,7 +122,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSysMuteRF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 3 && rdoSysMuteRF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_SETSELECT && rdoSysMuteRF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -130,7 +130,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSysMuteFR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 4 && rdoSysMuteFR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_SETSELECT && rdoSysMuteFR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -138,7 +138,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetCmdR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSetCmdR.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSetCmdR.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -146,7 +146,7 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetCmdF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSetCmdF.Checked)
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSetCmdF.Checked)
             {
                 btnApply.Enabled = true;
             }
@@ -440,16 +440,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_MIX:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSetMixR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSetMixF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSetMixRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSetMixFR.Checked = true;
                             break;
 
@@ -480,16 +480,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_MUTE:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSetMuteR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSetMuteF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSetMuteRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSetMuteFR.Checked = true;
                             break;
                     }
@@ -502,16 +502,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_SYSMUTE:
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSysMuteR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSysMuteF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSysMuteRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSysMuteFR.Checked = true;
                             break;
                     }

@@ -461,16 +461,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_MIX://音频矩阵
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSetMixR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSetMixF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSetMixRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSetMixFR.Checked = true;
                             break;
                     }
@@ -502,16 +502,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_MUTE://静音
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSetMuteR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSetMuteF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSetMuteRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSetMuteFR.Checked = true;
                             break;
                     }
@@ -526,16 +526,16 @@ namespace Ixdenex.app.SettingForm
                 case (int)gpioInputType_e.GI_SYSMUTE://全局静音
                     switch (DevManager.GpiOparamList[ActiveGpiOnum].Trigger)
                     {
-                        case 1:
+                        case (int)gpioTrigType_e.RISING_EDGE:
                             rdoSysMuteR.Checked = true;
                             break;
-                        case 2:
+                        case (int)gpioTrigType_e.FALLING_EDGE:
                             rdoSysMuteF.Checked = true;
                             break;
-                        case 3:
+                        case (int)gpioTrigType_e.RISING_SETSELECT:
                             rdoSysMuteRF.Checked = true;
                             break;
-                        case 4:
+                        case (int)gpioTrigType_e.FALLING_SETSELECT:
                             rdoSysMuteFR.Checked = true;
                             break;
                     }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.Configuration;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -470,12 +471,12 @@ namespace Ixdenex.app.SettingForm
         /// </summary>
         private void rbSetSceneR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rbSetSceneR.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rbSetSceneR.Checked) btnApply.Enabled = true;
         }
 
         private void rbSetSceneF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rbSetSceneF.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rbSetSceneF.Checked) btnApply.Enabled = true;
         }
 
         private void cmbSetScene_SelectedIndexChanged(object sender, EventArgs e)
@@ -487,22 +488,22 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetMixR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSetMixR.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSetMixR.Checked) btnApply.Enabled = true;
         }
 
         private void rdoSetMixF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSetMixF.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSetMixF.Checked) btnApply.Enabled = true;
         }
 
         private void rdoSetMixRF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 3 && rdoSetMixRF.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_SETSELECT && rdoSetMixRF.Checked) btnApply.Enabled = true;
         }
 
         private void rdoSetMixFR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 4 && rdoSetMixFR.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_SETSELECT && rdoSetMixFR.Checked) btnApply.Enabled = true;
         }
 
         private void cmbSetMixIn_SelectedIndexChanged(object sender, EventArgs e)
@@ -519,12 +520,12 @@ namespace Ixdenex.app.SettingForm
 
         private void rdoSetLevelR_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 1 && rdoSetLevelR.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.RISING_EDGE && rdoSetLevelR.Checked) btnApply.Enabled = true;
         }
 
         private void rdoSetLevelF_CheckedChanged(object sender, EventArgs e)
         {
-            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != 2 && rdoSetLevelF.Checked) btnApply.Enabled = true;
+            if (DevManager.GpiOparamList[ActiveGpiOnum].Trigger != (uint)gpioTrigType_e.FALLING_EDGE && rdoSetLevelF.Checked) btnApply.Enabled = true;
         }
 
         private void rdoSetLevelUp_CheckedChanged(object sender, EventArgs e)
