@@ -42,17 +42,17 @@ namespace Ixdenex.app
             }
             else
             {
-                ProcessStartInfo info1 = new ProcessStartInfo();
-                info1.UseShellExecute = true;
-                info1.WorkingDirectory = Environment.CurrentDirectory;
-                info1.FileName = Application.ExecutablePath;
+                ProcessStartInfo startInfo = new ProcessStartInfo();
+                startInfo.UseShellExecute = true;
+                startInfo.WorkingDirectory = Environment.CurrentDirectory;
+                startInfo.FileName = Application.ExecutablePath;
                 // The "runas" verb needs UseShellExecute set to true.
-                info1.Verb = "runas";
+                startInfo.Verb = "runas";
                 try
                 {
                     // A declined elevation prompt throws here; it is swallowed so this copy still
                     // exits.
-                    Process.Start(info1);
+                    Process.Start(startInfo);
                 }
                 catch
                 {
@@ -63,20 +63,20 @@ namespace Ixdenex.app
 
         private static bool IsRunAsAdmin()
         {
-            WindowsIdentity identity1 = WindowsIdentity.GetCurrent();
-            WindowsPrincipal principal1 = new WindowsPrincipal(identity1);
-            return principal1.IsInRole(WindowsBuiltInRole.Administrator);
+            WindowsIdentity identity = WindowsIdentity.GetCurrent();
+            WindowsPrincipal principal = new WindowsPrincipal(identity);
+            return principal.IsInRole(WindowsBuiltInRole.Administrator);
         }
 
         private static void Run()
         {
 #if !MONO
             // A second UI thread: Mono's text drawing (libgdiplus) crashes when two threads draw.
-            Thread thread1 = new Thread(new ThreadStart(WaitForm.ShowWaitForm));
+            Thread waitThread = new Thread(new ThreadStart(WaitForm.ShowWaitForm));
             // Background, so the wait screen's thread cannot keep the process alive.
-            thread1.IsBackground = true;
-            thread1.Start();
-            WpfWindow window1 = new WpfWindow();
+            waitThread.IsBackground = true;
+            waitThread.Start();
+            WpfWindow wpfWindow = new WpfWindow();
 #endif
             MainForm = new MainForm();
             MsgBoxEx.MainWnd = MainForm;

@@ -72,10 +72,10 @@ namespace Ixdenex.app.SettingForm
             {
                 // The three addresses go to the device as ASCII dotted text, not as packed address
                 // bytes.
-                byte[] buffer = Encoding.ASCII.GetBytes(this.ipTextBox_IP.text);
-                byte[] buffer2 = Encoding.ASCII.GetBytes(this.ipTextBox_Mask.text);
-                byte[] buffer3 = Encoding.ASCII.GetBytes(this.ipTextBox_Gateway.text);
-                NetCfgInfo netCfgInfo = new NetCfgInfo(buffer, buffer2, buffer3);
+                byte[] ipBytes = Encoding.ASCII.GetBytes(this.ipTextBox_IP.text);
+                byte[] maskBytes = Encoding.ASCII.GetBytes(this.ipTextBox_Mask.text);
+                byte[] gatewayBytes = Encoding.ASCII.GetBytes(this.ipTextBox_Gateway.text);
+                NetCfgInfo netCfgInfo = new NetCfgInfo(ipBytes, maskBytes, gatewayBytes);
                 DevManager.SetNetConfig(netCfgInfo);
             }
         }
