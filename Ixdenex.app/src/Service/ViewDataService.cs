@@ -149,7 +149,7 @@ namespace Ixdenex.app.Service
             for (int i = 0; i < count; i++)
                 values[i] = mixer != null && mixer.InputGain != null && i < mixer.InputGain.GetLength(0) && col < mixer.InputGain.GetLength(1)
                     ? mixer.InputGain[i, col]
-                    : new NotifyValue<short>((short)-7200, (short)1200, (short)0);
+                    : new NotifyValue<short>(-7200, 1200, 0);
             return values;
         }
 
