@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas;
+using static Ixdenex.bas.Core.SubDevice;
 
 namespace Ixdenex.app.SettingForm
 {
@@ -45,12 +46,12 @@ namespace Ixdenex.app.SettingForm
 
                 switch (ActiveGpioType)
                 {
-                    case 1: //Scene & idle
+                    case (int)gpioInputType_e.GI_SCENE: //Scene & idle
 
                         myTabSet.SelectedIndex = 0;
                         // Defaults are loaded only when the chosen event differs from the stored
                         // one, so reselecting the current event keeps the saved values.
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 1)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SCENE)
                         {
                             rbSetSceneR.Checked = true;
                             // Setting SelectedIndex to 0 needs at least one item in the combo box,
@@ -60,9 +61,9 @@ namespace Ixdenex.app.SettingForm
                         }
 
                         break;
-                    case 2:  //set Mix
+                    case (int)gpioInputType_e.GI_MIX:  //set Mix
                         myTabSet.SelectedIndex = 1;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 2)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MIX)
                         {
                             rdoSetMixR.Checked = true;
                             cmbSetMixIn.SelectedIndex = 0;
@@ -70,10 +71,10 @@ namespace Ixdenex.app.SettingForm
                         }
                         break;
 
-                    case 3:  //set Level
+                    case (int)gpioInputType_e.GI_VOLUME:  //set Level
                         myTabSet.SelectedIndex = 2;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 3)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_VOLUME)
                         {
                             rdoSetLevelR.Checked = true;
                             rdoSetLevelIn.Checked = true;
@@ -84,11 +85,11 @@ namespace Ixdenex.app.SettingForm
                             rdoSetLevelUp.Checked = true;
                         }
                         break;
-                    case 4: //set Mute
+                    case (int)gpioInputType_e.GI_MUTE: //set Mute
 
                         myTabSet.SelectedIndex = 3;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 4)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_MUTE)
                         {
 
                             rdoSetMuteR.Checked = true;
@@ -96,17 +97,17 @@ namespace Ixdenex.app.SettingForm
                         }
                         break;
 
-                    case 5: //set System Mute
+                    case (int)gpioInputType_e.GI_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 4;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 5)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_SYSMUTE)
                             rdoSysMuteR.Checked = true;
 
                         break;
 
-                    case 6: //set control command
+                    case (int)gpioInputType_e.GI_UARTCMD: //set control command
                         myTabSet.SelectedIndex = 5;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 6)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioInputType_e.GI_UARTCMD)
                         {
                             rdoSetCmdR.Checked = true;
                             // An empty command is the default for a newly chosen command event.
@@ -114,18 +115,18 @@ namespace Ixdenex.app.SettingForm
                         }
 
                         break;
-                    case 129: //Dispaly Scene
+                    case (int)gpioOutputType_e.GO_SCENE: //Dispaly Scene
 
                         myTabSet.SelectedIndex = 6;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 129)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SCENE)
                         {
                             rdoDisSceneLH.Checked = true;
                             cmbDisScene.SelectedIndex = 0;
                         }
                         break;
-                    case 130:  //set Level
+                    case (int)gpioOutputType_e.GO_METLIMIT:  //set Level
                         myTabSet.SelectedIndex = 7;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 130)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_METLIMIT)
                         {
                             rdoDisLevelLH.Checked = true;
                             rdoDisLevelIn.Checked = true;
@@ -135,10 +136,10 @@ namespace Ixdenex.app.SettingForm
                             trackDisLevel.Value = -20;
                         }
                         break;
-                    case 131: //set Mute
+                    case (int)gpioOutputType_e.GO_MUTE: //set Mute
                         myTabSet.SelectedIndex = 8;
 
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 131)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_MUTE)
                         {
                             rdoDisMuteLH.Checked = true;
                             rdoDisMuteIn.Checked = true;
@@ -146,13 +147,13 @@ namespace Ixdenex.app.SettingForm
                             cmbDisMuteChn.SelectedIndex = 0;
                         }
                         break;
-                    case 132: //set System Mute
+                    case (int)gpioOutputType_e.GO_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 9;
-                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != 132)
+                        if (DevManager.GpiOparamList[ActiveGpiOnum].ControlType != (uint)gpioOutputType_e.GO_SYSMUTE)
                             rdoDisSysMuteLH.Checked = true;
                         break;
 
-                    case 133: //set control command
+                    case (int)gpioOutputType_e.GO_SYSFAILURE: //set control command
                         myTabSet.SelectedIndex = 10;
                         // Code 133 only switches to page 10 and sets no defaults.
                         break;
@@ -182,13 +183,13 @@ namespace Ixdenex.app.SettingForm
                 btnApply.Enabled = true;
                 switch (ActiveGpioType)
                 {
-                    case 1: //Scene & idle
+                    case (int)gpioInputType_e.GI_SCENE: //Scene & idle
 
                         myTabSet.SelectedIndex = 0;
                         rbSetSceneR.Checked = true;
                         cmbSetScene.SelectedIndex = 0;
                         break;
-                    case 2:  //set Mix
+                    case (int)gpioInputType_e.GI_MIX:  //set Mix
                         myTabSet.SelectedIndex = 1;
                       
                             rdoSetMixR.Checked = true;
@@ -197,7 +198,7 @@ namespace Ixdenex.app.SettingForm
                         
                         break;
 
-                    case 3:  //set Level
+                    case (int)gpioInputType_e.GI_VOLUME:  //set Level
                         myTabSet.SelectedIndex = 2;
 
                         rdoSetLevelR.Checked = true;
@@ -207,7 +208,7 @@ namespace Ixdenex.app.SettingForm
                             rdoSetLevelUp.Checked = true;
                         
                         break;
-                    case 4: //set Mute
+                    case (int)gpioInputType_e.GI_MUTE: //set Mute
 
                         myTabSet.SelectedIndex = 3;
 
@@ -218,7 +219,7 @@ namespace Ixdenex.app.SettingForm
                        
                         break;
 
-                    case 5: //set System Mute
+                    case (int)gpioInputType_e.GI_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 4;
 
                       
@@ -226,7 +227,7 @@ namespace Ixdenex.app.SettingForm
 
                         break;
 
-                    case 6: //set control command
+                    case (int)gpioInputType_e.GI_UARTCMD: //set control command
                         myTabSet.SelectedIndex = 5;
                        
                             rdoSetCmdR.Checked = true;
@@ -234,7 +235,7 @@ namespace Ixdenex.app.SettingForm
                        
 
                         break;
-                    case 129: //Dispaly Scene
+                    case (int)gpioOutputType_e.GO_SCENE: //Dispaly Scene
 
                         myTabSet.SelectedIndex = 6;
                         
@@ -242,7 +243,7 @@ namespace Ixdenex.app.SettingForm
                             cmbDisScene.SelectedIndex = 0;
                         
                         break;
-                    case 130:  //set Level
+                    case (int)gpioOutputType_e.GO_METLIMIT:  //set Level
                         myTabSet.SelectedIndex = 7;
                      
                             rdoDisLevelLH.Checked = true;
@@ -251,7 +252,7 @@ namespace Ixdenex.app.SettingForm
                             trackDisLevel.Value = -20;
                        
                         break;
-                    case 131: //set Mute
+                    case (int)gpioOutputType_e.GO_MUTE: //set Mute
                         myTabSet.SelectedIndex = 8;
                 
                             rdoDisMuteLH.Checked = true;
@@ -260,13 +261,13 @@ namespace Ixdenex.app.SettingForm
                             cmbDisMuteChn.SelectedIndex = 0;
                        
                         break;
-                    case 132: //set System Mute
+                    case (int)gpioOutputType_e.GO_SYSMUTE: //set System Mute
                         myTabSet.SelectedIndex = 9;
                        
                             rdoDisSysMuteLH.Checked = true;
                         break;
 
-                    case 133: //set control command
+                    case (int)gpioOutputType_e.GO_SYSFAILURE: //set control command
                         myTabSet.SelectedIndex = 10;
                         break;
                     default:
