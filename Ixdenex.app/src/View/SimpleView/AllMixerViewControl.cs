@@ -1187,40 +1187,34 @@ namespace Ixdenex.app.View.SimpleView
             // The current algorithm index selects which ExtMixer entry counts as active for the
             // afc, ans and aec blocks.
             int currentAlg = _allMixerData.AlgIndex.Value;
-            // Inside this loop, tj and TI equal i, and FI and index equal j. i and j index the
-            // virtual grid, while tj and FI index MixMatrixValues for the save and restore below.
+            // i and j index both the virtual grid and MixMatrixValues for the save and restore below.
             for (int j = 0; j < MaxInput; j++)
             {
                 for (int i = 0; i < MaxOutput; i++)
                 {
                     var tmp = new List<Color>();
-                    int tj = i;
-                    int FI = j;
-                    int tjj = tj;
-                    int TI = tjj;
-                    int index = FI;
                     // Yellow marks AM involvement on this output in two cases. Either an afc, ans
                     // or aec block is on for the current algorithm and this input is on that
                     // block's row, or this input is on the AM row itself.
-                    if ((_allMixerData.ExtMixer[0][currentAlg].Value && _allMixerData.MixMatrixValues[afcIndex, index].Value) ||
-                        (_allMixerData.ExtMixer[1][currentAlg].Value && _allMixerData.MixMatrixValues[ansIndex, index].Value) ||
-                        (_allMixerData.ExtMixer[2][currentAlg].Value && _allMixerData.MixMatrixValues[aecIndex, index].Value))
-                    if (_allMixerData.ExtMixer[3][tj].Value)
+                    if ((_allMixerData.ExtMixer[0][currentAlg].Value && _allMixerData.MixMatrixValues[afcIndex, j].Value) ||
+                        (_allMixerData.ExtMixer[1][currentAlg].Value && _allMixerData.MixMatrixValues[ansIndex, j].Value) ||
+                        (_allMixerData.ExtMixer[2][currentAlg].Value && _allMixerData.MixMatrixValues[aecIndex, j].Value))
+                    if (_allMixerData.ExtMixer[3][i].Value)
                         tmp.Add(Color.FromArgb(231, 217, 144));
-                    if (_allMixerData.ExtMixer[3][tj] != null)
-                        if ((_allMixerData.MixMatrixValues[amIndex, index].Value 
-                            && _allMixerData.ExtMixer[3][tj].Value))
+                    if (_allMixerData.ExtMixer[3][i] != null)
+                        if ((_allMixerData.MixMatrixValues[amIndex, j].Value 
+                            && _allMixerData.ExtMixer[3][i].Value))
                             tmp.Add(Color.FromArgb(231, 217, 144));
                     // Cyan, salmon and green stripes mark afc, aec and ans involvement. The number
                     // of stripes decides how finely the cell is split when drawn.
-                    if (_allMixerData.MixMatrixValues[afcIndex, index].Value 
-                        && _allMixerData.ExtMixer[0][TI].Value)
+                    if (_allMixerData.MixMatrixValues[afcIndex, j].Value 
+                        && _allMixerData.ExtMixer[0][i].Value)
                         tmp.Add(Color.FromArgb(11, 234, 206));
-                    if (_allMixerData.MixMatrixValues[aecIndex, index].Value
-                        && _allMixerData.ExtMixer[2][TI].Value)
+                    if (_allMixerData.MixMatrixValues[aecIndex, j].Value
+                        && _allMixerData.ExtMixer[2][i].Value)
                         tmp.Add(Color.FromArgb(255, 128, 128));
-                    if (_allMixerData.MixMatrixValues[ansIndex, index].Value 
-                        && _allMixerData.ExtMixer[1][TI].Value)
+                    if (_allMixerData.MixMatrixValues[ansIndex, j].Value 
+                        && _allMixerData.ExtMixer[1][i].Value)
                         tmp.Add(Color.FromArgb(162, 239, 125));
 
                     // The previous Enabled state is kept so that only real transitions trigger the
@@ -1230,26 +1224,26 @@ namespace Ixdenex.app.View.SimpleView
                     // Locked if any of the conditions that add a colour above holds.
                     _listVirtualButtons[i][j].Enabled =
                         !(
-                        _allMixerData.MixMatrixValues[amIndex, index].Value && 
-                        _allMixerData.ExtMixer[3][tj].Value
+                        _allMixerData.MixMatrixValues[amIndex, j].Value && 
+                        _allMixerData.ExtMixer[3][i].Value
                         ||
-                        _allMixerData.MixMatrixValues[afcIndex, index].Value && 
-                        _allMixerData.ExtMixer[0][TI].Value
+                        _allMixerData.MixMatrixValues[afcIndex, j].Value && 
+                        _allMixerData.ExtMixer[0][i].Value
                         ||
-                        _allMixerData.MixMatrixValues[ansIndex, index].Value && 
-                        _allMixerData.ExtMixer[1][TI].Value
+                        _allMixerData.MixMatrixValues[ansIndex, j].Value && 
+                        _allMixerData.ExtMixer[1][i].Value
                         ||
-                        _allMixerData.MixMatrixValues[aecIndex, index].Value && 
-                        _allMixerData.ExtMixer[2][TI].Value
+                        _allMixerData.MixMatrixValues[aecIndex, j].Value && 
+                        _allMixerData.ExtMixer[2][i].Value
                         ||
-                        ((_allMixerData.ExtMixer[0][currentAlg].Value && _allMixerData.MixMatrixValues[afcIndex, index].Value) 
-                        && _allMixerData.ExtMixer[3][tj].Value)
+                        ((_allMixerData.ExtMixer[0][currentAlg].Value && _allMixerData.MixMatrixValues[afcIndex, j].Value) 
+                        && _allMixerData.ExtMixer[3][i].Value)
                         ||
-                        ((_allMixerData.ExtMixer[1][currentAlg].Value && _allMixerData.MixMatrixValues[ansIndex, index].Value
-                        ) && _allMixerData.ExtMixer[3][tj].Value)
+                        ((_allMixerData.ExtMixer[1][currentAlg].Value && _allMixerData.MixMatrixValues[ansIndex, j].Value
+                        ) && _allMixerData.ExtMixer[3][i].Value)
                         ||
-                        ((_allMixerData.ExtMixer[2][currentAlg].Value && _allMixerData.MixMatrixValues[aecIndex, index].Value
-                        ) && _allMixerData.ExtMixer[3][tj].Value));
+                        ((_allMixerData.ExtMixer[2][currentAlg].Value && _allMixerData.MixMatrixValues[aecIndex, j].Value
+                        ) && _allMixerData.ExtMixer[3][i].Value));
 
                     _listVirtualButtons[i][j].UnEnabledColors = tmp;
                     // Virtual indices below 16 belong to the local page and 16-31 to the Dante
@@ -1294,14 +1288,14 @@ namespace Ixdenex.app.View.SimpleView
                     // SaveValue.
                     if (tempBooleen && !_listVirtualButtons[i][j].Enabled && !_isInSelChange && !_isOutSelChange)
                     {
-                        _listVirtualButtons[tj][FI].SaveValue = _allMixerData.MixMatrixValues[tj, FI].Value;
-                        _allMixerData.MixMatrixValues[tj, FI].Value = false;
+                        _listVirtualButtons[i][j].SaveValue = _allMixerData.MixMatrixValues[i, j].Value;
+                        _allMixerData.MixMatrixValues[i, j].Value = false;
                     }
                     // Restores the route held before the lock. If this cell was never locked,
                     // SaveValue is still its default of false.
                     if (!tempBooleen && _listVirtualButtons[i][j].Enabled && !_isInSelChange && !_isOutSelChange)
                     {
-                        _allMixerData.MixMatrixValues[tj, FI].Value = _listVirtualButtons[tj][FI].SaveValue;
+                        _allMixerData.MixMatrixValues[i, j].Value = _listVirtualButtons[i][j].SaveValue;
                     }
                 }
             }
