@@ -251,10 +251,10 @@ namespace Ixdenex.app.View.SimpleView
                 // leaves both pickers as they were. Entry values must be boxed shorts, since the
                 // (short) unboxing cast throws for any other type.
                 if (
-                    (comboBox_ns_level.DataSource as List<DorpDownPair<string, object>>).Find(
+                    comboBox_ns_level.DataSource.Find(
                         d => (short) d.Value == _localAecMixerData.AecNsLevel.Value) != null)
                 {
-                    comboBox_ns_level.DorpDownSelectItem = (comboBox_ns_level.DataSource as List<DorpDownPair<string, object>>).Find(
+                    comboBox_ns_level.DorpDownSelectItem = comboBox_ns_level.DataSource.Find(
                         d => (short) d.Value == _localAecMixerData.AecNsLevel.Value);
                     // Keep the second picker on the entry with the same name.
                     coboxEx_Ans_level.SetItemIndex(
@@ -270,10 +270,10 @@ namespace Ixdenex.app.View.SimpleView
                 // This follows the same rule as the noise-suppression picker: an unknown level
                 // leaves the selection alone.
                 if (
-                    (comboBox_level.DataSource as List<DorpDownPair<string, object>>).Find(
+                    comboBox_level.DataSource.Find(
                         d => (short) d.Value == _localAecMixerData.AecLevel.Value) != null)
                 {
-                    comboBox_level.DorpDownSelectItem = (comboBox_level.DataSource as List<DorpDownPair<string, object>>).Find(
+                    comboBox_level.DorpDownSelectItem = comboBox_level.DataSource.Find(
                         d => (short) d.Value == _localAecMixerData.AecLevel.Value);
                     coboxEx_level.SetItemIndex(
                         Getindex(_levelName, comboBox_level.DorpDownSelectItem.Name));

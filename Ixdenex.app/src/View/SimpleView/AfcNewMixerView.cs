@@ -527,19 +527,19 @@ namespace Ixdenex.app.View.SimpleView
         private void ANSLevel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (_afcMixerData != null)
-                if (((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource).Find(d => (byte)d.Value == _afcMixerData.AfcLevel.Value) != null)
+                if (_comboBoxLevel.DataSource.Find(d => (byte)d.Value == _afcMixerData.AfcLevel.Value) != null)
                 {
-                    _comboBoxLevel.DorpDownSelectItem = ((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource).Find(d => (byte)d.Value == _afcMixerData.AfcLevel.Value);
+                    _comboBoxLevel.DorpDownSelectItem = _comboBoxLevel.DataSource.Find(d => (byte)d.Value == _afcMixerData.AfcLevel.Value);
                     // The coboxEx_level index is found by the item's name in _levelName.
-                    coboxEx_level.SetItemIndex(Getindex(_levelName, ((DorpDownPair<string, object>)_comboBoxLevel.DorpDownSelectItem).Name));
+                    coboxEx_level.SetItemIndex(Getindex(_levelName, _comboBoxLevel.DorpDownSelectItem.Name));
                 } 
         }
 
         private void AfcType_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (_afcMixerData != null)
-                if (((List<DorpDownPair<string, object>>)AfcTypeBox.DataSource).Find(d => (short)d.Value == _afcMixerData.AfcType.Value) != null)
-                    AfcTypeBox.DorpDownSelectItem = ((List<DorpDownPair<string, object>>)AfcTypeBox.DataSource).Find(d => (short)d.Value == _afcMixerData.AfcType.Value);
+                if (AfcTypeBox.DataSource.Find(d => (short)d.Value == _afcMixerData.AfcType.Value) != null)
+                    AfcTypeBox.DorpDownSelectItem = AfcTypeBox.DataSource.Find(d => (short)d.Value == _afcMixerData.AfcType.Value);
         }
 
 

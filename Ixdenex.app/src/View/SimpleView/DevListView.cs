@@ -708,8 +708,8 @@ namespace Ixdenex.app.View.SimpleView
 
             comboBox_sceneName.DataSource = _scenList;
             if (comboBox_sceneName.DataSource != null)
-                if (((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene) != null)
-                    comboBox_sceneName.DorpDownSelectItem = ((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene);
+                if (comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene) != null)
+                    comboBox_sceneName.DorpDownSelectItem = comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene);
 
             comboBox_sceneName.SelectItemChanged += comboBox_sceneName_SelectItemChanged;
         }
@@ -736,8 +736,8 @@ namespace Ixdenex.app.View.SimpleView
 
             comboBox_sceneName.DataSource = _scenList;
             if (comboBox_sceneName.DataSource != null)
-                if (((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene) != null)
-                    comboBox_sceneName.DorpDownSelectItem = ((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene);
+                if (comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene) != null)
+                    comboBox_sceneName.DorpDownSelectItem = comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene);
 
             comboBox_sceneName.SelectItemChanged += comboBox_sceneName_SelectItemChanged;
         }
@@ -762,8 +762,8 @@ namespace Ixdenex.app.View.SimpleView
 
             comboBox_sceneName.DataSource = _scenList;
             if (comboBox_sceneName.DataSource != null)
-                if (((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene) != null)
-                    comboBox_sceneName.DorpDownSelectItem = ((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene);
+                if (comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene) != null)
+                    comboBox_sceneName.DorpDownSelectItem = comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene);
 
             comboBox_sceneName.SelectItemChanged += comboBox_sceneName_SelectItemChanged;
         }
@@ -794,8 +794,8 @@ namespace Ixdenex.app.View.SimpleView
             }
             comboBox_sceneName.DataSource = _scenList;
             if (comboBox_sceneName.DataSource != null)
-                if (((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene) != null)
-                    comboBox_sceneName.DorpDownSelectItem = ((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == _currentScene);
+                if (comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene) != null)
+                    comboBox_sceneName.DorpDownSelectItem = comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == _currentScene);
 
             comboBox_sceneName.SelectItemChanged += comboBox_sceneName_SelectItemChanged;
         }
@@ -843,8 +843,8 @@ namespace Ixdenex.app.View.SimpleView
         public void SetSceneIndex(ushort index)
         {
             if (DevManager.CurrentDevice != null)
-                if (((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == index) != null)
-                    comboBox_sceneName.DorpDownSelectItem = ((List<DorpDownPair<string, object>>) comboBox_sceneName.DataSource).Find(d => (ushort) d.Value == index);
+                if (comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == index) != null)
+                    comboBox_sceneName.DorpDownSelectItem = comboBox_sceneName.DataSource.Find(d => (ushort) d.Value == index);
         }
 
         #endregion

@@ -296,10 +296,10 @@ namespace Ixdenex.app.View.SimpleView
                 int index = this._eqViewData.EqParam.EQFilter.FindIndex(d => d.SubType == t);
                 if (index >= 0)
                
-                        if (((List<DorpDownPair<string, object>>)comboBoxes[index].DataSource).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[index].SubType.Value) != null)
+                        if (comboBoxes[index].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[index].SubType.Value) != null)
                         {
-                            comboBoxes[index].DorpDownSelectItem = ((List<DorpDownPair<string, object>>)comboBoxes[index].DataSource).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[index].SubType.Value);
-                            coboxIces[index].SetItemIndex(Getindex(_modeName, ((DorpDownPair<string, object>)comboBoxes[index].DorpDownSelectItem).Name));
+                            comboBoxes[index].DorpDownSelectItem = comboBoxes[index].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[index].SubType.Value);
+                            coboxIces[index].SetItemIndex(Getindex(_modeName, comboBoxes[index].DorpDownSelectItem.Name));
                         }
                 
             }
@@ -496,13 +496,13 @@ namespace Ixdenex.app.View.SimpleView
             {
                 if (idx >= 0)
                
-                        if (((List<DorpDownPair<string, object>>)comboBoxes[idx].DataSource).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value) != null)
+                        if (comboBoxes[idx].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value) != null)
                         {
                             // The dropdown is set only when its DataSource holds an item with the
                             // band's type. The cobox index is the position of that item's Name in
                             // _modeName.
-                            comboBoxes[idx].DorpDownSelectItem = ((List<DorpDownPair<string, object>>)comboBoxes[idx].DataSource).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
-                            coboxIces[idx].SetItemIndex(Getindex(_modeName, ((DorpDownPair<string, object>)comboBoxes[idx].DorpDownSelectItem).Name));
+                            comboBoxes[idx].DorpDownSelectItem = comboBoxes[idx].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
+                            coboxIces[idx].SetItemIndex(Getindex(_modeName, comboBoxes[idx].DorpDownSelectItem.Name));
                         }
                 
             }

@@ -278,8 +278,8 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     // If no drop-down entry has this type, the current selection is left as it is.
                     // The second Find returns the same entry as ny.
-                    var ny = (comboBoxes[i].DataSource as List<DorpDownPair<string, object>>).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[i].SubType.Value);
-                    if (ny != null) comboBoxes[i].DorpDownSelectItem = (comboBoxes[i].DataSource as List<DorpDownPair<string, object>>).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[i].SubType.Value);
+                    var ny = comboBoxes[i].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[i].SubType.Value);
+                    if (ny != null) comboBoxes[i].DorpDownSelectItem = comboBoxes[i].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[i].SubType.Value);
                 }
             }
         }
@@ -472,12 +472,12 @@ namespace Ixdenex.app.View.SimpleView
 			if (_eqViewData != null)
 			{
                 if (idx >= 0) {
-                    var ny = (comboBoxes[idx].DataSource as List<DorpDownPair<string, object>>).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
+                    var ny = comboBoxes[idx].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
                     if (ny != null) {
-                        comboBoxes[idx].DorpDownSelectItem = (comboBoxes[idx].DataSource as List<DorpDownPair<string, object>>).Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
+                        comboBoxes[idx].DorpDownSelectItem = comboBoxes[idx].DataSource.Find(d => (TBQ_Type)d.Value == _eqViewData.EqParam.EQFilter[idx].SubType.Value);
                         // The second picker is indexed by the entry's position in _modeName, so
                         // the drop-down names must match that array.
-                        coboxIces[idx].SetItemIndex(Getindex(_modeName, ((DorpDownPair<string, object>)comboBoxes[idx].DorpDownSelectItem).Name));
+                        coboxIces[idx].SetItemIndex(Getindex(_modeName, comboBoxes[idx].DorpDownSelectItem.Name));
                     }
                 }
 			}

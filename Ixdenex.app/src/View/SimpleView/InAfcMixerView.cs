@@ -157,9 +157,9 @@ namespace Ixdenex.app.View.SimpleView
             // Existing items are renamed in place instead of rebuilding the data source, so the
             // current selection survives a language change. The new resource must split into at
             // least as many names as there are items, or the indexer throws.
-            for (var index = 0; index < ((List<DorpDownPair<String, Object>>)_comboBoxLevel.DataSource).Count; index++)
+            for (var index = 0; index < _comboBoxLevel.DataSource.Count; index++)
             {
-                ((List<DorpDownPair<String, Object>>)_comboBoxLevel.DataSource)[index].Name = _levelName[index];
+                _comboBoxLevel.DataSource[index].Name = _levelName[index];
                 coboxEx_level.AddDropItems(_levelName[index], index);
             }
 

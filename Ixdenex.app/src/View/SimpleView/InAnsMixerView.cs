@@ -93,13 +93,13 @@ namespace Ixdenex.app.View.SimpleView
                 // Find returns null when no entry matches the level, and then the selection is
                 // left unchanged. The (short) cast unboxes, so every drop-down value must be a
                 // boxed short or it throws InvalidCastException.
-                if (((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource).Find(d => (short)d.Value == _ansMixerViewData.AnsLevel.Value)!=null)
+                if (_comboBoxLevel.DataSource.Find(d => (short)d.Value == _ansMixerViewData.AnsLevel.Value)!=null)
                 {
-                    _comboBoxLevel.DorpDownSelectItem = ((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource).Find(d => (short)d.Value == _ansMixerViewData.AnsLevel.Value);
+                    _comboBoxLevel.DorpDownSelectItem = _comboBoxLevel.DataSource.Find(d => (short)d.Value == _ansMixerViewData.AnsLevel.Value);
 
                     // Entry 0 of _levelName is never a drop-down item, so the name's index is
                     // shifted down by one. For example, the name at _levelName[3] is item 2.
-                    this.coboxEx_level.SetItemIndex(Getindex(_levelName, ((DorpDownPair<string, object>)_comboBoxLevel.DorpDownSelectItem).Name) - 1);
+                    this.coboxEx_level.SetItemIndex(Getindex(_levelName, _comboBoxLevel.DorpDownSelectItem.Name) - 1);
                 }
             }
         }
@@ -194,9 +194,9 @@ namespace Ixdenex.app.View.SimpleView
             // RemoveEmptyEntries drops empty pieces, which shifts later indices. There must be
             // more names than drop-down entries, because entry i reads name i+1.
             _levelName = Resources.InAECView_ANSLevel.Split(new char[]{','},System.StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < ((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource).Count; i++)
+            for (int i = 0; i < _comboBoxLevel.DataSource.Count; i++)
             {
-                ((List<DorpDownPair<string, object>>)_comboBoxLevel.DataSource)[i].Name = _levelName[i + 1];
+                _comboBoxLevel.DataSource[i].Name = _levelName[i + 1];
 
                 coboxEx_level.AddDropItems(_levelName[i+1],i);
             }
@@ -209,10 +209,10 @@ namespace Ixdenex.app.View.SimpleView
             }
 
             
-            if ((DorpDownPair<string, object>)_comboBoxLevel.DorpDownSelectItem != null)
+            if (_comboBoxLevel.DorpDownSelectItem != null)
             {
-                _comboBoxLevel.MyText = ((DorpDownPair<string, object>)_comboBoxLevel.DorpDownSelectItem).Name;
-                this.coboxEx_level.SetItemIndex(Getindex(_levelName, ((DorpDownPair<string, object>)_comboBoxLevel.DorpDownSelectItem).Name) - 1);
+                _comboBoxLevel.MyText = _comboBoxLevel.DorpDownSelectItem.Name;
+                this.coboxEx_level.SetItemIndex(Getindex(_levelName, _comboBoxLevel.DorpDownSelectItem.Name) - 1);
             }
             
             ANSLevel_PropertyChanged(null, null);
