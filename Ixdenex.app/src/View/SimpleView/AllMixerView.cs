@@ -876,10 +876,10 @@ namespace Ixdenex.app.View.SimpleView
                     for (int i = 0; i < 16; i++)
                         if (DeviceConfig.SysConfig.IsChangeMixerSize)
                         {
-                            ((INotifyPropertyChanged)_lblIn[i].Value).PropertyChanged -= LblIn_Changed;
-                            ((INotifyPropertyChanged)_lblOut[i].Value).PropertyChanged -= LblOut_Changed;
-                            ((INotifyPropertyChanged)_lblIn[i].Value).PropertyChanged += LblIn_Changed;
-                            ((INotifyPropertyChanged)_lblOut[i].Value).PropertyChanged += LblOut_Changed;
+                            _lblIn[i].Value.PropertyChanged -= LblIn_Changed;
+                            _lblOut[i].Value.PropertyChanged -= LblOut_Changed;
+                            _lblIn[i].Value.PropertyChanged += LblIn_Changed;
+                            _lblOut[i].Value.PropertyChanged += LblOut_Changed;
                         }
                     for (int i = 0; i < TotalRow; i++)
                     {

@@ -210,13 +210,13 @@ namespace Ixdenex.app.View.SimpleView
                     }
                     for (int i = 0; i < _inNum; i++)
                     {
-                        _lblIn[i].Value = (INotifyValue)_allMixerData.InputChanName[i];
+                        _lblIn[i].Value = _allMixerData.InputChanName[i];
                         _allMixerData.InputChanName[i].PropertyChanged += new PropertyChangedEventHandler(InputNameChanged);
 
                     }
                     for (int i = 0; i < _outNum; i++)
                     {
-                        _lblOut[i].Value = (INotifyValue)_allMixerData.OutputChanName[i];
+                        _lblOut[i].Value = _allMixerData.OutputChanName[i];
                         _allMixerData.OutputChanName[i].PropertyChanged += new PropertyChangedEventHandler(OutputNameChanged);
                     }
 
@@ -227,10 +227,10 @@ namespace Ixdenex.app.View.SimpleView
                     for (int i = 0; i < _outNum; i++)
                         if (DeviceConfig.SysConfig.IsChangeMixerSize)
                         {
-                            ((INotifyPropertyChanged)_lblIn[i].Value).PropertyChanged -= new PropertyChangedEventHandler(LblIn_Changed);
-                            ((INotifyPropertyChanged)_lblOut[i].Value).PropertyChanged -= new PropertyChangedEventHandler(LblOut_Changed);
-                            ((INotifyPropertyChanged)_lblIn[i].Value).PropertyChanged += new PropertyChangedEventHandler(LblIn_Changed);
-                            ((INotifyPropertyChanged)_lblOut[i].Value).PropertyChanged += new PropertyChangedEventHandler(LblOut_Changed);
+                            _lblIn[i].Value.PropertyChanged -= new PropertyChangedEventHandler(LblIn_Changed);
+                            _lblOut[i].Value.PropertyChanged -= new PropertyChangedEventHandler(LblOut_Changed);
+                            _lblIn[i].Value.PropertyChanged += new PropertyChangedEventHandler(LblIn_Changed);
+                            _lblOut[i].Value.PropertyChanged += new PropertyChangedEventHandler(LblOut_Changed);
                         }
 
                     // Any change to a bypass or ext flag can lock or unlock crosspoints, so both
@@ -278,7 +278,7 @@ namespace Ixdenex.app.View.SimpleView
             {
                 // Tag holds the label's own row index, set in Init.
                 int startCol = (int)Lbl.Tag;
-                Size size = TextRenderer.MeasureText((string)Lbl.MyText,
+                Size size = TextRenderer.MeasureText(Lbl.MyText,
                     Lbl.Font);
 
                 int textWidth = size.Width;
@@ -286,7 +286,7 @@ namespace Ixdenex.app.View.SimpleView
                 // below another, longer name.
                 for (int i = 0; i < _lblOut.Count; i++)
                 {
-                    Size size2 = TextRenderer.MeasureText((string)_lblOut[i].MyText,
+                    Size size2 = TextRenderer.MeasureText(_lblOut[i].MyText,
                         Lbl.Font);
 
                     if (size2.Width > textWidth)
@@ -365,7 +365,7 @@ namespace Ixdenex.app.View.SimpleView
             if (Lbl != null)
             {
                 int startCol = (int)Lbl.Tag;
-                Size size = TextRenderer.MeasureText((string)Lbl.MyText,
+                Size size = TextRenderer.MeasureText(Lbl.MyText,
                     Lbl.Font);
 
                 int textWidth = size.Width;
@@ -480,8 +480,8 @@ namespace Ixdenex.app.View.SimpleView
             {
                 for (int i = 0; i < _levelTrackBars.Length; i++)
                 {
-                    _levelTrackBars[i].Value = (INotifyValue)_allMixerData.Gain[i][outIndex];
-                    _myTextBoxs[i].Value = (INotifyValue)_allMixerData.Gain[i][outIndex];
+                    _levelTrackBars[i].Value = _allMixerData.Gain[i][outIndex];
+                    _myTextBoxs[i].Value = _allMixerData.Gain[i][outIndex];
                 }
             }
         }

@@ -423,7 +423,7 @@ namespace Ixdenex.app.View.SimpleView
                         Array.Copy(tmpN, addrele.name, 9);
                         for (int i = 9; i < 12; i++)
                         {
-                            addrele.name[i] = (byte)(tmpN[i] < (byte)0xa0 ? tmpN[i] : 0);
+                            addrele.name[i] = (byte)(tmpN[i] < 0xa0 ? tmpN[i] : 0);
                         }
                     }
                     else
@@ -511,7 +511,7 @@ namespace Ixdenex.app.View.SimpleView
                                 Array.Copy(tmpN, addrele.name, 9);
                                 for (int i = 9; i < 12; i++)
                                 {
-                                    addrele.name[i] = (byte)(tmpN[i] < (byte)0xa0 ? tmpN[i] : 0);
+                                    addrele.name[i] = (byte)(tmpN[i] < 0xa0 ? tmpN[i] : 0);
                                 }
                             }
                             else

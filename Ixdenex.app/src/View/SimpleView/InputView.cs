@@ -707,7 +707,7 @@ namespace Ixdenex.app.View.SimpleView {
 
             // Only direct children get the handler; a click on any of them closes the name editor.
             foreach (Control ctl in this.Controls) {
-                (ctl as Control).MouseDown += _ctrl_Click;
+                ctl.MouseDown += _ctrl_Click;
             }
             MouseDown += _ctrl_Click;
 

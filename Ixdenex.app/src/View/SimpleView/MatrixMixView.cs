@@ -2755,10 +2755,10 @@ namespace Ixdenex.app.View.SimpleView
 					// handler on the same label value.
 					if ( DeviceConfig.SysConfig.IsChangeMixerSize ) {
 						for ( int i = 0 ; i < 16 ; i++ ) {
-							( (INotifyPropertyChanged)_lblIn[i] .Value ).PropertyChanged -= LblIn_Changed;
-							( (INotifyPropertyChanged)_lblOut[i] .Value ).PropertyChanged -= LblOut_Changed;
-							( (INotifyPropertyChanged)_lblIn[i] .Value ).PropertyChanged += LblIn_Changed;
-							( (INotifyPropertyChanged)_lblOut[i] .Value ).PropertyChanged += LblOut_Changed;
+							_lblIn[i] .Value.PropertyChanged -= LblIn_Changed;
+							_lblOut[i] .Value.PropertyChanged -= LblOut_Changed;
+							_lblIn[i] .Value.PropertyChanged += LblIn_Changed;
+							_lblOut[i] .Value.PropertyChanged += LblOut_Changed;
 						}
 					}
                     for( int i = 0; i < _inRow; i++ )

@@ -59,9 +59,9 @@ namespace Ixdenex.app.View.SimpleView
             TelQicView.TelRejectEvent += id => SendCall(id, EMsgTel.MsgTelRejectReq);
             TelQicView.TelHandupEvent += id => SendCall(id, EMsgTel.MsgTelHandupReq);
             CalllogView.TelLogGetEvent += num => Send(0, EMsgTel.MsgTelLogGetReq, num);
-            CalllogView.TelLogCleanEvent += id => Send((int)id, EMsgTel.MsgTelLogCleanReq, 0);
+            CalllogView.TelLogCleanEvent += id => Send(id, EMsgTel.MsgTelLogCleanReq, 0);
             ContactView.TelPbGetEvent += num => Send(0, EMsgTel.MsgTelPbGetReq, num);
-            ContactView.TelPbCleanEvent += id => Send((int)id, EMsgTel.MsgTelPbCleanReq, 0);
+            ContactView.TelPbCleanEvent += id => Send(id, EMsgTel.MsgTelPbCleanReq, 0);
             ContactView.TelPbSetEvent += addr => SendTelAddrelement(DevManager.CurrentDevice.Ip, addr, EMsgTel.MsgTelPbSetReq);
             ContactView.TelPbModifyEvent += addr => SendTelAddrelement(DevManager.CurrentDevice.Ip, addr, EMsgTel.MsgTelPbModifyReq);
         }

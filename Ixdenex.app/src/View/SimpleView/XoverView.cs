@@ -218,7 +218,7 @@ namespace Ixdenex.app.View.SimpleView
                             this.monoFilterControl_Low.MonoFilterParam.SubType.Value = (Ixdenex.bas.Core.Topo_S.FilterType_e)(Convert.ToInt32(this.monoFilterControl_Low.MonoFilterParam.SubType.Value) + 1);
                         break;
                 }
-                this.xoverDiagram1.LowFrep = (double)this.monoFilterControl_Low.MonoFilterParam.Freq.Value;
+                this.xoverDiagram1.LowFrep = this.monoFilterControl_Low.MonoFilterParam.Freq.Value;
                 // This maps SubType to an order from 1 to 8, repeating every 8. For example, 8
                 // gives 8, 9 gives 1 and 18 gives 2. SubType 0 gives 0, because C# remainder keeps
                 // the sign.
@@ -240,7 +240,7 @@ namespace Ixdenex.app.View.SimpleView
                 // the adjusted values.
                 this.monoFilterControl_High.Type_PropertyChanging(null, null);
                 this.monoFilterControl_Low.Type_PropertyChanging(null, null);
-                this.xoverDiagram1.HighFrep = (double)this.monoFilterControl_High.MonoFilterParam.Freq.Value;
+                this.xoverDiagram1.HighFrep = this.monoFilterControl_High.MonoFilterParam.Freq.Value;
                 this.xoverDiagram1.HighOct = (Convert.ToInt32(this.monoFilterControl_High.MonoFilterParam.SubType.Value) - 1) % 8 + 1;
                 this.xoverDiagram1.HBypass = this.monoFilterControl_High.MonoFilterParam.ByPass.Value == true ? false : true;
             }

@@ -58,7 +58,7 @@ namespace Ixdenex.app.View.SimpleView
                 for (int j = 0; j < outs; j++)
                 {
                     MixMatrixValues[i, j] = i < real ? Matrix.MixMatrix[i, j] : new NotifyValue<bool>(false);
-                    MixMatrixGain[i, j] = i < real ? Matrix.InputGain[i, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0);
+                    MixMatrixGain[i, j] = i < real ? Matrix.InputGain[i, j] : new NotifyValue<short>(-7200, 1200, 0);
                 }
             MixerValues = Enumerable.Range(0, outs).Select(j => Enumerable.Range(0, ins).Select(i => MixMatrixValues[i, j]).ToArray()).ToArray();
             Gain = Enumerable.Range(0, outs).Select(j => Enumerable.Range(0, ins).Select(i => MixMatrixGain[i, j]).ToArray()).ToArray();
@@ -138,7 +138,7 @@ namespace Ixdenex.app.View.SimpleView
             // REC (16); UsbOut: the inputs to the REC column (16).
             int usb = Matrix.UsbIndexValue != null && Matrix.UsbIndexValue.Length > 0 ? Matrix.UsbIndexValue[0] : 20;
             UsbInValues = ViewDataService.Row(Matrix, usb, 17);
-            UsbInGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>((short)-7200, (short)1200, (short)0)).ToArray();
+            UsbInGain = Enumerable.Range(0, 17).Select(j => usb < ins && j < outs ? MixMatrixGain[usb, j] : new NotifyValue<short>(-7200, 1200, 0)).ToArray();
             UsbOutValues = ViewDataService.Column(Matrix, 16, 17);
             UsbOutGain = ViewDataService.GainColumn(Matrix, 16, 17);
             if (parm != null)
