@@ -90,7 +90,6 @@ namespace Ixdenex.app.View.SimpleView
             // Everything to the right of the diagram shifts by this amount. A 600 px diagram moves
             // those controls 300 px right.
             var agcDiagramWidthWidthOffset = agcDiagram.Width - 300;//左边控件结束偏移量
-            var Hoffset = Height - initHeight;
 
             // This scales against a fixed 365 rather than initHeight, so both meters keep their
             // 244/365 share of the panel. At a height of 730 they become 488 px tall.

@@ -536,7 +536,6 @@ namespace Ixdenex.app.View.SimpleView
             {
                 Pen pen = new Pen( checkForeColor);
                 Rectangle rect = new Rectangle(new Point(0, 0), new Size(this.Width - 1, this.Height - 1));
-                Rectangle rect1 = new Rectangle(new Point(1, 1), new Size(this.Width - 3, this.Height - 3));
                 if (!isUsbPlayTelView)
                 {
                     g.DrawRectangle(pen, rect);

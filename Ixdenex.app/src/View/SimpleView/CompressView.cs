@@ -80,7 +80,6 @@ namespace Ixdenex.app.View.SimpleView
             compDiagram.Width = compDiagram.Height = (int)(this.Height * 300f / initHeight);
             // Everything right of the diagram shifts right by exactly the amount the diagram grew.
             int deltaX = compDiagram.Width - 300;
-            int deltaY = this.Height - initHeight;
             // The meters and fader scale against the 365-pixel designer height. At a height of 730
             // the fader is 486 tall and the meters 488.
             levelTrackBar_Output.Height = (int)(this.Height * 243f / 365);

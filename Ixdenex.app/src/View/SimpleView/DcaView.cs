@@ -58,7 +58,6 @@ namespace Ixdenex.app.View.SimpleView
 
         void DcaView_Resize(object sender, EventArgs e)
         {
-            float percent=(float)this.Height/(float)233;
             // The gain track keeps a fixed 73-pixel margin. At the designed height of 233 the
             // track is 160, matching its designer size.
             this.levelTrackBar_Gain.Height = this.Height-73;
@@ -543,7 +542,6 @@ namespace Ixdenex.app.View.SimpleView
 
         public override void OnControlAndChild_MouseDown(object sender, MouseEventArgs e)
         {
-            int tmp = CurrentIoView.CurrentInNumber;
             // Member tints are refreshed before base mouse handling runs.
             ChangeViewColor();
             base.OnControlAndChild_MouseDown(sender, e);

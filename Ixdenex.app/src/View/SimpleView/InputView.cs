@@ -343,7 +343,6 @@ namespace Ixdenex.app.View.SimpleView {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void GroupIndel_Click(object sender, EventArgs e) {
-            var m = sender as UToolStripMenuItem;
             var id = (int)(sender as UToolStripMenuItem).Tag;
             foreach (var item in SelectedBinding.SelectedList.Cast<BaseView>().ToList()) {
                 // Applies to every selected strip, using each strip's GroupId as the channel
@@ -353,14 +352,12 @@ namespace Ixdenex.app.View.SimpleView {
 
         }
         private void DcaIndel_Click(object sender, EventArgs e) {
-            var m = sender as UToolStripMenuItem;
             var id = (int)(sender as UToolStripMenuItem).Tag;
             foreach (var item in SelectedBinding.SelectedList.Cast<BaseView>().ToList()) {
                 ViewCollection.DcaViewList[id - gpId].DViewData.DcAerParam.ChanValueList[item.GroupId].Value = false;
             }
         }
         private void GroupInadd_Click(object sender, EventArgs e) {
-            var m = sender as UToolStripMenuItem;
             var id = (int)(sender as UToolStripMenuItem).Tag;
             // ChanType is set before membership, so one DCA entry is either a group (2) or a DCA
             // (0). Adding also switches the kind for channels already in it.
@@ -370,7 +367,6 @@ namespace Ixdenex.app.View.SimpleView {
             }
         }
         private void DcaInadd_Click(object sender, EventArgs e) {
-            var m = sender as UToolStripMenuItem;
             var id = (int)(sender as UToolStripMenuItem).Tag;
             ViewCollection.DcaViewList[id - gpId].DViewData.DcAerParam.ChanType.Value = 0;
             foreach (var item in SelectedBinding.SelectedList.Cast<BaseView>().ToList()) {

@@ -48,7 +48,6 @@ namespace Ixdenex.app.View.SimpleView
             limiterDiagram.Width = limiterDiagram.Height = (int)((float)this.Height*300 / this.initHeight);
             // Controls right of the diagram shift by however much it widened.
             int addWidth = limiterDiagram.Width-300;
-            int addHight = this.Height - this.initHeight;
             // Meters keep their 244 of 365 design ratio, so a height of 438 gives 292.
             levelDisplay_EffectsDis.Height = (int)((float)this.Height*244 / 365);
             levelDisplay_Output.Height = (int)((float)this.Height*244 / 365);

@@ -1191,7 +1191,6 @@ namespace Ixdenex.app.View.SimpleView
 
 
                 var ctr = sender as UPanel;
-                var me = e as MouseEventArgs;
 
 
 

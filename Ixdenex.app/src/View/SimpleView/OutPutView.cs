@@ -237,7 +237,6 @@ namespace Ixdenex.app.View.SimpleView
             if (sender == radioCheckButton6)
                 return;
 
-            int oldNumber = CurrentIoView.CurrentOutNumber;
  
             CurrentIoView.CurrentOutNumber = OutpViewData.ChanNumber;
 
@@ -542,7 +541,6 @@ namespace Ixdenex.app.View.SimpleView
         }
         private void GroupIndel_Click(object sender, EventArgs e)
         {
-            UToolStripMenuItem outputView = sender as UToolStripMenuItem;
             int index = (int)((sender as UToolStripMenuItem).Tag);
             // The selection is copied with ToList so the loop does not walk the live list while
             // values change. Removal clears membership only and leaves ChanType as it was.
@@ -554,7 +552,6 @@ namespace Ixdenex.app.View.SimpleView
 
         private void DcaIndel_Click(object sender, EventArgs e)
         {
-            UToolStripMenuItem outputView = sender as UToolStripMenuItem;
             int index = (int)((sender as UToolStripMenuItem).Tag);
             foreach (BaseView view in Ixdenex.gui.Lib.SelectedBinding.SelectedList.Cast<BaseView>().ToList())
             {
@@ -564,7 +561,6 @@ namespace Ixdenex.app.View.SimpleView
 
         private void GroupInadd_Click(object sender, EventArgs e)
         {
-            UToolStripMenuItem outputView = sender as UToolStripMenuItem;
             int index = (int)((sender as UToolStripMenuItem).Tag);
             OutputCollectionView itemView = ViewCollection.GetView<OutputCollectionView>();
             // Adding through the group menu switches the whole group to type 3 before marking
@@ -578,7 +574,6 @@ namespace Ixdenex.app.View.SimpleView
 
         private void DcaInadd_Click(object sender, EventArgs e)
         {
-            UToolStripMenuItem outputView = sender as UToolStripMenuItem;
             int index = (int)((sender as UToolStripMenuItem).Tag);
             // Adding through the DCA menu switches the whole group to type 1 before marking
             // members. A group that held type-3 members becomes type 1 for all of them.

@@ -233,7 +233,6 @@ namespace Ixdenex.app.View.SimpleView
             // Clicks on the mix button and right clicks do not open the playback view.
             if (sender == radioCheckButton6 || e.Button == MouseButtons.Right)
                 return;
-            int preIn = CurrentIoView.CurrentInNumber;
             CurrentIoView.CurrentInNumber = 16;
             MainView mw = ViewCollection.GetView<MainView>();
             mw.SetBtnPanel("All", false);

@@ -290,7 +290,6 @@ namespace Ixdenex.app.View.SimpleView
             if (e.Button == MouseButtons.Right || sender == this.radioCheckButton6)
                 return;
             base.OnControlAndChild_MouseDown(sender, e);
-            var oldInput = Service.CurrentIoView.CurrentInNumber;
             // The current input and output numbers are changed before the page opens.
             Service.CurrentIoView.CurrentInNumber = 17;
             Service.CurrentIoView.CurrentOutNumber = 22;

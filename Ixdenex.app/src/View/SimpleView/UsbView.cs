@@ -356,7 +356,6 @@ namespace Ixdenex.app.View.SimpleView
             // Right clicks and the mix button do not open the record view.
             if (sender == radioCheckButton6 || e.Button == MouseButtons.Right) return;
 
-            var n = CurrentIoView.CurrentOutNumber;
             CurrentIoView.CurrentOutNumber = 16;           //这里随便设置成第16通道
             var mv = ViewCollection.GetView<MainView>();
 
