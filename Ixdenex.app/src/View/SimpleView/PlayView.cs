@@ -66,20 +66,20 @@ namespace Ixdenex.app.View.SimpleView
 
         private void PlayView_Resize(object sender, EventArgs e)
         {
-            // The height is split into thirds below a 20 px margin. At 158 px, kkkk = 46, so the
+            // The height is split into thirds below a 20 px margin. At 158 px, rowHeight = 46, so the
             // buttons sit at y 81 and the gain row at y 127.
-            int kkkk = (Height - 20) / 3;
+            int rowHeight = (Height - 20) / 3;
             var lablex = 35;
             myLabel1.Location = new Point(myLabel1.Left, 5);
             pic_playlist.Location = new Point(pic_playlist.Left, lablex);
 
-            checkedButton1.Location = new Point(checkedButton1.Left, kkkk + lablex);
-            checkedButton2.Location = new Point(checkedButton2.Left, kkkk + lablex);
-            checkedButton3.Location = new Point(checkedButton3.Left, kkkk + lablex);
-            checkedButton4.Location = new Point(checkedButton4.Left, kkkk + lablex);
+            checkedButton1.Location = new Point(checkedButton1.Left, rowHeight + lablex);
+            checkedButton2.Location = new Point(checkedButton2.Left, rowHeight + lablex);
+            checkedButton3.Location = new Point(checkedButton3.Left, rowHeight + lablex);
+            checkedButton4.Location = new Point(checkedButton4.Left, rowHeight + lablex);
 
-            pictureBox1.Location = new Point(pictureBox1.Left, 2 * kkkk + lablex);
-            levelTrackBar_gain.Location = new Point(levelTrackBar_gain.Left, 2 * kkkk + lablex);
+            pictureBox1.Location = new Point(pictureBox1.Left, 2 * rowHeight + lablex);
+            levelTrackBar_gain.Location = new Point(levelTrackBar_gain.Left, 2 * rowHeight + lablex);
             // Centres the box in the gap between the buttons and the track bar, then raises it 5
             // px. With the numbers above this gives 100 + 27/2 - 5 = 108.
             myTextBox_Gain.Location = new Point(myTextBox_Gain.Left, checkedButton1.Bottom + (levelTrackBar_gain.Top - checkedButton1.Bottom) / 2 - 5);
