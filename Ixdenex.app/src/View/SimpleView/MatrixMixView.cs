@@ -1976,10 +1976,8 @@ namespace Ixdenex.app.View.SimpleView
 				vx += myWidth + 2;
 			}
 
-			int l1 = Width;
-
 			if ( Parent != null ) {
-				Parent.Width = l1 + ll;
+				Parent.Width = Width + ll;
 				Width = Parent.Width;
 			}
 		}
