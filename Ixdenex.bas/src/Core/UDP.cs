@@ -193,9 +193,12 @@ namespace Ixdenex.bas.Core
 
         public static bool UdpEnd()
         {
-            foreach (var udpClient in UnicastClientDic.Values)
-                udpClient.Close();
-            UnicastClientDic.Clear();
+            lock (UnicastClientDic)
+            {
+                foreach (var udpClient in UnicastClientDic.Values)
+                    udpClient.Close();
+                UnicastClientDic.Clear();
+            }
 
             foreach (var record in MulticastClientList)
                 record.udp.Close();
@@ -206,10 +209,13 @@ namespace Ixdenex.bas.Core
 
         public static bool InitUnicastClient(int sourceIndex)
         {
-            if (!UnicastClientDic.ContainsKey(sourceIndex))
+            lock (UnicastClientDic)
             {
-                UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
-                return true;
+                if (!UnicastClientDic.ContainsKey(sourceIndex))
+                {
+                    UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    return true;
+                }
             }
             return false;
         }
@@ -229,11 +235,15 @@ namespace Ixdenex.bas.Core
         {
             try
             {
-                if (!UnicastClientDic.ContainsKey(sourceIndex))
+                UdpClient udp;
+                lock (UnicastClientDic)
                 {
-                    UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    if (!UnicastClientDic.ContainsKey(sourceIndex))
+                    {
+                        UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    }
+                    udp = UnicastClientDic[sourceIndex];
                 }
-                UdpClient udp = UnicastClientDic[sourceIndex];
                 var len = udp.Send(sendData, length, addr);
                 
             }
@@ -248,9 +258,12 @@ namespace Ixdenex.bas.Core
         static void UdpRecvFunc(IAsyncResult Result)
         {
             var sourceIndex = (int)Result.AsyncState;
-            if (UnicastClientDic.ContainsKey(sourceIndex))
+            UdpClient udp;
+            bool found;
+            lock (UnicastClientDic)
+                found = UnicastClientDic.TryGetValue(sourceIndex, out udp);
+            if (found)
             {
-                UdpClient udp = UnicastClientDic[sourceIndex];
                 try
                 {
                     IPEndPoint ipep = null;
@@ -264,7 +277,8 @@ namespace Ixdenex.bas.Core
                 {
                     Console.WriteLine(ex);
                     udp.Close();
-                    UnicastClientDic.Remove(sourceIndex);
+                    lock (UnicastClientDic)
+                        UnicastClientDic.Remove(sourceIndex);
                 }
             }
         }

@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Ixdenex.bas.Core;
 using Xunit;
 
@@ -42,6 +44,34 @@ namespace Ixdenex.Tests.Bas
             Assert.Equal(user.UserName, back.UserName);
             Assert.Equal(user.Password, back.Password);
             Assert.Equal(7u, back.ClientAddr);
+        }
+
+        /// <summary>Runs the send on eight threads released together and returns each result.</summary>
+        private static bool[] SendTogether(Func<bool> send)
+        {
+            var start = new Barrier(8);
+            var sent = new bool[8];
+            var threads = Enumerable.Range(0, 8).Select(i => new Thread(() => { start.SignalAndWait(); sent[i] = send(); })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+            return sent;
+        }
+
+        [Fact]
+        public void SendsStartedTogetherFromSeveralThreadsAllGoOut()
+        {
+            UDP.UdpInit(IPAddress.Any);
+            var data = new byte[] { 1, 2, 3, 4 };
+            for (int round = 0; round < 5; round++)
+            {
+                using (var device = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 0)))
+                {
+                    var to = (IPEndPoint)device.Client.LocalEndPoint;
+                    // A unicast source not used before, so every thread finds no client for it.
+                    int source = 9000 + round;
+                    Assert.All(SendTogether(() => UDP.UdpSend(to, ref data, data.Length, source)), Assert.True);
+                }
+            }
         }
     }
 }
