@@ -200,9 +200,12 @@ namespace Ixdenex.bas.Core
                 UnicastClientDic.Clear();
             }
 
-            foreach (var record in MulticastClientList)
-                record.udp.Close();
-            MulticastClientList.Clear();
+            lock (MulticastClientList)
+            {
+                foreach (var record in MulticastClientList)
+                    record.udp.Close();
+                MulticastClientList.Clear();
+            }
 
             return true;
         }
@@ -305,23 +308,26 @@ namespace Ixdenex.bas.Core
         {
             try
             {
-                GetMultiNetIp();
-                foreach (var mIPDic in multiNetIpList)
+                lock (MulticastClientList)
                 {
-                    MulticastClient udpMulticast= MulticastClientList.FirstOrDefault(m => m.ip.Equals(mIPDic.ip) && m.multiEndPoint.Equals(multAddr));
-                    if (udpMulticast == null)
+                    GetMultiNetIp();
+                    foreach (var mIPDic in multiNetIpList)
                     {
-                        udpMulticast = new MulticastClient() {
-                            ip=mIPDic.ip,
-                            multiEndPoint=multAddr,
-                            udp = CreateMulticastUDP(multAddr,mIPDic.ip),
-                            sourceIndex=mIPDic.sourceIndex
-                        };
+                        MulticastClient udpMulticast= MulticastClientList.FirstOrDefault(m => m.ip.Equals(mIPDic.ip) && m.multiEndPoint.Equals(multAddr));
+                        if (udpMulticast == null)
+                        {
+                            udpMulticast = new MulticastClient() {
+                                ip=mIPDic.ip,
+                                multiEndPoint=multAddr,
+                                udp = CreateMulticastUDP(multAddr,mIPDic.ip),
+                                sourceIndex=mIPDic.sourceIndex
+                            };
                         
-                        MulticastClientList.Add(udpMulticast);
+                            MulticastClientList.Add(udpMulticast);
+                        }
+                        UdpClient clientUDP = udpMulticast.udp;
+                        clientUDP.Send(SendData, length, multAddr);
                     }
-                    UdpClient clientUDP = udpMulticast.udp;
-                    clientUDP.Send(SendData, length, multAddr);
                 }
             }
             catch (Exception ex)
@@ -337,7 +343,9 @@ namespace Ixdenex.bas.Core
             var multicastInfo = Result.AsyncState as List<Object>;
             var multAddr = multicastInfo[0] as IPEndPoint;
             var sourceIP = multicastInfo[1] as IPAddress;
-            var udpMulticast = MulticastClientList.FirstOrDefault(m => m.ip.Equals(sourceIP) && m.multiEndPoint.Equals(multAddr));
+            MulticastClient udpMulticast;
+            lock (MulticastClientList)
+                udpMulticast = MulticastClientList.FirstOrDefault(m => m.ip.Equals(sourceIP) && m.multiEndPoint.Equals(multAddr));
             if (sourceIP != null && udpMulticast != null)
             {
                 UdpClient clientUDP = udpMulticast.udp;
@@ -353,7 +361,8 @@ namespace Ixdenex.bas.Core
                 {
                     Console.WriteLine(ex);
                     clientUDP.Close();
-                    MulticastClientList.Remove(udpMulticast);
+                    lock (MulticastClientList)
+                        MulticastClientList.Remove(udpMulticast);
                 }
             }
         }

@@ -70,6 +70,7 @@ namespace Ixdenex.Tests.Bas
                     // A unicast source not used before, so every thread finds no client for it.
                     int source = 9000 + round;
                     Assert.All(SendTogether(() => UDP.UdpSend(to, ref data, data.Length, source)), Assert.True);
+                    Assert.All(SendTogether(() => UDP.MutilCastSend(to, data, data.Length)), Assert.True);
                 }
             }
         }
