@@ -499,7 +499,12 @@ namespace Ixdenex.bas.Core
             // Local user data is touched only when the changed user is the one currently logged in
             // on this device.
             if (userSet.Type.Equals(SubDevice.UserSet_e.MOD_USER) && curName.Equals(oldName))
+            {
+                user.UserType = userSet.NewUser.UserType;
+                user.UserName = userSet.NewUser.UserName;
+                user.Password = userSet.NewUser.Password;
                 SubDevice.SetUserInfo(sender, ref user);
+            }
             data.Result = StrCode.Success;
             data.ObjData = userSet;
             return data;

@@ -11,6 +11,7 @@ using Ixdenex.app.SettingForm;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.app.View.SimpleView.CollectionView;
 using Ixdenex.bas.Configuration;
+using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Controls;
 using Ixdenex.gui.Controls.MyDropDownList;
@@ -169,6 +170,15 @@ namespace Ixdenex.Tests.Settings
             var own = Ui.Page<UserForm>("UserForm");
             Assert.True(WaitFor(() => row(own, "op1") != null));
             Run(() => Assert.False(Ui.Get<Button>(own, "button_Add").Enabled || Ui.Get<Button>(own, "button_Delete").Enabled));
+            // A user who changes their own password is kept with the new one for the session.
+            Run(() =>
+            {
+                select(own, "op1");
+                Ui.Get<TextBox>(own, "textBox_Pwd").Text = "pwd3";
+                Ui.Click(own, "button_Eidt");
+            });
+            Assert.True(WaitFor(Ui.CloseMessageBox));
+            Assert.Equal("pwd3", SubDevice.GetUserInfo(Ip).pwd);
 
             Ui.LogIn();
             page = Ui.Page<UserForm>("UserForm");
