@@ -107,12 +107,11 @@ namespace Ixdenex.bas.Extensions
             if (index < 0 || index >= 32)
                 return value;
 
-            // The sense is inverted: true clears the bit and false sets it, e.g. value 0, index 3,
-            // false gives 8.
+            // True sets the bit and false clears it, e.g. value 0, index 3, true gives 8.
             if (isTrue)
-                value &= ~((UInt32)1 << index);
-            else
                 value |= ((UInt32)1 << index);
+            else
+                value &= ~((UInt32)1 << index);
             return value; 
         }
         /// <summary>
