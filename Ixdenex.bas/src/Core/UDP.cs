@@ -193,23 +193,32 @@ namespace Ixdenex.bas.Core
 
         public static bool UdpEnd()
         {
-            foreach (var udpClient in UnicastClientDic.Values)
-                udpClient.Close();
-            UnicastClientDic.Clear();
+            lock (UnicastClientDic)
+            {
+                foreach (var udpClient in UnicastClientDic.Values)
+                    udpClient.Close();
+                UnicastClientDic.Clear();
+            }
 
-            foreach (var record in MulticastClientList)
-                record.udp.Close();
-            MulticastClientList.Clear();
+            lock (MulticastClientList)
+            {
+                foreach (var record in MulticastClientList)
+                    record.udp.Close();
+                MulticastClientList.Clear();
+            }
 
             return true;
         }
 
         public static bool InitUnicastClient(int sourceIndex)
         {
-            if (!UnicastClientDic.ContainsKey(sourceIndex))
+            lock (UnicastClientDic)
             {
-                UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
-                return true;
+                if (!UnicastClientDic.ContainsKey(sourceIndex))
+                {
+                    UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    return true;
+                }
             }
             return false;
         }
@@ -229,11 +238,15 @@ namespace Ixdenex.bas.Core
         {
             try
             {
-                if (!UnicastClientDic.ContainsKey(sourceIndex))
+                UdpClient udp;
+                lock (UnicastClientDic)
                 {
-                    UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    if (!UnicastClientDic.ContainsKey(sourceIndex))
+                    {
+                        UnicastClientDic.Add(sourceIndex, CreateUnicastUDP( sourceIndex));
+                    }
+                    udp = UnicastClientDic[sourceIndex];
                 }
-                UdpClient udp = UnicastClientDic[sourceIndex];
                 var len = udp.Send(sendData, length, addr);
                 
             }
@@ -248,9 +261,12 @@ namespace Ixdenex.bas.Core
         static void UdpRecvFunc(IAsyncResult Result)
         {
             var sourceIndex = (int)Result.AsyncState;
-            if (UnicastClientDic.ContainsKey(sourceIndex))
+            UdpClient udp;
+            bool found;
+            lock (UnicastClientDic)
+                found = UnicastClientDic.TryGetValue(sourceIndex, out udp);
+            if (found)
             {
-                UdpClient udp = UnicastClientDic[sourceIndex];
                 try
                 {
                     IPEndPoint ipep = null;
@@ -264,7 +280,8 @@ namespace Ixdenex.bas.Core
                 {
                     Console.WriteLine(ex);
                     udp.Close();
-                    UnicastClientDic.Remove(sourceIndex);
+                    lock (UnicastClientDic)
+                        UnicastClientDic.Remove(sourceIndex);
                 }
             }
         }
@@ -291,23 +308,26 @@ namespace Ixdenex.bas.Core
         {
             try
             {
-                GetMultiNetIp();
-                foreach (var mIPDic in multiNetIpList)
+                lock (MulticastClientList)
                 {
-                    MulticastClient udpMulticast= MulticastClientList.FirstOrDefault(m => m.ip.Equals(mIPDic.ip) && m.multiEndPoint.Equals(multAddr));
-                    if (udpMulticast == null)
+                    GetMultiNetIp();
+                    foreach (var mIPDic in multiNetIpList)
                     {
-                        udpMulticast = new MulticastClient() {
-                            ip=mIPDic.ip,
-                            multiEndPoint=multAddr,
-                            udp = CreateMulticastUDP(multAddr,mIPDic.ip),
-                            sourceIndex=mIPDic.sourceIndex
-                        };
+                        MulticastClient udpMulticast= MulticastClientList.FirstOrDefault(m => m.ip.Equals(mIPDic.ip) && m.multiEndPoint.Equals(multAddr));
+                        if (udpMulticast == null)
+                        {
+                            udpMulticast = new MulticastClient() {
+                                ip=mIPDic.ip,
+                                multiEndPoint=multAddr,
+                                udp = CreateMulticastUDP(multAddr,mIPDic.ip),
+                                sourceIndex=mIPDic.sourceIndex
+                            };
                         
-                        MulticastClientList.Add(udpMulticast);
+                            MulticastClientList.Add(udpMulticast);
+                        }
+                        UdpClient clientUDP = udpMulticast.udp;
+                        clientUDP.Send(SendData, length, multAddr);
                     }
-                    UdpClient clientUDP = udpMulticast.udp;
-                    clientUDP.Send(SendData, length, multAddr);
                 }
             }
             catch (Exception ex)
@@ -323,7 +343,9 @@ namespace Ixdenex.bas.Core
             var multicastInfo = Result.AsyncState as List<Object>;
             var multAddr = multicastInfo[0] as IPEndPoint;
             var sourceIP = multicastInfo[1] as IPAddress;
-            var udpMulticast = MulticastClientList.FirstOrDefault(m => m.ip.Equals(sourceIP) && m.multiEndPoint.Equals(multAddr));
+            MulticastClient udpMulticast;
+            lock (MulticastClientList)
+                udpMulticast = MulticastClientList.FirstOrDefault(m => m.ip.Equals(sourceIP) && m.multiEndPoint.Equals(multAddr));
             if (sourceIP != null && udpMulticast != null)
             {
                 UdpClient clientUDP = udpMulticast.udp;
@@ -339,7 +361,8 @@ namespace Ixdenex.bas.Core
                 {
                     Console.WriteLine(ex);
                     clientUDP.Close();
-                    MulticastClientList.Remove(udpMulticast);
+                    lock (MulticastClientList)
+                        MulticastClientList.Remove(udpMulticast);
                 }
             }
         }
