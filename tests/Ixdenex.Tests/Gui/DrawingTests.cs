@@ -53,6 +53,14 @@ namespace Ixdenex.Tests.Gui
         }
 
         [Fact]
+        public void DiagramPaintsItsDefaultBandsBeforeAnyFilterIsSet()
+        {
+            var diagram = new BiquadsDiagram { Size = new Size(400, 200) };
+            using (var bmp = new Bitmap(400, 200))
+                diagram.DrawToBitmap(bmp, new Rectangle(0, 0, 400, 200));
+        }
+
+        [Fact]
         public void CheckBoxPaintsItsBoxInItsBaseColour()
         {
             var box = new MyCheckBox { Checked = true, BaseColor = Color.Red, CheckColor = Color.Red, Size = new Size(60, 20) };

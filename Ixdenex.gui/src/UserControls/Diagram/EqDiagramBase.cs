@@ -411,8 +411,7 @@ namespace Ixdenex.gui.UserControls.Diagram
                             e.Graphics.FillRectangle(_gridBursh, GridRect);
                 e.Graphics.DrawRectangle(_gridPen, GridRect);
             DrawBase(e.Graphics);
-            // Draw reads every entry of _mBpFilter, which is only filled at run time, so it is
-            // skipped in the designer.
+            // Draw is skipped in the designer.
             if (!DesignMode)
                 Draw(e.Graphics);
 
@@ -512,10 +511,9 @@ namespace Ixdenex.gui.UserControls.Diagram
         private string _mSFilter = "";
 
         /// <summary>
-        /// Entries stay null until Filter or FilterNum fills them, but UpdateCurve, Draw and
-        /// HitTest read every entry.
+        /// Starts with five default bands, since UpdateCurve, Draw and HitTest read every entry.
         /// </summary>
-        BiquadParam[] _mBpFilter = new BiquadParam[5];
+        BiquadParam[] _mBpFilter = Enumerable.Range(0, 5).Select(i => new BiquadParam()).ToArray();
         private Point[] _mPtCurve = new Point[2];
 
         private AnchorStyles _markAround = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
