@@ -337,10 +337,10 @@ namespace Ixdenex.gui.Lib
         {
             Bitmap b = new Bitmap(sourceImg.Width, sourceImg.Height);//定义一个大小合适的Bitmap对象
             GraphicsPath path = new GraphicsPath();//声明GraphicsPath对象 
-            // The ellipse starts at the offsets and shrinks by them, and each pixel inside takes
-            // the source pixel shifted by half the offsets. Example: offsets 10 and 10 make pixel
+            // The ellipse is inset by the offsets on every side, and each pixel inside takes the
+            // source pixel shifted by half the offsets. Example: offsets 10 and 10 make pixel
             // (20, 20) take source pixel (25, 25).
-            path.AddEllipse(horizontalOffset, verticalOffset, sourceImg.Width - horizontalOffset, sourceImg.Height - verticalOffset);//添加椭圆路径
+            path.AddEllipse(horizontalOffset, verticalOffset, sourceImg.Width - 2 * horizontalOffset, sourceImg.Height - 2 * verticalOffset);//添加椭圆路径
             Region region = new Region(path);//声明Region 
 
             for (int i = 0; i < b.Width; i++)

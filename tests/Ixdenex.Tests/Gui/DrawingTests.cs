@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using Ixdenex.gui.Controls;
+using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.UserControls.Diagram;
 using Xunit;
@@ -58,6 +59,21 @@ namespace Ixdenex.Tests.Gui
             var diagram = new BiquadsDiagram { Size = new Size(400, 200) };
             using (var bmp = new Bitmap(400, 200))
                 diagram.DrawToBitmap(bmp, new Rectangle(0, 0, 400, 200));
+        }
+
+        [Fact]
+        public void OffsetEllipseImageKeepsTheCentreAndClearsTheCorners()
+        {
+            using (var src = new Bitmap(40, 40))
+            {
+                using (var g = Graphics.FromImage(src))
+                    g.Clear(Color.Red);
+                using (var img = DrawHelper.GetEllipseImage(src, 10, 10))
+                {
+                    Assert.Equal(Color.Red.ToArgb(), img.GetPixel(20, 20).ToArgb());
+                    Assert.Equal(0, img.GetPixel(39, 39).A);
+                }
+            }
         }
 
         [Fact]
