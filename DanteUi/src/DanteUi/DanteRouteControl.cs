@@ -219,10 +219,11 @@ namespace DanteUi
                         // The first row and column of an expanded cell are its header, so one
                         // stride is subtracted. With a stride of 15, a click 40 px below the top
                         // gives 40 / 15 = 2, minus 1 = receiver channel index 1. A click in the
-                        // header strip gives -1 and is ignored.
+                        // header strip gives -1 and one on the far border gives the channel
+                        // count; both are ignored.
                         var rxChn = (int)(_curPoint.Y - routeControls[j][i].RouteRect.Y) / (len + lpadding) - 1;
                         var txChn = (int)(_curPoint.X - routeControls[j][i].RouteRect.X) / (len + lpadding) - 1;
-                        if (rxChn >= 0 && txChn >= 0)
+                        if (rxChn >= 0 && txChn >= 0 && rxChn < routeControls[j][i].RowNum && txChn < routeControls[j][i].ColNum)
                         {
                             var cb = routeControls[j][i].ConnectBases[rxChn][txChn];
                             // Routing a device to itself is never sent to the network.
