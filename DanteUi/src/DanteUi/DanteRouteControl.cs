@@ -473,12 +473,13 @@ namespace DanteUi
                     }
 
                     // x and y only grow with i and j, so the last cell decides the control's
-                    // extent, plus a 20 px margin. With no devices this never runs and the size
-                    // stays as it was.
+                    // extent, plus a 20 px margin. An open last column or row adds its channels
+                    // even when the cell itself is not fully expanded. With no devices this never
+                    // runs and the size stays as it was.
                     if (j == routeControls.Count - 1 && i == routeControls[j].Count - 1)
                     {
-                        contentWidth = x + colbase + 20;
-                        contentHeight = y + rowbase + 20;
+                        contentWidth = x + (colExpanded ? (routeControls[j][i].ColNum + 1) * (len + lpadding) : len) + 20;
+                        contentHeight = y + (rowExpanded ? (routeControls[j][i].RowNum + 1) * (len + lpadding) : len) + 20;
                         SetSize();
                     }
                 }
