@@ -1609,6 +1609,12 @@ namespace Ixdenex.app.Properties {
             }
         }
         
+        public static string GPIO_Form_cmbSysFailDis {
+            get {
+                return ResourceManager.GetString("GPIO_Form_cmbSysFailDis", resourceCulture);
+            }
+        }
+        
         public static string GPIO_Form_cmbSysMute {
             get {
                 return ResourceManager.GetString("GPIO_Form_cmbSysMute", resourceCulture);

@@ -389,6 +389,7 @@ namespace Ixdenex.app.SettingForm
                 cmbEventType.Items.Add(_szcmbLimitDis);
                 cmbEventType.Items.Add(_szcmbMuteDis);
                 cmbEventType.Items.Add(_szcmbSysMuteDis);
+                cmbEventType.Items.Add(_szcmbSysFailDis);
                 if (myTabSet.SelectedIndex < 6)
                     myTabSet.Visible = false;
             }

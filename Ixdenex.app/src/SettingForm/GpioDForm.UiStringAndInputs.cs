@@ -33,6 +33,7 @@ namespace Ixdenex.app.SettingForm
             _szcmbLimitDis = Properties.Resources.GPIO_Form_cmbLimitDis;
             _szcmbMuteDis = Properties.Resources.GPIO_Form_cmbMuteDis;
             _szcmbSysMuteDis = Properties.Resources.GPIO_Form_cmbSysMuteDis;
+            _szcmbSysFailDis = Properties.Resources.GPIO_Form_cmbSysFailDis;
 
             _szInputChn = Properties.Resources.GPIO_Form_szInputChn;
             _szOutputChn = Properties.Resources.GPIO_Form_szOutputChn;

@@ -38,6 +38,7 @@ namespace Ixdenex.app.SettingForm
         string _szcmbLimitDis;
         string _szcmbMuteDis;
         string _szcmbSysMuteDis;
+        string _szcmbSysFailDis;
         string _szInputChn;
         string _szOutputChn;
         string _szDefaultSceneName;

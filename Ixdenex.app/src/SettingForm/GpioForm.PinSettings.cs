@@ -411,12 +411,13 @@ namespace Ixdenex.app.SettingForm
             {
                 lblGpioCtrlType.Text = _szlblGpioDisType;
 
-                // The four output entries follow the same order as ControlType 129 upward.
+                // The five output entries follow the same order as ControlType 129 upward.
                 cmbEventType.Items.Clear();
                 cmbEventType.Items.Add(_szcmbSceneDis);
                 cmbEventType.Items.Add(_szcmbLimitDis);
                 cmbEventType.Items.Add(_szcmbMuteDis);
                 cmbEventType.Items.Add(_szcmbSysMuteDis);
+                cmbEventType.Items.Add(_szcmbSysFailDis);
 
                 if (myTabSet.SelectedIndex < 6)
                     myTabSet.Visible = false;

@@ -34,6 +34,7 @@ namespace Ixdenex.app.SettingForm
         string _szcmbMuteDis;
         //Display System Mute
         string _szcmbSysMuteDis;
+        string _szcmbSysFailDis;
 
         string _szInputChn;
         string _szOutputChn;
@@ -84,6 +85,7 @@ namespace Ixdenex.app.SettingForm
             _szcmbLimitDis = Resources.GPIO_Form_cmbLimitDis;
             _szcmbMuteDis = Resources.GPIO_Form_cmbMuteDis;
             _szcmbSysMuteDis = Resources.GPIO_Form_cmbSysMuteDis;
+            _szcmbSysFailDis = Resources.GPIO_Form_cmbSysFailDis;
 
             _szInputChn = Resources.GPIO_Form_szInputChn;
             _szOutputChn = Resources.GPIO_Form_szOutputChn;

@@ -400,6 +400,44 @@ namespace Ixdenex.Tests.Settings
         }
 
         [Fact]
+        public void FailureOutputChosenOnEitherGpioPageReadsBack()
+        {
+            // The fifth output event, ControlType 133, on the page of each kind of unit.
+            var page = Ui.Page<GpioForm>("GPIO-5");
+            Run(() =>
+            {
+                Ui.Get<MyRadioButton>(page, "rdoGpioOut").Checked = true;
+                Ui.Get<MyDropDownList>(page, "cmbEventType").SelectedIndex = 4;
+                Ui.Get<MyRadioButton>(page, "rdoDisFailHL").Checked = true;
+                Ui.Click(page, "btnApply");
+                DevManager.GpiOparamList[4].ControlType = 0;
+            });
+            var again = Ui.Page<GpioForm>("GPIO-5");
+            Assert.True(WaitFor(() => DevManager.GpiOparamList[4].ControlType == 133));
+            again = Ui.Select<GpioForm>("GPIO-5");
+            Run(() => Assert.True(Ui.Get<MyDropDownList>(again, "cmbEventType").SelectedIndex == 4
+                && Ui.Get<MyRadioButton>(again, "rdoDisFailHL").Checked));
+
+            var dante = Ui.Page(() => new GpioDForm(5));
+            Run(() =>
+            {
+                dante.LoadData();
+                Ui.Get<MyRadioButton>(dante, "rdoGpioOut").Checked = true;
+                Ui.Get<MyDropDownList>(dante, "cmbEventType").SelectedIndex = 4;
+                Ui.Get<MyRadioButton>(dante, "rdoDisFailHL").Checked = true;
+                Ui.Click(dante, "btnApply");
+                DevManager.GpiOparamList[5].ControlType = 0;
+                dante.LoadData();
+            });
+            Assert.True(WaitFor(() => DevManager.GpiOparamList[5].ControlType == 133));
+            Run(() =>
+            {
+                dante.LoadData();
+                Assert.Equal(4, Ui.Get<MyDropDownList>(dante, "cmbEventType").SelectedIndex);
+            });
+        }
+
+        [Fact]
         public void TelephoneAutoAnswerSetOnItsPageReadsBack()
         {
             var page = Ui.Page(() => new TelCfgForm());
