@@ -774,12 +774,18 @@ namespace Ixdenex.app.Forms
 						string hexString;
 						int paramValue;
 						// nameField is the "0=" name field. A name beginning with '1' marks parameter
-						// three as one byte at characters 12-13. Any other name means a 16-bit
-						// value at characters 10-13. These prefixes must stay in step with the
-						// format codes in _cData.
+						// three as one byte at characters 12-13. The "b" and "ia" formats are one
+						// byte followed by zero pad bytes, at characters 10-11 and 8-9. Any other
+						// name means a 16-bit value at characters 10-13. These prefixes must stay
+						// in step with the format codes in _cData.
 						if (nameField[2] == '1')
 						{
 							hexString = text.Substring(12, 2);
+							paramValue = byte.Parse(hexString, NumberStyles.HexNumber);
+						}
+						else if (pair[1].Contains("|b|") || pair[1].Contains("|ia|"))
+						{
+							hexString = text.Substring(pair[1].Contains("|b|") ? 10 : 8, 2);
 							paramValue = byte.Parse(hexString, NumberStyles.HexNumber);
 						}
 						else

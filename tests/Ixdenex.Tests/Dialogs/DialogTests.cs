@@ -203,5 +203,45 @@ namespace Ixdenex.Tests.Dialogs
                 DevManager.SetPanelCtfed -= counted;
             }
         }
+
+        [Fact]
+        public void PanelKeyValueOfOneBytePaddedReadsBackAfterSaving()
+        {
+            Ui.LogIn();
+            int confirmed = 0;
+            EventHandler<NetEventArgs> counted = (s, e) => confirmed++;
+            DevManager.SetPanelCtfed += counted;
+            try
+            {
+                CcDForm form = null;
+                Run(() => (form = new CcDForm()).Show());
+                Assert.True(WaitFor(() => Ui.Get<PanelCfgT[]>(form, "_ctfT") != null));
+                // PEQ bypass keeps its value byte before one zero byte, the AEC level before two.
+                foreach (var key in new[] { new { Group = 5, Command = 0, Value = "1", Cmd = "A5AB0801010100" },
+                    new { Group = 13, Command = 1, Value = "3", Cmd = "A5AB0638030000" } })
+                {
+                    int before = confirmed;
+                    Run(() =>
+                    {
+                        Ui.Get<CheckedButton>(form, "button_disablePanel").Checked = true;
+                        Ui.Get<MyDropDownList>(form, "m_cbCommand1").SelectedIndex = key.Group;
+                        Ui.Get<MyDropDownList>(form, "m_cbCommand2").SelectedIndex = key.Command;
+                        Ui.Get<TextBox>(form, "m_cbParam").Text = key.Value;
+                        Ui.Click(form, "button_ok");
+                    });
+                    // The form shows the key again from the device's answer.
+                    Assert.True(WaitFor(() => confirmed == before + 1 && Ui.CloseMessageBox()));
+                    Run(() =>
+                    {
+                        Assert.Equal(key.Value, Ui.Get<TextBox>(form, "m_cbParam").Text);
+                        Assert.StartsWith(key.Cmd, PanelDForm.ByteToHexStr(Ui.Get<PanelCfgT[]>(form, "_ctfT")[0].ctrl[0].cmd));
+                    });
+                }
+            }
+            finally
+            {
+                DevManager.SetPanelCtfed -= counted;
+            }
+        }
     }
 }
