@@ -494,6 +494,37 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void DuckerOnLeavesTheNetworkInputOfItsAnalogInputsNumberAlone()
+        {
+            // On a device with eight network inputs, network IN 1 feeds the AFC and the ANS; Local
+            // IN 1, another channel, goes to the ducker, and the ducker mixer is turned on.
+            var info = BasicConfig.ModuleInfo;
+            var digits = info.InDigitChnNum;
+            foreach (var stage in new[] { Tuple.Create("InAfcMixerViewData", "checkedButtonIn1"), Tuple.Create("InAnsMixerViewData", "_checkedButtonIn1") })
+            {
+                var view = MainStage(stage.Item1);
+                var data = (AlgMixerViewData)view.ViewData;
+                var network1 = view.Controls.Find(stage.Item2, true)[0];
+                bool enabled = false, on = false;
+                DeviceStandInFixture.Run(() =>
+                {
+                    info.InDigitChnNum = 8;
+                    data.DanteMixerValues[0].Value = true;
+                    data.InDuckerMixerValues[0].Value = true;
+                    data.DuckerMixerValues.Value = true;
+                    enabled = network1.Enabled;
+                    on = data.DanteMixerValues[0].Value;
+                    data.DuckerMixerValues.Value = false;
+                    data.InDuckerMixerValues[0].Value = false;
+                    data.DanteMixerValues[0].Value = false;
+                    info.InDigitChnNum = digits;
+                });
+                Assert.True(enabled, stage.Item1);
+                Assert.True(on, stage.Item1);
+            }
+        }
+
+        [Fact]
         public void AncInputStaysOnWhileTheMainWindowIsDisabled()
         {
             var view = MainStage("AncViewData");

@@ -300,23 +300,15 @@ namespace Ixdenex.app.View.SimpleView
 
 
             // Digital network inputs follow the same save and restore rules, indexed over the
-            // first InDigitChnNum channels.
+            // first InDigitChnNum channels. The ducker and ANC take analog inputs only, so only
+            // the auto mixer claims a network input.
             if (_afcMixerData != null && (_afcMixerData.DuckerMixerValues.Value || _afcMixerData.SplMixerValues.Value))
             {
                 for (var i = 0; i < BasicConfig.ModuleInfo.InDigitChnNum; i++)
                 {
                     var isEnable = _danteInBtnList[i].Enabled;
 
-                    if (_afcMixerData.DuckerMixerValues.Value && _afcMixerData.InDuckerMixerValues[i].Value)
-                    {
-                        if (isEnable)
-                        {
-                            _danteSaveStatus[i] = _afcMixerData.DanteMixerValues[i].Value;
-                            _afcMixerData.DanteMixerValues[i].Value = false;
-                        }
-                        _danteInBtnList[i].Enabled = false;
-                    }
-                    else if (_afcMixerData.SplMixerValues.Value && _afcMixerData.InAncMixerValues[i].Value || (BasicConfig.ModuleInfo.IsHaveAutoMixer && _afcMixerData.DuckerMixerValues.Value && _afcMixerData.DanteInAutoMixerValues[i].Value))
+                    if (BasicConfig.ModuleInfo.IsHaveAutoMixer && _afcMixerData.DuckerMixerValues.Value && _afcMixerData.DanteInAutoMixerValues[i].Value)
                     {
                         if (isEnable)
                         {

@@ -166,12 +166,13 @@ namespace Ixdenex.app.View.SimpleView
             if (_ansMixerViewData != null && (_ansMixerViewData.DuckerMixerValues.Value || _ansMixerViewData.SplMixerValues.Value))
             {
                 // Network inputs follow the same save and restore rule, using their own saved
-                // slots by index and the analog ducker and ANC assignments at index i.
+                // slots by index. The ducker and ANC take analog inputs only, so only the auto
+                // mixer claims a network input.
                 for (int i = 0; i < BasicConfig.ModuleInfo.InDigitChnNum; i++)
                 {
                     bool tempIsEnabled = _danteInBtnList[i].Enabled;
-                    bool isTurnOffInDucker = _ansMixerViewData.DuckerMixerValues.Value && _ansMixerViewData.InDuckerMixerValues[i].Value;
-                    bool isTurnOffInAnc = _ansMixerViewData.SplMixerValues.Value && _ansMixerViewData.InAncMixerValues[i].Value;
+                    bool isTurnOffInDucker = false;
+                    bool isTurnOffInAnc = false;
                     bool isTurnOffInMixer = BasicConfig.ModuleInfo.IsHaveAutoMixer
                         && _ansMixerViewData.DuckerMixerValues.Value && _ansMixerViewData.DanteInAutoMixerValues[i].Value;
 
