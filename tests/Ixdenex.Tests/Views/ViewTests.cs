@@ -441,6 +441,39 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void DialSearchThatMatchesNoContactEmptiesTheGrid()
+        {
+            int matched = 0, unmatched = -1;
+            DeviceStandInFixture.Run(() =>
+            {
+                var dial = ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single();
+                var text = Ixdenex.Tests.Settings.Ui.Get<TextSearchBox>(dial, "myTextBox1");
+                var grid = Ixdenex.Tests.Settings.Ui.Get<DataGridView>(dial, "dataGridView12");
+                Action<string> type = number =>
+                {
+                    text.Text = number;
+                    typeof(DialView).GetMethod("txtCode_TextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dial, new object[] { text, EventArgs.Empty });
+                };
+                var bob = ContactView.Mytablel.Rows.Add("Bob", "2002", "dial-search-test");
+                try
+                {
+                    // 200 finds Bob; 999 then finds nobody.
+                    type("200");
+                    matched = grid.Rows.Count;
+                    type("999");
+                    unmatched = grid.Rows.Count;
+                }
+                finally
+                {
+                    text.Text = "";
+                    ContactView.Mytablel.Rows.Remove(bob);
+                }
+            });
+            Assert.Equal(1, matched);
+            Assert.Equal(0, unmatched);
+        }
+
+        [Fact]
         public void AnsLastInputRemovedClearsItsOutputAndRec()
         {
             // Local IN 1 feeds the ANS and Local OUT 1 routes its row (17); taking IN 1 away again

@@ -104,10 +104,10 @@ namespace Ixdenex.app.View.SimpleView
                 // If the filter fails, the grid is left as it was.
                 return;
             }
-            // When nothing matches, the grid is not touched and keeps its previous rows.
+            // The grid shows this search's matches only; when nothing matches it is left empty.
+            dataGridView12.Rows.Clear();
             if (dt2.Rows.Count > 0)
             {
-                dataGridView12.Rows.Clear();
                 for (var i = 0; i < dt2.Rows.Count; i++)
                     dataGridView12.Rows.Add(new object[]
                         {
