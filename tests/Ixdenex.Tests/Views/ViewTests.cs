@@ -441,6 +441,39 @@ namespace Ixdenex.Tests.Views
         }
 
         [Fact]
+        public void DialSearchThatMatchesNoContactEmptiesTheGrid()
+        {
+            int matched = 0, unmatched = -1;
+            DeviceStandInFixture.Run(() =>
+            {
+                var dial = ViewCollection.GetView<TelView>("TelView").Controls.OfType<DialView>().Single();
+                var text = Ixdenex.Tests.Settings.Ui.Get<TextSearchBox>(dial, "myTextBox1");
+                var grid = Ixdenex.Tests.Settings.Ui.Get<DataGridView>(dial, "dataGridView12");
+                Action<string> type = number =>
+                {
+                    text.Text = number;
+                    typeof(DialView).GetMethod("txtCode_TextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dial, new object[] { text, EventArgs.Empty });
+                };
+                var bob = ContactView.Mytablel.Rows.Add("Bob", "2002", "dial-search-test");
+                try
+                {
+                    // 200 finds Bob; 999 then finds nobody.
+                    type("200");
+                    matched = grid.Rows.Count;
+                    type("999");
+                    unmatched = grid.Rows.Count;
+                }
+                finally
+                {
+                    text.Text = "";
+                    ContactView.Mytablel.Rows.Remove(bob);
+                }
+            });
+            Assert.Equal(1, matched);
+            Assert.Equal(0, unmatched);
+        }
+
+        [Fact]
         public void AnsLastInputRemovedClearsItsOutputAndRec()
         {
             // Local IN 1 feeds the ANS and Local OUT 1 routes its row (17); taking IN 1 away again
@@ -491,6 +524,37 @@ namespace Ixdenex.Tests.Views
             Assert.True(in1.Enabled);
             Assert.True(data.LocalMixerValues[0].Value);
             DeviceStandInFixture.Run(() => { data.RemoteMixerValues[0].Value = false; data.LocalMixerValues[0].Value = false; });
+        }
+
+        [Fact]
+        public void DuckerOnLeavesTheNetworkInputOfItsAnalogInputsNumberAlone()
+        {
+            // On a device with eight network inputs, network IN 1 feeds the AFC and the ANS; Local
+            // IN 1, another channel, goes to the ducker, and the ducker mixer is turned on.
+            var info = BasicConfig.ModuleInfo;
+            var digits = info.InDigitChnNum;
+            foreach (var stage in new[] { Tuple.Create("InAfcMixerViewData", "checkedButtonIn1"), Tuple.Create("InAnsMixerViewData", "_checkedButtonIn1") })
+            {
+                var view = MainStage(stage.Item1);
+                var data = (AlgMixerViewData)view.ViewData;
+                var network1 = view.Controls.Find(stage.Item2, true)[0];
+                bool enabled = false, on = false;
+                DeviceStandInFixture.Run(() =>
+                {
+                    info.InDigitChnNum = 8;
+                    data.DanteMixerValues[0].Value = true;
+                    data.InDuckerMixerValues[0].Value = true;
+                    data.DuckerMixerValues.Value = true;
+                    enabled = network1.Enabled;
+                    on = data.DanteMixerValues[0].Value;
+                    data.DuckerMixerValues.Value = false;
+                    data.InDuckerMixerValues[0].Value = false;
+                    data.DanteMixerValues[0].Value = false;
+                    info.InDigitChnNum = digits;
+                });
+                Assert.True(enabled, stage.Item1);
+                Assert.True(on, stage.Item1);
+            }
         }
 
         [Fact]
