@@ -168,8 +168,11 @@ namespace Ixdenex.Tests.Dialogs
             });
         }
 
-        [Fact]
-        public void PanelKeyCommandSetOnTheCommandFormReachesTheDevice()
+        /// <summary>
+        /// Logs in and opens the panel command form once it holds the device's keys, then runs the
+        /// body with the number of times the device has confirmed a save.
+        /// </summary>
+        private static void WithCommandForm(Action<CcDForm, Func<int>> body)
         {
             Ui.LogIn();
             int confirmed = 0;
@@ -180,6 +183,19 @@ namespace Ixdenex.Tests.Dialogs
                 CcDForm form = null;
                 Run(() => (form = new CcDForm()).Show());
                 Assert.True(WaitFor(() => Ui.Get<PanelCfgT[]>(form, "_ctfT") != null));
+                body(form, () => confirmed);
+            }
+            finally
+            {
+                DevManager.SetPanelCtfed -= counted;
+            }
+        }
+
+        [Fact]
+        public void PanelKeyCommandSetOnTheCommandFormReachesTheDevice()
+        {
+            WithCommandForm((form, confirmed) =>
+            {
                 Run(() =>
                 {
                     var group = Ui.Get<MyDropDownList>(form, "m_cbCommand1");
@@ -194,33 +210,22 @@ namespace Ixdenex.Tests.Dialogs
                     Ui.Click(form, "button_ok");
                 });
                 // The device answers with the keys it now holds, and the form confirms.
-                Assert.True(WaitFor(() => confirmed == 1 && Ui.CloseMessageBox()));
+                Assert.True(WaitFor(() => confirmed() == 1 && Ui.CloseMessageBox()));
                 string cmd = PanelDForm.ByteToHexStr(Ui.Get<PanelCfgT[]>(form, "_ctfT")[0].ctrl[0].cmd);
                 Assert.StartsWith("A5AB0232", cmd);
-            }
-            finally
-            {
-                DevManager.SetPanelCtfed -= counted;
-            }
+            });
         }
 
         [Fact]
         public void PanelKeyValueOfOneBytePaddedReadsBackAfterSaving()
         {
-            Ui.LogIn();
-            int confirmed = 0;
-            EventHandler<NetEventArgs> counted = (s, e) => confirmed++;
-            DevManager.SetPanelCtfed += counted;
-            try
+            WithCommandForm((form, confirmed) =>
             {
-                CcDForm form = null;
-                Run(() => (form = new CcDForm()).Show());
-                Assert.True(WaitFor(() => Ui.Get<PanelCfgT[]>(form, "_ctfT") != null));
                 // PEQ bypass keeps its value byte before one zero byte, the AEC level before two.
                 foreach (var key in new[] { new { Group = 5, Command = 0, Value = "1", Cmd = "A5AB0801010100" },
                     new { Group = 13, Command = 1, Value = "3", Cmd = "A5AB0638030000" } })
                 {
-                    int before = confirmed;
+                    int before = confirmed();
                     Run(() =>
                     {
                         Ui.Get<CheckedButton>(form, "button_disablePanel").Checked = true;
@@ -230,18 +235,14 @@ namespace Ixdenex.Tests.Dialogs
                         Ui.Click(form, "button_ok");
                     });
                     // The form shows the key again from the device's answer.
-                    Assert.True(WaitFor(() => confirmed == before + 1 && Ui.CloseMessageBox()));
+                    Assert.True(WaitFor(() => confirmed() == before + 1 && Ui.CloseMessageBox()));
                     Run(() =>
                     {
                         Assert.Equal(key.Value, Ui.Get<TextBox>(form, "m_cbParam").Text);
                         Assert.StartsWith(key.Cmd, PanelDForm.ByteToHexStr(Ui.Get<PanelCfgT[]>(form, "_ctfT")[0].ctrl[0].cmd));
                     });
                 }
-            }
-            finally
-            {
-                DevManager.SetPanelCtfed -= counted;
-            }
+            });
         }
     }
 }

@@ -422,9 +422,9 @@ namespace Ixdenex.Tests.Settings
                 Ui.Click(page, "btnApply");
                 DevManager.GpiOparamList[4].ControlType = 0;
             });
-            var again = Ui.Page<GpioForm>("GPIO-5");
+            Ui.Page<GpioForm>("GPIO-5");
             Assert.True(WaitFor(() => DevManager.GpiOparamList[4].ControlType == 133));
-            again = Ui.Select<GpioForm>("GPIO-5");
+            var again = Ui.Select<GpioForm>("GPIO-5");
             Run(() => Assert.True(Ui.Get<MyDropDownList>(again, "cmbEventType").SelectedIndex == 4
                 && Ui.Get<MyRadioButton>(again, "rdoDisFailHL").Checked));
 
